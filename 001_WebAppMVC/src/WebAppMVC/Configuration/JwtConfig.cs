@@ -1,0 +1,7 @@
+namespace WebAppMVC.Configuration
+{
+    public class JwtConfig
+    {
+        public string Key { get; set; } = null!;
+    }
+}

@@ -1,0 +1,9 @@
+namespace WebAppMVC.Models.Identity.Enums
+{
+    public enum Roles
+    {
+        Admin,
+        UserRole
+    }
+
+}

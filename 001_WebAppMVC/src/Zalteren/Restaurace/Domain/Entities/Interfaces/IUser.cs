@@ -1,0 +1,7 @@
+namespace Zalteren.Restaurace.Domain.Entities.Interfaces
+{
+    public interface IUser
+    {
+        int Id { get; set; }
+    }
+}

@@ -1,0 +1,68 @@
+namespace Highsoft.Web.Mvc.Charts
+{
+    using System.Collections;
+
+    /// <summary>
+    /// Leaf object with no typed settings, so it emits only CustomFields. An empty CustomFields
+    /// makes it clean.
+    /// </summary>
+    public class AreaSeriesSonificationDefaultSpeechOptionsMappingPlayDelay : BaseObject
+    {
+        // Needed for "ToHashtable()" and "ToJSON()".
+        Hashtable h = new Hashtable();
+
+        public Hashtable CustomFields { get; set; }
+        public AreaSeriesSonificationDefaultSpeechOptionsMappingPlayDelay()
+        {
+            CustomFields = new Hashtable();
+        }
+
+        
+        /// <summary>
+        /// The table is cached once it is non-empty, so later edits to CustomFields are not
+        /// reflected.
+        /// </summary>
+        internal override Hashtable ToHashtable(Highcharts highcharts)
+        {
+            // If it has already run, don't rerun the process.
+            if (h.Count > 0)
+            {
+                return h;
+            }
+
+
+            if (CustomFields.Count > 0)
+            {
+                foreach (var cp in CustomFields.Keys)
+                {
+                    if (!h.ContainsKey(cp))
+                    {
+                        h.Add(cp, CustomFields[cp]);
+                    }
+                }
+            }
+
+
+            return h;
+        }
+
+        internal override string ToJSON(Highcharts highcharts)
+        {
+            if (h.Count > 0)
+            {
+                return Newtonsoft.Json.JsonConvert.SerializeObject(h);
+            }
+
+            return "";
+        }
+
+        internal override bool IsDirty(Highcharts highcharts)
+        {
+
+            return ToHashtable(highcharts).Count > 0;
+
+        }
+
+
+    }
+}

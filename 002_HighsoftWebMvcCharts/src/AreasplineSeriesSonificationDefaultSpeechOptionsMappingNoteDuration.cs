@@ -1,0 +1,63 @@
+using System.Collections;
+
+namespace Highsoft.Web.Mvc.Charts
+{
+    /// <summary>
+    /// Note-duration mapping. It carries only custom fields, which are copied once into the cached
+    /// table.
+    /// </summary>
+    public class AreasplineSeriesSonificationDefaultSpeechOptionsMappingNoteDuration : BaseObject
+    {
+        private Hashtable h = new Hashtable();
+
+        public AreasplineSeriesSonificationDefaultSpeechOptionsMappingNoteDuration()
+        {
+            CustomFields = new Hashtable();
+        }
+
+        public Hashtable CustomFields { get; set; }
+
+        /// <summary>
+        /// Returns the cached table once it is non-empty. An empty result is recomputed on each
+        /// call.
+        /// </summary>
+        internal override Hashtable ToHashtable(Highcharts highcharts)
+        {
+            if (h.Count > 0)
+            {
+                return h;
+            }
+
+            if (CustomFields.Count > 0)
+            {
+                foreach (var key in CustomFields.Keys)
+                {
+                    if (!h.ContainsKey(key))
+                    {
+                        h.Add(key, CustomFields[key]);
+                    }
+                }
+            }
+
+            return h;
+        }
+
+        /// <summary>
+        /// The JSON depends on an earlier ToHashtable call. Before that, it is an empty string.
+        /// </summary>
+        internal override string ToJSON(Highcharts highcharts)
+        {
+            if (h.Count > 0)
+            {
+                return Newtonsoft.Json.JsonConvert.SerializeObject(h);
+            }
+
+            return "";
+        }
+
+        internal override bool IsDirty(Highcharts highcharts)
+        {
+            return ToHashtable(highcharts).Count > 0;
+        }
+    }
+}

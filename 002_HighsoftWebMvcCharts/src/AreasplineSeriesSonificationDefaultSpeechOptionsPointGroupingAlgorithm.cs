@@ -1,0 +1,15 @@
+namespace Highsoft.Web.Mvc.Charts
+{
+	/// <summary>
+	/// Selects how points that share one sonification slot in speech output are reduced to the ones
+	/// that are played.
+	/// </summary>
+	public enum AreasplineSeriesSonificationDefaultSpeechOptionsPointGroupingAlgorithm
+	{
+		Minimax,
+		First,
+		Last,
+		Middle,
+		Firstlast
+	}
+}

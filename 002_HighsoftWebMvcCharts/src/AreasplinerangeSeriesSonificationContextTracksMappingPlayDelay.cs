@@ -1,0 +1,64 @@
+namespace Highsoft.Web.Mvc.Charts
+{
+    using System.Collections;
+    using Newtonsoft.Json;
+
+    /// <summary>
+    /// Holds no typed options. Its only output is whatever is put in CustomFields.
+    /// </summary>
+    public class AreasplinerangeSeriesSonificationContextTracksMappingPlayDelay : BaseObject
+    {
+        private Hashtable h = new Hashtable();
+        public AreasplinerangeSeriesSonificationContextTracksMappingPlayDelay()
+        {
+            CustomFields = new Hashtable();
+        }
+        /// <summary>
+        /// <p>Set an object containing custom properties for the AreasplinerangeSeriesSonificationContextTracksMappingPlayDelay object, e.g. <code>options.customProperty = 'updatedSetting'</code>. This is useful for adding additional options that are supported by the Highsoft Web MVC API, but for some reason not yet implemented in the wrapper API. For example, it can also be handy if the default options are changed for the Highcharts JavaScript library, and the change has not been updated in the wrapper API.</p>
+        /// </summary>
+        public Hashtable CustomFields { get; set; }
+        /// <summary>
+        /// With no custom fields the result is empty, so a parent never writes a "playDelay" key.
+        /// </summary>
+        internal override Hashtable ToHashtable(Highcharts highcharts)
+        {
+            if (h.Count > 0)
+            {
+                return h;
+            }
+            if (CustomFields.Count > 0)
+            {
+                foreach (var key in CustomFields.Keys)
+                {
+                    if (!h.ContainsKey(key))
+                    {
+                        h.Add(key, CustomFields[key]);
+                    }
+                }
+            }
+            return h;
+        }
+        /// <summary>
+        /// Returns an empty string until ToHashtable or IsDirty has filled the cache.
+        /// </summary>
+        internal override string ToJSON(Highcharts highcharts)
+        {
+            if (h.Count > 0)
+            {
+                return JsonConvert.SerializeObject(h);
+            }
+            else
+            {
+                return "";
+            }
+        }
+
+        /// <summary>
+        /// True only when CustomFields has at least one entry.
+        /// </summary>
+        internal override bool IsDirty(Highcharts highcharts)
+        {
+            return ToHashtable(highcharts).Count > 0;
+        }
+    }
+}

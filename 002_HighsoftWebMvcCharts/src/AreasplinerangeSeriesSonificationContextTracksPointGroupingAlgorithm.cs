@@ -1,0 +1,14 @@
+namespace Highsoft.Web.Mvc.Charts
+{
+	/// <summary>
+	/// Point grouping used by context tracks in sonification.
+	/// </summary>
+	public enum AreasplinerangeSeriesSonificationContextTracksPointGroupingAlgorithm
+	{
+		Minimax,
+		First,
+		Last,
+		Middle,
+		Firstlast
+	}
+}

@@ -1,0 +1,82 @@
+using System.Collections;
+using Newtonsoft.Json;
+
+namespace Highsoft.Web.Mvc.Charts
+{
+    /// <summary>
+    /// Resonance for the highpass mapping. It has no named options, so it emits only custom fields.
+    /// </summary>
+    public class AreasplinerangeSeriesSonificationDefaultInstrumentOptionsMappingHighpassResonance : BaseObject
+    {
+        /// <summary>
+        /// A hashtable representing this object.
+        /// </summary>
+        private Hashtable h = new Hashtable();
+        /// <summary>
+        /// Create an instance of AreasplinerangeSeriesSonificationDefaultInstrumentOptionsMappingHighpassResonance with default options.
+        /// </summary>
+        public AreasplinerangeSeriesSonificationDefaultInstrumentOptionsMappingHighpassResonance()
+        {
+            CustomFields = new Hashtable();
+        }
+        /// <summary>
+        /// Get or set the CustomFields parameter.
+        /// </summary>
+        public Hashtable CustomFields { get; set; }
+        /// <summary>
+        /// Get the Hashtable representation of this object.
+        /// </summary>
+        /// <param name="highcharts">The Highcharts object.</param>
+        /// \cond DOXYGEN_IGNORE
+        internal override Hashtable ToHashtable(Highcharts highcharts)
+        {
+            // Once filled, the cached table is returned as is. Custom fields added after that are
+            // not included.
+            if (h.Count > 0)
+            {
+                return h;
+            }
+
+            if (CustomFields.Count > 0)
+            {
+                foreach (var customField in CustomFields.Keys)
+                {
+                    // Keys already in h are skipped, so adding a key twice cannot throw on the
+                    // second Add.
+                    if (!h.ContainsKey(customField))
+                    {
+                        h.Add(customField, CustomFields[customField]);
+                    }
+                }
+            }
+            return h;
+        }
+        /// \endcond
+        /// <summary>
+        /// Get the JSON representation of this object.
+        /// </summary>
+        /// <param name="highcharts">The Highcharts object.</param>
+        /// \cond DOXYGEN_IGNORE
+        internal override string ToJSON(Highcharts highcharts)
+        {
+            // Returns the empty string, not "{}", when there are no custom fields or ToHashtable
+            // has not run yet.
+            if (h.Count > 0)
+            {
+                return JsonConvert.SerializeObject(h);
+            }
+            return "";
+        }
+        /// \endcond
+        /// <summary>
+        /// Does this object have properties which differ they the default values?
+        /// </summary>
+        /// <param name="highcharts">The Highcharts object.</param>
+        internal override bool IsDirty(Highcharts highcharts)
+        {
+            // True only when at least one custom field exists. The parent omits this object
+            // otherwise.
+            return this.ToHashtable(highcharts).Count > 0;
+        }
+    }
+}

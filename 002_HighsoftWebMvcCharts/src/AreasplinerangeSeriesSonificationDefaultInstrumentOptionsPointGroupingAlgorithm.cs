@@ -1,0 +1,14 @@
+namespace Highsoft.Web.Mvc.Charts
+{
+	/// <summary>
+	/// Point grouping for the default instrument options in sonification.
+	/// </summary>
+	public enum AreasplinerangeSeriesSonificationDefaultInstrumentOptionsPointGroupingAlgorithm
+	{
+		Minimax,
+		First,
+		Last,
+		Middle,
+		Firstlast
+	}
+}

@@ -1,0 +1,48 @@
+using Newtonsoft.Json;
+using System.Collections;
+
+namespace Highsoft.Web.Mvc.Charts
+{
+    /// <summary>
+    /// Mapping function to apply to the dataset value to get the corresponding output value.
+    /// </summary>
+    public class AreasplinerangeSeriesSonificationDefaultSpeechOptionsMappingGapBetweenNotes : BaseObject
+    {
+        private System.Collections.Hashtable h = new System.Collections.Hashtable();
+        public AreasplinerangeSeriesSonificationDefaultSpeechOptionsMappingGapBetweenNotes()
+        {
+            CustomFields = new Hashtable();
+        }
+        public Hashtable CustomFields { get; set; }
+        internal override System.Collections.Hashtable ToHashtable(Highcharts highcharts)
+        {
+            if (h.Count > 0)
+            {
+                return h;
+            }
+            if (CustomFields.Count > 0)
+            {
+                foreach (var item in CustomFields.Keys)
+                {
+                    if (!h.ContainsKey(item))
+                    {
+                        h.Add(item, CustomFields[item]);
+                    }
+                }
+            }
+            return h;
+        }
+        internal override string ToJSON(Highcharts highcharts)
+        {
+            if (h.Count > 0)
+            {
+                return JsonConvert.SerializeObject(h);
+            }
+            return "";
+        }
+        internal override bool IsDirty(Highcharts highcharts)
+        {
+            return ToHashtable(highcharts).Count > 0;
+        }
+    }
+}

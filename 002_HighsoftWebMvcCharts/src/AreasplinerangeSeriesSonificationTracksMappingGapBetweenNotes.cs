@@ -1,0 +1,55 @@
+namespace Highsoft.Web.Mvc.Charts
+{
+    /// <summary>
+    /// Has no named options. Only CustomFields supply the "gapBetweenNotes" content.
+    /// </summary>
+    public class AreasplinerangeSeriesSonificationTracksMappingGapBetweenNotes : BaseObject
+    {
+		/// <summary>
+		/// Filled once. Custom fields added after the first non-empty build are not included.
+		/// </summary>
+		private System.Collections.Hashtable h = new System.Collections.Hashtable();
+        public AreasplinerangeSeriesSonificationTracksMappingGapBetweenNotes() {
+			this.CustomFields = new System.Collections.Hashtable();
+        }
+
+		/// <summary>
+		/// Custom fields
+		/// </summary>
+        public System.Collections.Hashtable CustomFields { get; set; }
+
+		/// <summary>
+		/// Copies the custom fields unchanged. An empty set makes the parent leave this option out.
+		/// </summary>
+		internal override System.Collections.Hashtable ToHashtable(Highcharts highcharts) {
+			if (this.h.Count > 0) {
+				return this.h;
+			}
+			if (this.CustomFields.Count > 0)
+			{
+				foreach (var key in this.CustomFields.Keys)
+				{
+					if (!this.h.ContainsKey(key))
+					{
+						this.h.Add(key, this.CustomFields[key]);
+					}
+				}
+			}
+			return this.h;
+		}
+
+		/// <summary>
+		/// Returns an empty string until ToHashtable has cached entries.
+		/// </summary>
+		internal override string ToJSON(Highcharts highcharts) {
+			if (this.h.Count > 0) {
+				return Newtonsoft.Json.JsonConvert.SerializeObject(this.h);
+			}
+			return "";
+		}
+
+		internal override bool IsDirty(Highcharts highcharts) {
+			return this.ToHashtable(highcharts).Count > 0;
+		}
+    }
+}

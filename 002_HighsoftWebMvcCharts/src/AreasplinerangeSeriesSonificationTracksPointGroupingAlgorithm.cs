@@ -1,0 +1,14 @@
+namespace Highsoft.Web.Mvc.Charts
+{
+	/// <summary>
+	/// Point grouping for each sonification track of an area spline range.
+	/// </summary>
+	public enum AreasplinerangeSeriesSonificationTracksPointGroupingAlgorithm
+	{
+		Minimax,
+		First,
+		Last,
+		Middle,
+		Firstlast
+	}
+}

@@ -1,0 +1,62 @@
+namespace Highsoft.Web.Mvc.Charts
+{
+    /// <summary>
+    /// This type has no typed settings, so only CustomFields can make it emit anything.
+    /// </summary>
+    public class BarSeriesSonificationDefaultInstrumentOptionsMappingPlayDelay: BaseObject
+    {
+        private System.Collections.Hashtable h = new System.Collections.Hashtable();
+    
+        public BarSeriesSonificationDefaultInstrumentOptionsMappingPlayDelay()
+        {
+    
+            CustomFields = new System.Collections.Hashtable();
+        }
+    
+
+        public System.Collections.Hashtable CustomFields
+        {
+            get;
+            set;
+        }
+    
+        internal override System.Collections.Hashtable ToHashtable(Highcharts highcharts)
+        {
+            // A filled table is returned unchanged, so custom fields added later are ignored.
+            if (h.Count > 0)
+            {
+                return h;
+            }
+        
+            if (CustomFields.Count > 0) {
+                foreach (object key in CustomFields.Keys)
+                {
+                    if (!h.ContainsKey(key))
+                    {
+                        h.Add(key, CustomFields[key]);
+                    }
+                }
+            }
+        
+            return h;
+        }
+    
+        internal override string ToJSON(Highcharts highcharts)
+        {
+            // This returns an empty string unless an earlier ToHashtable or IsDirty call put
+            // entries in the table.
+            if (h.Count > 0)
+            {
+                return Newtonsoft.Json.JsonConvert.SerializeObject(h, Newtonsoft.Json.Formatting.None);
+            }
+        
+            return "";
+        }
+    
+        internal override bool IsDirty(Highcharts highcharts)
+        {
+            return ToHashtable(highcharts).Count > 0;
+        }
+    
+    }
+}

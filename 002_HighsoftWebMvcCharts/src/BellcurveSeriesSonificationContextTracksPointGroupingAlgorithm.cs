@@ -1,0 +1,14 @@
+namespace Highsoft.Web.Mvc.Charts
+{
+	/// <summary>
+	/// Context track point grouping for bell curve sonification.
+	/// </summary>
+	public enum BellcurveSeriesSonificationContextTracksPointGroupingAlgorithm
+	{
+		Minimax,
+		First,
+		Last,
+		Middle,
+		Firstlast
+	}
+}

@@ -1,0 +1,14 @@
+namespace Highsoft.Web.Mvc.Charts
+{
+	/// <summary>
+	/// Default instrument point grouping for bell curves.
+	/// </summary>
+	public enum BellcurveSeriesSonificationDefaultInstrumentOptionsPointGroupingAlgorithm
+	{
+		Minimax,
+		First,
+		Last,
+		Middle,
+		Firstlast
+	}
+}

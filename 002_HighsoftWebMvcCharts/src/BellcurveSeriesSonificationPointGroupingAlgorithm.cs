@@ -1,0 +1,14 @@
+namespace Highsoft.Web.Mvc.Charts
+{
+	/// <summary>
+	/// Series-wide sonification point grouping for bell curves.
+	/// </summary>
+	public enum BellcurveSeriesSonificationPointGroupingAlgorithm
+	{
+		Minimax,
+		First,
+		Last,
+		Middle,
+		Firstlast
+	}
+}

@@ -1,0 +1,12 @@
+namespace Highsoft.Web.Mvc.Charts
+{
+	/// <summary>
+	/// Vertical alignment of box plot data labels.
+	/// </summary>
+	public enum BoxplotSeriesDataLabelsVerticalAlign
+	{
+		Top,
+		Middle,
+		Bottom
+	}
+}

@@ -1,0 +1,14 @@
+namespace Highsoft.Web.Mvc.Charts
+{
+	/// <summary>
+	/// Default speech point grouping for box plots.
+	/// </summary>
+	public enum BoxplotSeriesSonificationDefaultSpeechOptionsPointGroupingAlgorithm
+	{
+		Minimax,
+		First,
+		Last,
+		Middle,
+		Firstlast
+	}
+}

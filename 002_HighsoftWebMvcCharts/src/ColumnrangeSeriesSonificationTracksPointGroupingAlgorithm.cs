@@ -1,0 +1,12 @@
+namespace Highsoft.Web.Mvc.Charts {
+  /// <summary>
+  /// Minimax is first, so an unset field holds Minimax (value 0).
+  /// </summary>
+  public enum ColumnrangeSeriesSonificationTracksPointGroupingAlgorithm {
+    Minimax,
+    First,
+    Last,
+    Middle,
+    Firstlast
+  }
+}

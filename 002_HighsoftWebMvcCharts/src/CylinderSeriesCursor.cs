@@ -1,0 +1,14 @@
+namespace Highsoft.Web.Mvc.Charts {
+    /// <summary>
+    /// Null is 0, so an unset cursor field holds Null, not Default.
+    /// </summary>
+    public enum CylinderSeriesCursor
+    {
+        Null,
+        Default,
+        None,
+        Help,
+        Pointer,
+        Crosshair
+    }
+}

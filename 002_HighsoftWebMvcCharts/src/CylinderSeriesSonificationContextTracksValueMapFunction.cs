@@ -1,0 +1,9 @@
+namespace Highsoft.Web.Mvc.Charts {
+  /// <summary>
+  /// Linear is 0, so an unset field holds Linear.
+  /// </summary>
+  public enum CylinderSeriesSonificationContextTracksValueMapFunction {
+    Linear,
+    Logarithmic
+  }
+}

@@ -1,0 +1,9 @@
+namespace Highsoft.Web.Mvc.Charts {
+  /// <summary>
+  /// Instrument is 0, so an unset type holds Instrument.
+  /// </summary>
+  public enum CylinderSeriesSonificationDefaultInstrumentOptionsType {
+    Instrument,
+    Speech
+  }
+}

@@ -1,0 +1,19 @@
+namespace Highsoft.Web.Mvc.Charts {
+  /// <summary>
+  /// Null is 0 and Solid is 1; an unset field holds Null.
+  /// </summary>
+  public enum DependencywheelSeriesDashStyle {
+    Null,
+    Solid,
+    ShortDash,
+    ShortDot,
+    ShortDashDot,
+    ShortDashDotDot,
+    Dot,
+    Dash,
+    LongDash,
+    DashDot,
+    LongDashDot,
+    LongDashDotDot
+  }
+}

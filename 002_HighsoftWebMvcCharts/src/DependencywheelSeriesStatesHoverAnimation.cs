@@ -1,0 +1,102 @@
+using System;
+using System.Collections;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using System.Linq;
+
+
+namespace Highsoft.Web.Mvc.Charts
+{
+    /// <summary>
+    /// <p>Animation when hovering over the series, the appearance of the graph itself transforms. Setting <code>animation</code> to <code>false</code> disables the effect. Analogous to the option <a href="#plotOptions.series.states.hover.marker.animation">plotOptions.series.states.hover.marker.animation</a>.</p>
+    /// </summary>
+    public class DependencywheelSeriesStatesHoverAnimation : BaseObject
+	{
+        /// <summary>
+        /// Container for the rendered values
+        /// </summary>
+        private Hashtable h = new Hashtable();
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="DependencywheelSeriesStatesHoverAnimation"/> class.
+        /// </summary>
+		public DependencywheelSeriesStatesHoverAnimation() 
+        {
+			// 150 is the default, so only a different duration, or null, is written as "duration".
+			double? defaultDurationValue = 150;
+			Duration_DefaultValue = defaultDurationValue;
+			Duration = defaultDurationValue;
+			CustomFields = new Hashtable();
+        }
+
+        /// <summary>
+        /// <p>The duration of the hover animation in milliseconds.</p>
+        /// <p><strong>Defaults to:</strong> 150</p>
+        /// </summary>
+        public double? Duration { get; set; }
+
+        /// <summary>
+        /// Private second default value container for easier reference
+        /// </summary>
+        private double? Duration_DefaultValue { get; set; }
+
+		/// <summary>
+		/// Container for custom fields
+		/// </summary>
+		public Hashtable CustomFields { get; set; }
+        
+        /// <summary>
+        /// Renders the object in a serialization-friendly format
+        /// </summary>
+        /// <param name="highcharts">Highcharts object for which the object is rendered</param>
+        /// <returns>Hashtable</returns>
+        internal override Hashtable ToHashtable(Highcharts highcharts)
+        {
+            // A cached result wins over any later change to Duration.
+            if(h.Count > 0)
+            {
+                return h;
+            }
+            // For example, Duration = 300 writes 300, while Duration = 150 writes nothing.
+            if (Duration != Duration_DefaultValue) { h.Add("duration", Duration); }
+            // A custom "duration" key is skipped when Duration was already written.
+            if (CustomFields.Count > 0)
+            {
+                foreach (object item in CustomFields.Keys)
+                {
+                    if (!h.ContainsKey(item))
+                    {
+                        h.Add(item, CustomFields[item]);
+                    }
+                }
+            }
+            return h;
+        }
+
+        /// <summary>
+        /// Renders the object as JSON
+        /// </summary>
+        /// <param name="highcharts">Calling Highcharts object</param>
+        /// <returns>System.String</returns>
+        internal override string ToJSON(Highcharts highcharts)
+        {
+            // This returns an empty string until ToHashtable has cached at least one entry.
+            if (h.Count > 0)
+            {
+                return JsonConvert.SerializeObject(h);
+            }
+            return "";
+        }
+
+        /// <summary>
+        /// Indicates whether an object has been changed from its default value.
+        /// </summary>
+        /// <param name="highcharts">Calling Highcharts object</param>
+        /// <returns>bool</returns>
+        internal override bool IsDirty(Highcharts highcharts)
+        {
+            // This is true when Duration differs from 150 or a custom field exists.
+            return ToHashtable(highcharts).Count > 0;
+        }
+    }
+}

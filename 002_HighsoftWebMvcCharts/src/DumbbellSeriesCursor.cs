@@ -1,0 +1,13 @@
+namespace Highsoft.Web.Mvc.Charts {
+  /// <summary>
+  /// Null is 0, so an unset cursor field holds Null, not Default.
+  /// </summary>
+  public enum DumbbellSeriesCursor {
+    Null,
+    Default,
+    None,
+    Help,
+    Pointer,
+    Crosshair
+  }
+}

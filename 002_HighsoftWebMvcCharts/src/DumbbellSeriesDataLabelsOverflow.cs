@@ -1,0 +1,9 @@
+namespace Highsoft.Web.Mvc.Charts {
+  /// <summary>
+  /// Has no empty member, so an unset field holds Justify (value 0).
+  /// </summary>
+  public enum DumbbellSeriesDataLabelsOverflow {
+    Justify,
+    Allow
+  }
+}

@@ -1,0 +1,10 @@
+namespace Highsoft.Web.Mvc.Charts {
+  /// <summary>
+  /// Has no Null member, so an unset field holds Left (value 0).
+  /// </summary>
+  public enum ErrorbarSeriesDataLabelsAlign {
+    Left,
+    Center,
+    Right
+  }
+}

@@ -1,0 +1,52 @@
+using System.Collections;
+using Newtonsoft.Json;
+
+namespace Highsoft.Web.Mvc.Charts
+{
+    /// <summary>
+    /// Custom-field-only option. An empty CustomFields keeps "depth" out of the tremolo table.
+    /// </summary>
+    public class FunnelSeriesSonificationDefaultSpeechOptionsMappingTremoloDepth : BaseObject
+    {
+        public FunnelSeriesSonificationDefaultSpeechOptionsMappingTremoloDepth()
+        {
+            CustomFields = new Hashtable();
+        }
+        private Hashtable h = new System.Collections.Hashtable();
+        public Hashtable CustomFields { get; set; }
+        internal override Hashtable ToHashtable(Highcharts highcharts)
+        {
+            if (h.Count > 0)
+            {
+                return h;
+            }
+            if (CustomFields.Count > 0)
+            {
+                foreach (object key in CustomFields.Keys)
+                {
+                    if (!h.ContainsKey(key))
+                    {
+                        h.Add(key, CustomFields[key]);
+                    }
+                }
+            }
+            return h;
+        }
+        /// <summary>
+        /// Uses the cached table only. Without a prior ToHashtable or IsDirty call it returns an
+        /// empty string.
+        /// </summary>
+        internal override string ToJSON(Highcharts highcharts)
+        {
+            if (h.Count > 0)
+            {
+                return JsonConvert.SerializeObject(h);
+            }
+            return "";
+        }
+        internal override bool IsDirty(Highcharts highcharts)
+        {
+            return ToHashtable(highcharts).Count > 0;
+        }
+    }
+}

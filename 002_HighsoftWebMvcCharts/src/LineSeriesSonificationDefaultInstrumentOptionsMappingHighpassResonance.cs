@@ -1,0 +1,57 @@
+using Newtonsoft.Json;
+using System;
+using System.Collections;
+namespace Highsoft.Web.Mvc.Charts
+{
+    /// <summary>
+    /// Only custom fields; empty means the high-pass object omits "resonance".
+    /// </summary>
+    public class LineSeriesSonificationDefaultInstrumentOptionsMappingHighpassResonance : Highsoft.Web.Mvc.Charts.BaseObject
+    {
+        /// <summary>
+        /// Cached once non-empty, so later edits have no effect on output.
+        /// </summary>
+        private Hashtable h = new Hashtable();
+        public LineSeriesSonificationDefaultInstrumentOptionsMappingHighpassResonance()
+        {
+            CustomFields = new Hashtable();
+        }
+        public Hashtable CustomFields { get; set; }
+        /// <summary>
+        /// Copies custom fields; no entries leaves the result empty.
+        /// </summary>
+        internal override Hashtable ToHashtable(Highcharts highcharts)
+        {
+            if ((h.Count > 0))
+            {
+                return h;
+            }
+            if ((CustomFields.Count > 0))
+            {
+                foreach (var item in CustomFields.Keys)
+                {
+                    if (!h.ContainsKey(item))
+                    {
+                        h.Add(item, CustomFields[item]);
+                    }
+                }
+            }
+            return h;
+        }
+        internal override String ToJSON(Highcharts highcharts)
+        {
+            if ((h.Count > 0))
+            {
+                return JsonConvert.SerializeObject(h);
+            }
+            return "";
+        }
+        /// <summary>
+        /// True only once a custom field is present.
+        /// </summary>
+        internal override Boolean IsDirty(Highcharts highcharts)
+        {
+            return (((this.ToHashtable(highcharts)).Count > 0) == true);
+        }
+    }
+}

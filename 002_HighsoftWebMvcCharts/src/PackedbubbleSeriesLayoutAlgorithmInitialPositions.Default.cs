@@ -1,0 +1,8 @@
+namespace Highsoft.Web.Mvc.Charts;
+
+public enum PackedbubbleSeriesLayoutAlgorithmInitialPositions
+{
+	Circle,
+	Random,
+	Function,
+}

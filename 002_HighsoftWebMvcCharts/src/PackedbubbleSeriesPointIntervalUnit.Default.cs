@@ -1,0 +1,9 @@
+namespace Highsoft.Web.Mvc.Charts;
+
+public enum PackedbubbleSeriesPointIntervalUnit
+{
+	Null,
+	Day,
+	Month,
+	Year,
+}

@@ -1,0 +1,64 @@
+using Newtonsoft.Json;
+using System.Collections;
+
+namespace Highsoft.Web.Mvc.Charts
+{
+    /// <summary>
+    /// Has no typed settings, so its output consists only of CustomFields entries.
+    /// </summary>
+    public class ParetoSeriesSonificationDefaultInstrumentOptionsMappingHighpassFrequency : BaseObject
+    {
+        private Hashtable h = new Hashtable();
+
+        public ParetoSeriesSonificationDefaultInstrumentOptionsMappingHighpassFrequency()
+        {
+            CustomFields = new Hashtable();
+        }
+
+        public Hashtable CustomFields { get; set; }
+
+        /// <summary>
+        /// The cache is filled on the first call that finds custom fields, and later additions are
+        /// ignored.
+        /// </summary>
+        internal override Hashtable ToHashtable(Highcharts highcharts)
+        {
+            if (h.Count > 0)
+            {
+                return h;
+            }
+
+
+            if (CustomFields.Count > 0)
+            {
+                foreach (var key in CustomFields.Keys)
+                {
+                    if (!h.ContainsKey(key))
+                    {
+                        h.Add(key, CustomFields[key]);
+                    }
+                }
+            }
+
+            return h;
+        }
+
+        /// <summary>
+        /// Returns an empty string until ToHashtable has run with at least one custom field.
+        /// </summary>
+        internal override string ToJSON(Highcharts highcharts)
+        {
+            if (h.Count > 0)
+            {
+                return JsonConvert.SerializeObject(h);
+            }
+
+            return "";
+        }
+
+        internal override bool IsDirty(Highcharts highcharts)
+        {
+            return ToHashtable(highcharts).Count > 0;
+        }
+    }
+}

@@ -1,0 +1,9 @@
+namespace Highsoft.Web.Mvc.Charts;
+
+public enum PictorialSeriesPointIntervalUnit
+{
+	Null,
+	Day,
+	Month,
+	Year,
+}

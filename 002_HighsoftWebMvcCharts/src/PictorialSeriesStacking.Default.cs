@@ -1,0 +1,10 @@
+namespace Highsoft.Web.Mvc.Charts;
+
+public enum PictorialSeriesStacking
+{
+	Null,
+	Normal,
+	Overlap,
+	Percent,
+	Stream,
+}

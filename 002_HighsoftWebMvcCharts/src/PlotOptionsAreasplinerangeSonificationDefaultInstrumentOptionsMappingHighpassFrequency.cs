@@ -1,0 +1,47 @@
+namespace Highsoft.Web.Mvc.Charts
+{
+    using System.Collections;
+    using Newtonsoft.Json;
+
+    /// <summary>
+    /// Highpass frequency mapping. Its only output is the entries of CustomFields, so an empty
+    /// CustomFields makes the parent leave this key out.
+    /// </summary>
+    public class PlotOptionsAreasplinerangeSonificationDefaultInstrumentOptionsMappingHighpassFrequency : BaseObject
+    {
+        private System.Collections.Hashtable h = new System.Collections.Hashtable();
+        public PlotOptionsAreasplinerangeSonificationDefaultInstrumentOptionsMappingHighpassFrequency()
+        {
+            CustomFields = new System.Collections.Hashtable();
+        }
+        public System.Collections.Hashtable CustomFields { get; set; }
+        internal override System.Collections.Hashtable ToHashtable(Highcharts highcharts)
+        {
+            // A non-empty table is cached for good, so edits made afterwards are ignored.
+            if (h.Count > 0) {
+                return h;
+            }
+            // CustomFields logic
+            if (CustomFields.Count > 0) {
+                foreach (var key in CustomFields.Keys) {
+                    if (!h.ContainsKey(key)) {
+                        h.Add(key, CustomFields[key]);
+                    }
+                }
+            }
+            return h;
+        }
+        // ReSharper disable once FunctionComplexityOverflow
+        internal override string ToJSON(Highcharts highcharts)
+        {
+            if (h.Count > 0) {
+                return JsonConvert.SerializeObject(h);
+            }
+            return "";
+        }
+        internal override bool IsDirty(Highcharts highcharts)
+        {
+            return ToHashtable(highcharts).Count > 0;
+        }
+    }
+} // namespace Highsoft.Web.Mvc.Charts

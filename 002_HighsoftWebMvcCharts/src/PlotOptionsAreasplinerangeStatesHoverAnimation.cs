@@ -1,0 +1,88 @@
+using System;
+
+using System.Collections;
+using System.Xml.Serialization;
+using Newtonsoft.Json;
+
+namespace Highsoft.Web.Mvc.Charts
+{
+	/// <summary>
+	/// Hover animation settings; the duration is written only when it is not 150 ms.
+	/// </summary>
+	public class PlotOptionsAreasplinerangeStatesHoverAnimation : BaseObject
+	{
+		private System.Collections.Hashtable h = new System.Collections.Hashtable();
+
+		public PlotOptionsAreasplinerangeStatesHoverAnimation()
+		{
+			// The default is 150 ms, so assigning 150 sends nothing and assigning 300 sends
+			// "duration": 300.
+			this.Duration = this.Duration_DefaultValue = 150;
+			this.CustomFields = new System.Collections.Hashtable();
+		}
+		
+		/// <summary>
+		/// A specific animation duration (in milliseconds) of the hover state.
+		/// 
+		/// </summary>
+		public System.Nullable<double> Duration
+		{
+			get;
+			set;
+		}
+		private System.Nullable<double> Duration_DefaultValue
+		{
+			get;
+			set;
+		}
+		
+		/// <summary>
+		/// Holds a collection of custom properties that are not natively supported. Can contain strings, numbers, JavaScript-functions (use JavaScriptFunction-type).
+		/// </summary>
+		public System.Collections.Hashtable CustomFields
+		{
+			get;
+			set;
+		}
+		
+		internal override System.Collections.Hashtable ToHashtable(Highcharts highcharts)
+		{
+			// The table is built once and cached, so changes made after the first non-empty build
+			// are not picked up.
+			if (this.h.Count > 0)
+			{
+				return this.h;
+			}
+			if (this.Duration != this.Duration_DefaultValue)
+			{
+				this.h.Add("duration", this.Duration);
+			}
+			if (this.CustomFields.Count > 0)
+			{
+				foreach (object customItem in this.CustomFields.Keys)
+				{
+					if (!this.h.ContainsKey(customItem))
+						this.h.Add(customItem, this.CustomFields[customItem]);
+				}
+			}		
+			return this.h;
+		}
+
+		internal override string ToJSON(Highcharts highcharts)
+		{
+			if (this.h.Count > 0)
+			{
+				return Newtonsoft.Json.JsonConvert.SerializeObject(this.h);
+			}
+			else
+			{
+				// An empty string rather than "{}" lets callers tell that nothing was set.
+				return "";
+			}
+		}		
+		internal override bool IsDirty(Highcharts highcharts)
+		{
+			return (ToHashtable(highcharts).Count > 0);
+		}
+	}
+}

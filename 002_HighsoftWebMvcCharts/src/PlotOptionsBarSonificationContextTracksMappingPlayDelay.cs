@@ -1,0 +1,83 @@
+using System.Collections;
+using System.Linq;
+using System.Web;
+using Newtonsoft.Json;
+using Highsoft.Web.Mvc.Charts.Rendering;
+using Highsoft.Web.Mvc.Charts;
+
+namespace Highsoft.Web.Mvc.Charts
+{
+    /// <summary>
+    /// Defines a mapping to the delay in ms, before the note is played, on a
+    /// 0-1000ms scale. This can be used to for example play multiple tones at slightly different
+    /// times, creating a sweeping effect.
+    /// </summary>
+    public class PlotOptionsBarSonificationContextTracksMappingPlayDelay: BaseObject
+    {
+        /// <summary>
+        /// Holds the output once built; later calls return it unchanged.
+        /// </summary>
+        Hashtable properties = new Hashtable();
+
+        /// <summary>
+        /// Has no typed settings; only custom fields can reach the output.
+        /// </summary>
+        public PlotOptionsBarSonificationContextTracksMappingPlayDelay()
+        {
+            CustomFields = new Hashtable();
+        }
+
+        /// <summary>
+        /// A Hashtable containing custom fields that are not yet part of the official Highcharts options.
+        /// </summary>
+        public Hashtable CustomFields { get; set; }
+        
+        /// <summary>
+        /// Output is only the custom fields, so an empty CustomFields means the parent writes no
+        /// "playDelay" key.
+        /// </summary>
+        internal override Hashtable ToHashtable(Highcharts highcharts)
+        {
+            // A table built once is returned on every later call, even if CustomFields changes.
+            if (properties.Count > 0)
+            {
+                return properties;
+            }
+
+            
+            if (CustomFields.Count > 0)
+            {
+                foreach (var key in CustomFields.Keys)
+                {
+                    if(!properties.ContainsKey(key))
+                    {
+                        properties.Add(key, CustomFields[key]);
+                    }
+                }
+            }
+            
+            return properties;
+        }
+
+        /// <summary>
+        /// Returns a serialized JSON string from this object.
+        /// </summary>
+        /// <returns>A serialized JSON string from this object.</returns>
+        internal override string ToJSON(Highcharts highcharts)
+        {
+            // Gives an empty string until ToHashtable has filled the table.
+            if (properties.Count > 0)
+            {
+                return JsonConvert.SerializeObject(properties);
+            }
+
+            return "";
+        }
+        
+        internal override bool IsDirty(Highcharts highcharts)
+        {
+            // Building the table here also caches it.
+            return (this.ToHashtable(highcharts).Count > 0);
+        }
+    }
+}

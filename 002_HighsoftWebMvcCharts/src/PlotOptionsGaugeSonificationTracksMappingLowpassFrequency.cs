@@ -1,0 +1,80 @@
+using System.Collections;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using Newtonsoft.Json.Serialization;
+
+namespace Highsoft.Web.Mvc.Charts
+{
+    /// <summary>
+    /// The lowpass filter frequency ranging from `20` Hz to `20000` Hz.
+    /// </summary>
+    public class PlotOptionsGaugeSonificationTracksMappingLowpassFrequency : BaseObject
+    {
+        /// <summary>
+        /// Holds the table built by ToHashtable. Once it has any entry, it is reused as is on every
+        /// later call.
+        /// </summary>
+        private Hashtable h = new Hashtable();
+
+        public PlotOptionsGaugeSonificationTracksMappingLowpassFrequency()
+        {
+            CustomFields = new Hashtable();
+        }
+
+        /// <summary>
+        /// CustomFields
+        /// </summary>
+        public Hashtable CustomFields { get; set; }
+
+        /// <summary>
+        /// This class has no options of its own, so the table holds only custom fields. Later edits
+        /// to CustomFields are ignored once the table is non-empty.
+        /// </summary>
+        internal override Hashtable ToHashtable(Highcharts highcharts)
+        {
+            if (this.h.Count > 0)
+            {
+                return this.h;
+            }
+
+            // Keys already in the table are skipped, so Hashtable.Add never throws on a duplicate.
+            if (CustomFields.Count > 0)
+            {
+                foreach (var key in CustomFields.Keys)
+                {
+                    if (!h.ContainsKey(key))
+                    {
+                        this.h.Add(key, CustomFields[key]);
+                    }
+                }
+            }
+
+            return this.h;
+        }
+        
+        /// <summary>
+        /// Reads the table built by an earlier ToHashtable call. Before that call, or when the
+        /// table is empty, it returns an empty string.
+        /// </summary>
+        internal override string ToJSON(Highcharts highcharts)
+        {
+            if (h.Count > 0)
+            {
+                return JsonConvert.SerializeObject(h);
+            }
+            else
+            {
+                return "";
+            }
+        }
+
+        /// <summary>
+        /// True only when at least one custom field was set, so parents can leave this object out
+        /// entirely.
+        /// </summary>
+        internal override bool IsDirty(Highcharts highcharts)
+        {
+            return this.ToHashtable(highcharts).Count > 0;
+        }
+    }
+}

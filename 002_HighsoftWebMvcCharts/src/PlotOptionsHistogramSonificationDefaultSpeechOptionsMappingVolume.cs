@@ -1,0 +1,75 @@
+using System.Collections;
+using Highsoft.Web.Mvc.Charts;
+using Newtonsoft.Json;
+
+namespace Highsoft.Web.Mvc.Charts
+{
+    /// <summary>
+    /// Holds only custom fields and emits exactly those.
+    /// </summary>
+    public class PlotOptionsHistogramSonificationDefaultSpeechOptionsMappingVolume : BaseObject
+    {
+        /// <summary>
+        /// Once non-empty, this cache is returned on every later call.
+        /// </summary>
+        private Hashtable h = new Hashtable();
+        
+        public PlotOptionsHistogramSonificationDefaultSpeechOptionsMappingVolume()
+        {
+            this.CustomFields = new Hashtable();
+        }
+        
+        public Hashtable CustomFields { get; set; }
+
+        /// <summary>
+        /// An empty result makes the parent omit this mapping.
+        /// </summary>
+        internal override Hashtable ToHashtable(Highcharts highcharts)
+        {
+            if (h.Count > 0)
+            {
+                return h;
+            }
+            if (this.CustomFields.Count > 0)
+            {
+                foreach (var key in this.CustomFields.Keys)
+                {
+                    if (!h.ContainsKey(key))
+                    {
+                        h.Add(key, this.CustomFields[key]);
+                    }
+                }
+            }
+
+            return h;
+        }
+
+        /// <summary>
+        /// Returns an empty string until ToHashtable has filled the cache.
+        /// </summary>
+        internal override string ToJSON(Highcharts highcharts)
+        {
+            if (h.Count > 0)
+            {
+                return JsonConvert.SerializeObject(h);
+            }
+            else
+            {
+                return "";
+            }
+        }
+
+        /// <summary>
+        /// Fills the cache, so edits made after this call are not emitted.
+        /// </summary>
+        internal override bool IsDirty(Highcharts highcharts)
+        {
+            if (this.ToHashtable(highcharts).Count > 0)
+            {
+                return true;
+            }
+
+            return false;
+        }
+    }
+}

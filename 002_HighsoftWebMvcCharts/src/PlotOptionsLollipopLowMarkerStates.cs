@@ -1,0 +1,118 @@
+using System.Linq;
+using System.Collections;
+using Newtonsoft.Json;
+
+namespace Highsoft.Web.Mvc.Charts
+{
+	/// <remarks>
+	/// In order for low .marker states to work, they have to be configured in this member, they cannot be configured in `plotOptions.series.states`.
+	/// </remarks>
+	public class PlotOptionsLollipopLowMarkerStates : BaseObject
+	{
+		/// <summary>
+		/// Caches the built table. It is reused once it is non-empty.
+		/// </summary>
+		private Hashtable h = new Hashtable();
+		/// <summary>
+		/// Constructor for Highsoft.Web.Mvc.Charts.PlotOptionsLollipopLowMarkerStates.
+		/// </summary>
+		public PlotOptionsLollipopLowMarkerStates()
+		{
+			// Each state starts as its own default instance, so nothing is emitted until a state
+			// has non-default content.
+			Hover = Hover_DefaultValue = new PlotOptionsLollipopLowMarkerStatesHover();
+			Normal = Normal_DefaultValue = new PlotOptionsLollipopLowMarkerStatesNormal();
+			Select = Select_DefaultValue = new PlotOptionsLollipopLowMarkerStatesSelect();
+			CustomFields = new Hashtable();
+		}
+		/// <summary>
+		/// The appearance of the point marker when hovered.  In hover state, a point marker is
+		/// semi-transparent.
+		/// </summary>
+		public PlotOptionsLollipopLowMarkerStatesHover Hover { get; set; }
+		private PlotOptionsLollipopLowMarkerStatesHover Hover_DefaultValue { get; set; }
+
+		/// <summary>
+		/// The appearance of the point marker when not hovered. Only relevant when marker states are
+		/// returned from the point.marker configuration object.
+		/// </summary>
+		public PlotOptionsLollipopLowMarkerStatesNormal Normal { get; set; }
+		private PlotOptionsLollipopLowMarkerStatesNormal Normal_DefaultValue { get; set; }
+
+		/// <summary>
+		/// The appearance of the point marker when selected. In order to allow a point to be selected,
+		/// set the `series.allowPointSelect` option to true.
+		/// </summary>
+		public PlotOptionsLollipopLowMarkerStatesSelect Select { get; set; }
+		private PlotOptionsLollipopLowMarkerStatesSelect Select_DefaultValue { get; set; }
+
+		public Hashtable CustomFields { get; set; }
+
+		/// <summary>
+		/// Returns true if the C# object has been modified from the default value on the JavaScript side,
+		/// inferring that the object needs to be re-rendered.
+		/// </summary>
+		internal override bool IsDirty(Highcharts highcharts)
+		{
+			// This builds the cache that ToJSON reads, and it also recursively fills the caches of
+			// the state objects.
+			return this.ToHashtable(highcharts).Count > 0;
+		}
+
+		/// <summary>
+		/// Turns the object C# into a JSON string that matches the values configured in C#.
+		///
+		/// Only variables that are modified or are not set to the correct default by the Constructors are added to the
+		/// conversion set.
+		/// </summary>
+		/// <returns>The resulting JSON string</returns>
+		internal override string ToJSON(Highcharts highcharts)
+		{
+			// This returns "" until ToHashtable or IsDirty has been called and produced entries.
+			if (h.Count > 0) {
+				return JsonConvert.SerializeObject(h);
+			}
+			return "";
+		}
+
+		/// <summary>
+		/// Turns the object C# into a hashtable that matches the values configured in this class
+		/// </summary>
+		/// <returns>The resulting hashtable</returns>
+		internal override Hashtable ToHashtable(Highcharts highcharts)
+		{
+			// Only a non-empty table is cached. An empty result is recomputed each time.
+			if (h.Count > 0) {
+				return h;
+			}
+
+			// IsDirty builds and caches the hover table, so the ToHashtable call that follows
+			// returns that same cached instance.
+			if (this.Hover.IsDirty(highcharts)) {
+				h.Add("hover", this.Hover.ToHashtable(highcharts));
+			}
+			// A state is added only when it has at least one non-default option or custom field.
+			if (this.Normal.IsDirty(highcharts)) {
+				h.Add("normal", this.Normal.ToHashtable(highcharts));
+			}
+			if (this.Select.IsDirty(highcharts)) {
+				h.Add("select", this.Select.ToHashtable(highcharts));
+			}
+
+            if (CustomFields.Count > 0)
+            {
+                foreach (var key in CustomFields.Keys)
+                {
+                    // Custom keys such as "hover" are skipped when the matching state was already
+                    // written.
+                    if (!h.ContainsKey(key))
+                    {
+                        h.Add(key, CustomFields[key]);
+                    }
+                }
+            }
+
+			return h;
+		}
+	}
+}

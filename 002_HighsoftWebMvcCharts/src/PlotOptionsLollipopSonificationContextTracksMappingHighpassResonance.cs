@@ -1,0 +1,68 @@
+using System.Collections;
+using Highsoft.Web.Mvc.Charts;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+
+
+namespace Highsoft.Web.Mvc.Charts
+{
+    /// <summary>
+    /// Has no typed options; its output is CustomFields only.
+    /// </summary>
+    public class PlotOptionsLollipopSonificationContextTracksMappingHighpassResonance : BaseObject
+    {
+        Hashtable h = new Hashtable();
+
+        public PlotOptionsLollipopSonificationContextTracksMappingHighpassResonance()
+        {
+            this.CustomFields = new Hashtable();
+        }
+
+
+        public Hashtable CustomFields { get; set; }
+
+        /// <summary>
+        /// After the first non-empty build the cached table is returned, and later custom fields
+        /// are not included.
+        /// </summary>
+        internal override Hashtable ToHashtable(Highcharts highcharts)
+        {
+            if (h.Count > 0)
+            {
+                return h;
+            }
+
+
+            if (this.CustomFields.Count > 0)
+            {
+                foreach (var key in CustomFields.Keys)
+                {
+                    if (!h.ContainsKey(key))
+                        h.Add(key, CustomFields[key]);
+                }
+            }
+
+            return h;
+        }
+
+        /// <summary>
+        /// Returns "" if no non-empty table has been built.
+        /// </summary>
+        internal override string ToJSON(Highcharts highcharts)
+        {
+            if (h.Count > 0)
+            {
+                return JsonConvert.SerializeObject(h);
+            }
+            return "";
+        }
+
+        /// <summary>
+        /// True only when a custom field is present.
+        /// </summary>
+        internal override bool IsDirty(Highcharts highcharts)
+        {
+            return ToHashtable(highcharts).Count > 0;
+        }
+    }
+}

@@ -1,0 +1,70 @@
+#pragma warning disable 1591
+namespace Highsoft.Web.Mvc.Charts
+{
+    using System.Collections;
+    using Highsoft.Web.Mvc.Charts.Rendering;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("HighchartsWrapperGenerator", "2.0-alpha")]
+    public partial class PlotOptionsSunburstSonificationDefaultSpeechOptionsMappingLowpass : BaseObject
+    {
+		public PlotOptionsSunburstSonificationDefaultSpeechOptionsMappingLowpass() {
+			this.Frequency = this.Frequency_DefaultValue = new PlotOptionsSunburstSonificationDefaultSpeechOptionsMappingLowpassFrequency();
+			this.Resonance = this.Resonance_DefaultValue = new PlotOptionsSunburstSonificationDefaultSpeechOptionsMappingLowpassResonance();
+			this.CustomFields = new Hashtable ();
+		}
+        public PlotOptionsSunburstSonificationDefaultSpeechOptionsMappingLowpassFrequency Frequency { get; set; }
+        private PlotOptionsSunburstSonificationDefaultSpeechOptionsMappingLowpassFrequency Frequency_DefaultValue { get; set; }
+        public PlotOptionsSunburstSonificationDefaultSpeechOptionsMappingLowpassResonance Resonance { get; set; }
+        private PlotOptionsSunburstSonificationDefaultSpeechOptionsMappingLowpassResonance Resonance_DefaultValue { get; set; }
+        public Hashtable CustomFields { get; set; }
+        private Hashtable h = new Hashtable();
+        internal override Hashtable ToHashtable(Highcharts highcharts)
+        {
+            if (h.Count > 0) {
+                return h;
+            }
+
+            {
+                if (this.Frequency.IsDirty(highcharts))
+                {
+                    h.Add("frequency", this.Frequency.ToHashtable(highcharts));
+                }
+            }
+
+            {
+                if (this.Resonance.IsDirty(highcharts))
+                {
+                    h.Add("resonance", this.Resonance.ToHashtable(highcharts));
+                }
+            }
+
+            if(this.CustomFields.Count > 0)
+            {
+                foreach(object item in this.CustomFields.Keys)
+                {
+                    if(!h.ContainsKey(item))
+                    {
+                        h.Add(item, this.CustomFields[item]);
+                    }
+                }
+            }
+            return h;
+        }
+
+        internal override string ToJSON(Highcharts highcharts)
+        {
+            if (h.Count > 0) {
+                return Newtonsoft.Json.JsonConvert.SerializeObject(h);
+            }
+
+            return "";
+        }
+        
+        internal override bool IsDirty(Highcharts highcharts)
+        {
+            return ToHashtable(highcharts).Count > 0;
+        }
+
+    }
+}
+#pragma warning restore 1591

@@ -1,0 +1,85 @@
+using System.Collections;
+using Newtonsoft.Json;
+using Highsoft.Web.Mvc.Charts.Rendering;
+
+namespace Highsoft.Web.Mvc.Charts
+{
+    /// <summary>
+    /// The lowpass frequency is a number between 10 and 20,000 Hz.
+    /// </summary>
+    public class PlotOptionsVariwideSonificationTracksMappingLowpass : BaseObject
+    {
+        /// <summary>
+        /// Holds the lowpass frequency and resonance sub-objects. The cache is returned unchanged
+        /// once filled.
+        /// </summary>
+        private Hashtable h = new Hashtable();
+        /// <summary>
+        /// Default constructor.
+        /// </summary>
+        public PlotOptionsVariwideSonificationTracksMappingLowpass()
+        {
+            // Both sub-objects start empty, so "lowpass" is emitted only after one of them, or
+            // this object, gets a custom field.
+            this.Frequency = this.Frequency_DefaultValue = new PlotOptionsVariwideSonificationTracksMappingLowpassFrequency();
+            this.Resonance = this.Resonance_DefaultValue = new PlotOptionsVariwideSonificationTracksMappingLowpassResonance();
+
+            this.CustomFields = new Hashtable();
+        }
+        /// <summary>
+        /// The frequency, in Hertz.
+        /// </summary>
+        public PlotOptionsVariwideSonificationTracksMappingLowpassFrequency Frequency { get; set; }
+        private PlotOptionsVariwideSonificationTracksMappingLowpassFrequency Frequency_DefaultValue { get; set; }
+        /// <summary>
+        /// The resonance factor, in decibels.
+        /// </summary>
+        public PlotOptionsVariwideSonificationTracksMappingLowpassResonance Resonance { get; set; }
+        private PlotOptionsVariwideSonificationTracksMappingLowpassResonance Resonance_DefaultValue { get; set; }
+        /// <summary>
+        /// A hashtable object for adding custom settings.
+        /// </summary>
+        public Hashtable CustomFields { get; set; }
+        /// <summary>
+        /// Frequency is added before Resonance, and custom fields last. A custom key already
+        /// produced by a sub-object is skipped.
+        /// </summary>
+        internal override Hashtable ToHashtable(Highcharts highcharts)
+        {
+            if (h.Count > 0) {
+                return h;
+            }
+            if (Frequency.IsDirty(highcharts)) h.Add("frequency", Frequency.ToHashtable(highcharts));
+            if (Resonance.IsDirty(highcharts)) h.Add("resonance", Resonance.ToHashtable(highcharts));
+            
+            if (this.CustomFields.Count > 0) {
+				foreach (object k in this.CustomFields.Keys) {
+					if (!this.h.ContainsKey(k)) {
+						this.h.Add(k, this.CustomFields[k]);
+					}
+				}
+			}
+            
+            return h;
+        }
+        /// <summary>
+        /// Returns an empty string until ToHashtable has cached an entry.
+        /// </summary>
+        internal override string ToJSON(Highcharts highcharts)
+        {
+            if (h.Count > 0) {
+                return JsonConvert.SerializeObject(h);
+            } else {
+                return "";
+            }
+        }
+        /// <summary>
+        /// The parent mapping emits "lowpass" only when this returns true. Calling it also fixes
+        /// the cache.
+        /// </summary>
+        internal override bool IsDirty(Highcharts highcharts)
+        {
+            return ToHashtable(highcharts).Count > 0;
+        }
+    }
+}

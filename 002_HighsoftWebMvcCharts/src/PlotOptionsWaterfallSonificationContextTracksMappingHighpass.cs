@@ -1,0 +1,86 @@
+using System;
+using System.Collections;
+using Newtonsoft.Json;
+namespace Highsoft.Web.Mvc.Charts
+{
+    /// <summary>
+    /// A highpass instrument parameter.
+    /// </summary>
+    public class PlotOptionsWaterfallSonificationContextTracksMappingHighpass : BaseObject
+    {
+        /// <summary>
+        /// Cache of the emitted table. It is reused once non-empty, so later edits to Frequency,
+        /// Resonance or CustomFields are not reflected.
+        /// </summary>
+        private Hashtable h = new Hashtable();
+        
+        /// <summary>
+        /// A highpass instrument parameter.
+        /// </summary>
+        public PlotOptionsWaterfallSonificationContextTracksMappingHighpass()
+        {
+            // Fresh empty children. Each is emitted only if it reports dirty, meaning it has
+            // custom fields of its own.
+            this.Frequency = this.Frequency_DefaultValue = new PlotOptionsWaterfallSonificationContextTracksMappingHighpassFrequency();
+            this.Resonance = this.Resonance_DefaultValue = new PlotOptionsWaterfallSonificationContextTracksMappingHighpassResonance();
+            this.CustomFields = new Hashtable();
+        }
+        /// <summary>
+        /// A frequency instrument parameter.
+        /// </summary>
+        public PlotOptionsWaterfallSonificationContextTracksMappingHighpassFrequency Frequency { get; set; }
+        private PlotOptionsWaterfallSonificationContextTracksMappingHighpassFrequency Frequency_DefaultValue { get; set; }
+        
+        /// <summary>
+        /// A resonance instrument parameter.
+        /// </summary>
+        public PlotOptionsWaterfallSonificationContextTracksMappingHighpassResonance Resonance { get; set; }
+        private PlotOptionsWaterfallSonificationContextTracksMappingHighpassResonance Resonance_DefaultValue { get; set; }
+        
+        /// <summary>
+        /// Merged after the typed children. A custom "frequency" or "resonance" key is dropped when
+        /// that child was already emitted.
+        /// </summary>
+        public Hashtable CustomFields { get; set; }
+        /// <summary>
+        /// Nests each dirty child under its script key. Example: a Resonance with one custom field
+        /// yields {"resonance": {...}}, and a clean Frequency is left out.
+        /// </summary>
+        internal override Hashtable ToHashtable(Highcharts highcharts)
+        {
+            if(this.h.Count > 0) {
+                return this.h;
+            }
+            // Assigning null to Frequency makes this call throw NullReferenceException.
+            if (Frequency.IsDirty(highcharts)) {
+                this.h.Add("frequency", this.Frequency.ToHashtable(highcharts));
+            }
+            
+            if (Resonance.IsDirty(highcharts)) {
+                this.h.Add("resonance", this.Resonance.ToHashtable(highcharts));
+            }
+            
+            if(this.CustomFields.Count > 0) {
+                foreach(object key in this.CustomFields.Keys) {
+                    if(!this.h.ContainsKey(key))
+                        this.h.Add(key, this.CustomFields[key]);
+                }
+            }
+            return this.h;            
+        }
+        /// <summary>
+        /// Returns the empty string unless a prior ToHashtable left entries in the cache.
+        /// </summary>
+        internal override String ToJSON(Highcharts highcharts)
+        {
+            if(this.h.Count > 0) {
+                return JsonConvert.SerializeObject(this.h);
+            }
+            return "";            
+        }
+        internal override Boolean IsDirty(Highcharts highcharts)
+        {
+            return this.ToHashtable(highcharts).Count > 0;
+        }
+    }
+}

@@ -1,0 +1,59 @@
+namespace Highsoft.Web.Mvc.Charts
+{
+    using System.Collections;
+    using Newtonsoft.Json;
+    using Highsoft.Web.Mvc.Charts.Rendering;
+    using Highsoft.Web.Mvc.Charts.Utils;
+
+    /// <summary>
+    /// Has no typed options, so only CustomFields entries are passed on. Its parent includes it
+    /// only when at least one exists.
+    /// </summary>
+    public class PolygonSeriesSonificationTracksMappingPan : BaseObject
+    {
+        private Hashtable h = new Hashtable();
+
+        public PolygonSeriesSonificationTracksMappingPan()
+        {
+            CustomFields = new Hashtable();
+        }
+
+        public Hashtable CustomFields { get; set; }
+        internal override Hashtable ToHashtable(Highcharts highcharts)
+        {
+            if (h.Count > 0)
+            {
+                return h;
+            }
+            // With CustomFields.
+
+            if (CustomFields.Count > 0)
+            {
+                foreach (object k in CustomFields.Keys)
+                {
+                    if (!h.ContainsKey(k))
+                    {
+                        h.Add(k, CustomFields[k]);
+                    }
+                }
+            }
+            return h;
+        }
+
+        internal override string ToJSON(Highcharts highcharts)
+        {
+            if (h.Count > 0)
+            {
+                return JsonConvert.SerializeObject(h);
+            }
+            return "";
+        }
+
+        internal override bool IsDirty(Highcharts highcharts)
+        {
+            // Builds and keeps h as a side effect, so a later ToJSON call has something to
+            // serialize.
+            return ToHashtable(highcharts).Count > 0;
+        }
+    }
+}

@@ -1,0 +1,53 @@
+using System.Collections;
+    
+namespace Highsoft.Web.Mvc.Charts
+{
+    using Newtonsoft.Json;
+    /// <summary>
+    /// Has no named settings. Only custom fields are written for the high-pass resonance.
+    /// </summary>
+    public class SplineSeriesSonificationContextTracksMappingHighpassResonance: BaseObject
+    {
+        private Hashtable h = new Hashtable();
+        
+        public SplineSeriesSonificationContextTracksMappingHighpassResonance()
+        {
+            
+            CustomFields = new Hashtable();
+        }
+        
+        public Hashtable CustomFields { get; set; }
+
+        internal override Hashtable ToHashtable(Highcharts highcharts)
+		{
+            if (h.Count > 0) {
+                return h;
+            }
+			
+             // Custom keys are copied unchanged. With none, the parent high-pass object leaves out
+             // "resonance".
+             if (CustomFields.Count > 0) {
+                 foreach (var key in CustomFields.Keys) {
+                     if (!h.ContainsKey(key)) {
+                         h.Add(key, CustomFields[key]);
+                     }
+                 }
+             }
+             
+            return h;
+		}
+        
+        internal override string ToJSON(Highcharts highcharts)
+        {
+            if (h.Count > 0) {
+                return JsonConvert.SerializeObject(h);
+            }
+            return "";
+        }
+
+		internal override bool IsDirty(Highcharts highcharts)
+		{
+			return ToHashtable(highcharts).Count > 0;
+		}
+    }
+}

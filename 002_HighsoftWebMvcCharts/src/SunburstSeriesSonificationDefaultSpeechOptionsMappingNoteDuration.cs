@@ -1,0 +1,67 @@
+using System.Collections;
+using Highsoft.Web.Mvc.Charts.Rendering;
+
+namespace Highsoft.Web.Mvc.Charts
+{
+    /// <summary>
+    /// Carries only custom fields. It is dirty only when CustomFields holds at least one entry.
+    /// </summary>
+    public class SunburstSeriesSonificationDefaultSpeechOptionsMappingNoteDuration : BaseObject
+    {
+		internal override Hashtable ToHashtable(Highcharts highcharts)
+		{
+			// The first non-empty table is cached and returned unchanged, so CustomFields edits
+			// made afterwards are not reflected.
+			if(h.Count > 0)
+			{
+				return h;
+			}
+
+			if (this.CustomFields.Count > 0)
+            {
+                foreach (var key in this.CustomFields.Keys)
+                {
+                    // Skips keys already present. Calling this again does not throw on duplicate
+                    // keys.
+                    if (!h.ContainsKey(key))
+                    {
+                        h.Add(key, this.CustomFields[key]);
+                    }
+                }
+            }
+
+			return h;
+		}
+
+		private Hashtable h = new Hashtable();
+
+		public SunburstSeriesSonificationDefaultSpeechOptionsMappingNoteDuration() 
+		{
+			this.CustomFields = new Hashtable();
+		}
+
+		public Hashtable CustomFields { get; set; }
+
+		internal override string ToJSON(Highcharts highcharts)
+		{
+			// Serializes only the cached table. Until ToHashtable or IsDirty runs, the result is
+			// an empty string.
+			if(h.Count > 0)
+			{
+				return Newtonsoft.Json.JsonConvert.SerializeObject(this.h);
+			}
+
+			return "";
+		}
+
+		/// <summary>Determines whether an instance of this object contains any non-default data.</summary>
+        /// <returns>True if this object holds non-default data, false if all properties are set to default values.</returns>
+		internal override bool IsDirty(Highcharts highcharts)
+		{
+			// Has a side effect: it builds and caches the table that ToJSON depends on.
+			var hash = ToHashtable(highcharts);
+
+			return hash.Count > 0;
+		}
+	}
+}

@@ -1,0 +1,11 @@
+namespace Highsoft.Web.Mvc.Charts
+{
+    /// <summary>
+    /// Instrument is value 0 and is what an unset field of this type reads as.
+    /// </summary>
+    public enum TilemapSeriesSonificationContextTracksType
+    {
+        Instrument,
+        Speech
+    }
+}

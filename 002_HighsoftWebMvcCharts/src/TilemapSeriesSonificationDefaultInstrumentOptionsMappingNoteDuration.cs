@@ -1,0 +1,63 @@
+using System;
+using System.Collections;
+using Newtonsoft.Json;
+
+namespace Highsoft.Web.Mvc.Charts
+{
+    /// <summary>
+    /// Has no typed options of its own; it exports only CustomFields, and with none set IsDirty is
+    /// false.
+    /// </summary>
+    public class TilemapSeriesSonificationDefaultInstrumentOptionsMappingNoteDuration : BaseObject
+    {
+        private System.Collections.Hashtable h = new System.Collections.Hashtable();
+
+        public TilemapSeriesSonificationDefaultInstrumentOptionsMappingNoteDuration ()
+        {
+            this.CustomFields = new Hashtable();
+            
+        }
+    
+
+        public System.Collections.Hashtable CustomFields { get; set; } // Can be used to add undocumented options in Highcharts
+
+        internal override System.Collections.Hashtable ToHashtable (Highcharts highcharts)
+        {
+            // Circular reference check
+            if (h.Count > 0) {
+                // A filled table is returned unchanged, so custom fields added after the first
+                // export are not included.
+                return h;
+            }            
+    
+            // Append undocumented custom fields
+            if (CustomFields.Count > 0) {
+                // Entries are copied by reference into h, and the key order follows Hashtable
+                // enumeration.
+                foreach(object key in CustomFields.Keys) {
+                    if (!h.ContainsKey(key)) {
+                        h.Add(key, this.CustomFields[key]);
+                    };
+                };
+            };
+    
+            return h;
+        }
+
+        // Stringify to JSON
+        internal override String ToJSON (Highcharts highcharts)
+        {
+            // Returns an empty string until ToHashtable has filled h.
+            if (h.Count > 0) {
+                // JsonConvert.SerializeObject handles type conversions correctly
+                return Newtonsoft.Json.JsonConvert.SerializeObject(h);
+            }
+            return "";
+        }
+        
+        internal override bool IsDirty(Highcharts highcharts)
+        {
+            return ToHashtable(highcharts).Count > 0;
+        }
+    }
+}

@@ -1,0 +1,91 @@
+using Newtonsoft.Json;
+using System;
+using System.Collections;
+
+namespace Highsoft.Web.Mvc.Charts
+{
+    /// <summary>
+    /// The pan mapping options. It may either be a two element float array specifying the range, or a string
+    /// specifying the point property to map from. The point properties to use are `x`, `y`, `z`, or a compiled
+    /// var.
+    /// </summary>
+    public class TimelineSeriesSonificationDefaultSpeechOptionsMappingPan : BaseObject
+    {
+        /// <summary>
+        /// Internal hash table.
+        /// </summary>
+        private Hashtable h = new Hashtable();
+        
+        /// <summary>
+        /// Only custom fields can be set on this class, so its output is whatever CustomFields
+        /// holds.
+        /// </summary>
+        public TimelineSeriesSonificationDefaultSpeechOptionsMappingPan()
+        {
+            this.CustomFields = new Hashtable();
+        }
+
+        /// <summary>
+        /// A hash-aray of key/value pairs for custom fields.
+        /// </summary>
+        public Hashtable CustomFields
+        {
+            get;
+            set;
+        }
+
+        /// <summary>
+        /// <para>Converts the set values to a <see cref="Hashtable"/>.</para>
+        /// </summary>
+        /// <returns>Returns a <see cref="Hashtable"/> with all non-default values set.</returns>
+        internal override Hashtable ToHashtable(Highcharts highcharts)
+        {
+            // The table is built once and cached. Once it holds any entry, later calls return it
+            // unchanged, so changes made after the first call are not picked up.
+            if (this.h.Count > 0)
+            {
+                return this.h;
+            }
+
+            // Custom keys are added only if not already present, so a key from an earlier pass is
+            // never overwritten.
+            if (this.CustomFields.Count > 0)
+            {
+                foreach (object key in this.CustomFields.Keys)
+                {
+                    if (!this.h.ContainsKey(key))
+                    {
+                        this.h.Add(key, this.CustomFields[key]);
+                    }
+                }
+            }
+
+            return this.h;
+        }
+
+        /// <summary>
+        /// <para>Converts the set values to JSON.</para>
+        /// </summary>
+        /// <returns>Returns a <see cref="string"/> with set values as JSON.</returns>
+        internal override String ToJSON(Highcharts highcharts)
+        {
+            // This serializes only the cached table. It returns an empty string if ToHashtable has
+            // not filled it yet or if no field is set.
+            if (this.h.Count > 0)
+            {               
+                return JsonConvert.SerializeObject(this.h);
+            }
+            return "";
+        }
+
+        /// <summary>
+        /// Internal method to query if a member is set.
+        /// </summary>
+        /// <returns>true if a member is set; otherwise false.</returns>
+        internal override bool IsDirty(Highcharts highcharts)
+        {
+            // This calls ToHashtable, which fills the cache as a side effect.
+            return this.ToHashtable(highcharts).Count > 0;
+        }
+    }
+}

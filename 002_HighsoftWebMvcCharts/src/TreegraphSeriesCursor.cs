@@ -1,0 +1,15 @@
+namespace Highsoft.Web.Mvc.Charts
+{
+    /// <summary>
+    /// Null is value 0, so an unset cursor reads as Null.
+    /// </summary>
+    public enum TreegraphSeriesCursor
+    {
+        Null,
+        Default,
+        None,
+        Help,
+        Pointer,
+        Crosshair
+    }
+}

@@ -1,0 +1,14 @@
+namespace Highsoft.Web.Mvc.Charts
+{
+    /// <summary>
+    /// The five algorithms get values 0 to 4 in declared order.
+    /// </summary>
+    public enum TreegraphSeriesSonificationDefaultInstrumentOptionsPointGroupingAlgorithm
+    {
+        Minimax,
+        First,
+        Last,
+        Middle,
+        Firstlast
+    }
+}

@@ -1,0 +1,75 @@
+using System.Collections;
+using System.Dynamic;
+using Newtonsoft.Json;
+
+
+namespace Highsoft.Web.Mvc.Charts
+{
+    /// <summary>
+    /// The gap between notes in the track.
+    /// </summary>
+    public class VectorSeriesSonificationTracksMappingGapBetweenNotes : BaseObject
+    {
+        /// <summary>
+        /// Cached output; once filled, it is returned unchanged by later calls.
+        /// </summary>
+        private System.Collections.Hashtable h = new System.Collections.Hashtable();
+        
+        public VectorSeriesSonificationTracksMappingGapBetweenNotes()
+        {
+            CustomFields = new System.Collections.Hashtable();
+        }
+        
+        public System.Collections.Hashtable CustomFields
+        {
+            get;
+            set;
+        }
+
+
+        /// <summary>
+        /// This option has no typed properties, so the output is exactly the custom fields. It is
+        /// empty when none were added.
+        /// </summary>
+        internal override System.Collections.Hashtable ToHashtable(Highcharts highcharts)
+        {
+            if (h.Count > 0)
+            {
+                return h;
+            }
+            
+            if (CustomFields.Count > 0)
+            {
+                foreach (var key in CustomFields.Keys)
+                {
+                    if (!h.ContainsKey(key))
+                    {
+                      h.Add(key, CustomFields[key]);
+                    }
+                }
+            }
+
+            return h;
+        }
+        
+        /// <summary>
+        /// Returns "" unless ToHashtable has already run and produced entries.
+        /// </summary>
+        internal override string ToJSON(Highcharts highcharts)
+        {
+            if (h.Count > 0)
+            {
+                return Newtonsoft.Json.JsonConvert.SerializeObject(h);
+            } else
+            {
+                return "";
+            }
+        }
+        
+        internal override bool IsDirty(Highcharts highcharts)
+        {
+            return this.ToHashtable(highcharts).Count > 0;
+        }
+
+    }
+}

@@ -1,0 +1,108 @@
+using System.Collections;
+using System.Linq;
+using Highsoft.Web.Mvc.Charts.Rendering;
+using Newtonsoft.Json;
+
+namespace Highsoft.Web.Mvc.Charts
+{
+    /// <summary>
+    /// Mapping for highpass filter.
+    /// </summary>
+    public class WindbarbSeriesSonificationDefaultSpeechOptionsMappingHighpass : BaseObject
+    {
+        /// <summary>
+        /// Cache of the output table, filled at most once when it has entries.
+        /// </summary>
+        Hashtable h = new Hashtable();
+
+        /// <summary>
+        /// Default children are the same instances as the properties. Their change is judged by
+        /// their own IsDirty.
+        /// </summary>
+        public WindbarbSeriesSonificationDefaultSpeechOptionsMappingHighpass()
+        {
+            Frequency = Frequency_DefaultValue = new WindbarbSeriesSonificationDefaultSpeechOptionsMappingHighpassFrequency();
+            Resonance = Resonance_DefaultValue = new WindbarbSeriesSonificationDefaultSpeechOptionsMappingHighpassResonance();
+            CustomFields = new Hashtable();
+        }
+
+        /// <summary>
+        /// Mapping functions for frequency
+        /// </summary>
+        public WindbarbSeriesSonificationDefaultSpeechOptionsMappingHighpassFrequency Frequency { get; set; }
+        private WindbarbSeriesSonificationDefaultSpeechOptionsMappingHighpassFrequency Frequency_DefaultValue;
+        /// <summary>
+        /// Mapping functions for resonance
+        /// </summary>
+        public WindbarbSeriesSonificationDefaultSpeechOptionsMappingHighpassResonance Resonance { get; set; }
+        private WindbarbSeriesSonificationDefaultSpeechOptionsMappingHighpassResonance Resonance_DefaultValue;
+
+        public Hashtable CustomFields { get; set; }
+
+        /// <summary>
+        /// Converts the object to a Hashtable that can be easily converted to JSON
+        /// </summary>
+        /// <param name="highcharts">The highcharts instance to use the values from.</param>
+        /// <returns>A Hashtable</returns>
+        internal override Hashtable ToHashtable(Highcharts highcharts)
+        {
+            if (h.Count > 0)
+            {
+                return h;
+            }
+
+            // IsDirty fills Frequency's cache, so the following ToHashtable returns that same
+            // table.
+            if (Frequency.IsDirty(highcharts))
+            {
+                h.Add("frequency", Frequency.ToHashtable(highcharts));
+            }
+
+            if (Resonance.IsDirty(highcharts))
+            {
+                h.Add("resonance", Resonance.ToHashtable(highcharts));
+            }
+
+            // Added last, so "frequency" or "resonance" set by the children wins over a custom key
+            // of the same name.
+            if (CustomFields.Count > 0)
+			{
+				foreach (var key in CustomFields.Keys)
+				{
+					if (!h.ContainsKey(key))
+                    {
+                        h.Add(key, CustomFields[key]);
+                    }
+                }
+            }
+
+            return h;
+        }
+
+        /// <summary>
+        /// Converts the object to JSON that can be consumed by Highcharts.
+        /// </summary>
+        /// <param name="highcharts">The highcharts instance to use the values from.</param>
+        /// <returns>A JSON string.</returns>
+        internal override string ToJSON(Highcharts highcharts)
+        {
+            // Empty string unless ToHashtable has already produced entries.
+            if (h.Count > 0)
+            {
+                return JsonConvert.SerializeObject(h);
+            }
+            return "";
+        }
+
+        /// <summary>
+        /// Checks whether the object has changed since instantiation, indicating that it should be
+        /// rendered.
+        /// </summary>
+        /// <param name="highcharts">The highcharts instance to use the values from.</param>
+        /// <returns>A boolean indicating whether the object should be rendered.</returns>
+        internal override bool IsDirty(Highcharts highcharts)
+        {
+            return ToHashtable(highcharts).Count > 0;
+        }
+    }
+}
