@@ -4,6 +4,7 @@ using Microsoft.AspNetCore.Identity;
 using Microsoft.AspNetCore.Mvc;
 using Newtonsoft.Json;
 using System.Text;
+using WebAppMVC.Controllers;
 using WebAppMVC.Models.Viewmodels.ResponseAPI;
 using WebAppMVC.Models.Viewmodels.Tokens;
 using WebAppMVC.Models.Viewmodels.User;
@@ -16,12 +17,14 @@ namespace WebAppMVC.Areas.Admin.Controllers
     {
 
         private readonly HttpClient _httpClient;
-        private Uri baseAdress = new Uri("http://10.53.26.51/api");
+        private Uri baseAdress;
         private IAuthorizationHeader _authorizationHeader;
 
 
-        public AccountController(IAuthorizationHeader authorizationHeader)
+        public AccountController(IAuthorizationHeader authorizationHeader, IConfiguration configuration)
         {
+
+            baseAdress = new Uri(configuration["ApiBaseAddress"]);
 
             _httpClient = new HttpClient();
             _httpClient.BaseAddress = baseAdress;

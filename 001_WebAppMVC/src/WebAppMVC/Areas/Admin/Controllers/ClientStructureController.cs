@@ -14,9 +14,10 @@ namespace WebAppMVC.Areas.Admin.Controllers
 
         private IFileUploadService _uploadService;
         private IAuthorizationHeader _authorizationHeader;
-        private Uri baseAdress = new Uri("http://203.0.113.51/api");
-        public ClientStructureController(IFileUploadService uploadService, IAuthorizationHeader authorizationHeader)
+        private Uri baseAdress;
+        public ClientStructureController(IFileUploadService uploadService, IAuthorizationHeader authorizationHeader, IConfiguration configuration)
         {
+            baseAdress = new Uri(configuration["ApiBaseAddress"]);
             _httpClient = new HttpClient();
             _httpClient.BaseAddress = baseAdress;
             _uploadService = uploadService;

@@ -11,6 +11,7 @@ using Newtonsoft.Json;
 using System.Net.Http.Headers;
 using System.Security.Claims;
 using System.Text;
+using WebAppMVC.Controllers;
 using WebAppMVC.Models.Identity;
 using WebAppMVC.Models.Viewmodels.Account;
 using WebAppMVC.Models.Viewmodels.ResponseAPI;
@@ -23,10 +24,11 @@ namespace WebAppMVC.Areas.Security.Controllers
     public class UserController : Controller
     {
         private readonly HttpClient _httpClient;
-        private Uri baseAdress = new Uri("http://10.53.26.51/api");
+        private Uri baseAdress;
         private SignInManager<User> _signInManager;
-        public UserController(SignInManager<User> signInManager)
+        public UserController(SignInManager<User> signInManager, IConfiguration configuration)
         {
+            baseAdress = new Uri(configuration["ApiBaseAddress"]);
             _httpClient = new HttpClient();
             _httpClient.BaseAddress = baseAdress;
             _signInManager = signInManager;

@@ -3,13 +3,9 @@ using Newtonsoft.Json;
 using System.Net.Http.Headers;
 using System.Text;
 using Microsoft.AspNetCore.Authorization;
-using WebAppMVC.Models.Domain;
 using WebAppMVC.Models.Viewmodels;
 using System.Security.Claims;
 using WebAppMVC.Services.Abstraction;
-using WebAppMVC.Models.ViewModels;
-using WebAppMVC.Models.Viewmodels.StructureDTO;
-using WebAppMVC.Models.Viewmodels.ResponseDTO;
 using WebAppMVC.Models.Viewmodels.Statistic;
 using WebAppMVC.Models.Viewmodels.ResponseAPI;
 using System.Diagnostics.CodeAnalysis;
@@ -25,10 +21,11 @@ public class StatisticController : Controller
     /// </summary>
     readonly HttpClient _httpClient;
     IFileUploadService _uploadService;
-    Uri baseAdress = new Uri("http://203.0.113.10/api");
+    Uri baseAdress;
 
-    public StatisticController()
+    public StatisticController(IConfiguration configuration)
     {
+        baseAdress = new Uri(configuration["ApiBaseAddress"]);
         _httpClient = new HttpClient();
         _httpClient.BaseAddress = baseAdress;
     }

@@ -1,0 +1,8 @@
+using Microsoft.AspNetCore.Identity;
+
+namespace WebAppMVC.Models.Identity
+{
+    public class Role : IdentityRole<int>
+    {
+    }
+}

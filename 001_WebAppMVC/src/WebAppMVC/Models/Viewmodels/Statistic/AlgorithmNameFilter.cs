@@ -1,0 +1,7 @@
+namespace WebAppMVC.Models.Viewmodels.Statistic
+{
+    public class AlgorithmNameFilter
+    {
+        public List<string> filteredAlgorithmNames { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace WebAppMVC.Models.Viewmodels.Statistic
+{
+    public class Category
+    {
+        public List<int> StructuresId { get; set; }
+    }
+}

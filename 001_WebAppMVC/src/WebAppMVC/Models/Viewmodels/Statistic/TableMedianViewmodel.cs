@@ -1,0 +1,7 @@
+namespace WebAppMVC.Models.Viewmodels.Statistic
+{
+    public class TableMedianViewmodel
+    {
+        public List<TestFunctions> testFunctions { get; set; }
+    }
+}
