@@ -22,6 +22,7 @@ public class AppFixture : IDisposable
     public string BaseAddress { get; }
     public string WorkDir { get; }
     public SimpleSmtpServer Smtp { get; }
+    public IServiceProvider Services => factory.Services;
 
     public AppFixture()
     {
@@ -47,6 +48,19 @@ public class AppFixture : IDisposable
     {
         var handler = new HttpClientHandler { CookieContainer = new CookieContainer(), AllowAutoRedirect = followRedirects };
         return new HttpClient(handler) { BaseAddress = new Uri(BaseAddress) };
+    }
+
+    /// <summary>Logs in through the Security/User Login page; the client then holds the token cookies.</summary>
+    public async Task<HttpClient> LoginAsync(string email = AdminEmail, string password = AdminPassword)
+    {
+        var client = Client();
+        var response = await client.PostAsync("/Security/User/Login", new FormUrlEncodedContent(new Dictionary<string, string>
+        {
+            ["Email"] = email,
+            ["Password"] = password
+        }));
+        response.EnsureSuccessStatusCode();
+        return client;
     }
 
     private static int FreePort()
