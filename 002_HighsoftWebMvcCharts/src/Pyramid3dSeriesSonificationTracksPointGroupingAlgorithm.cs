@@ -1,0 +1,10 @@
+namespace Highsoft.Web.Mvc.Charts;
+
+public enum Pyramid3dSeriesSonificationTracksPointGroupingAlgorithm
+{
+	Minimax,
+	First,
+	Last,
+	Middle,
+	Firstlast,
+}

@@ -1,0 +1,9 @@
+namespace Highsoft.Web.Mvc.Charts;
+
+public enum VariwideSeriesPointIntervalUnit
+{
+	Null,
+	Day,
+	Month,
+	Year,
+}
