@@ -1,0 +1,10 @@
+namespace Highsoft.Web.Mvc.Charts;
+
+public enum PlotOptionsPieSonificationTracksPointGroupingAlgorithm
+{
+	Minimax,
+	First,
+	Last,
+	Middle,
+	Firstlast,
+}

@@ -1,0 +1,11 @@
+namespace Highsoft.Web.Mvc.Charts;
+
+public enum PlotOptionsPyramidCursor
+{
+	Null,
+	Default,
+	None,
+	Help,
+	Pointer,
+	Crosshair,
+}

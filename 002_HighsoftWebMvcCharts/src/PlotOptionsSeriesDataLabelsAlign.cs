@@ -1,0 +1,8 @@
+namespace Highsoft.Web.Mvc.Charts;
+
+public enum PlotOptionsSeriesDataLabelsAlign
+{
+	Left,
+	Center,
+	Right,
+}

@@ -1,0 +1,8 @@
+namespace Highsoft.Web.Mvc.Charts;
+
+public enum PlotOptionsSplineDataLabelsAlign
+{
+	Left,
+	Center,
+	Right,
+}
