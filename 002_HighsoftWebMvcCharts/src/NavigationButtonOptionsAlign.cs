@@ -1,0 +1,8 @@
+namespace Highsoft.Web.Mvc.Charts;
+
+public enum NavigationButtonOptionsAlign
+{
+	Left,
+	Center,
+	Right,
+}

@@ -1,0 +1,8 @@
+namespace Highsoft.Web.Mvc.Charts;
+
+public enum PlotOptionsAreaDataLabelsVerticalAlign
+{
+	Top,
+	Middle,
+	Bottom,
+}

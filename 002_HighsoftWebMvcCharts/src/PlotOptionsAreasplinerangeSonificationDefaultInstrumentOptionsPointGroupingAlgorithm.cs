@@ -1,0 +1,10 @@
+namespace Highsoft.Web.Mvc.Charts;
+
+public enum PlotOptionsAreasplinerangeSonificationDefaultInstrumentOptionsPointGroupingAlgorithm
+{
+	Minimax,
+	First,
+	Last,
+	Middle,
+	Firstlast,
+}

@@ -1,0 +1,7 @@
+namespace Highsoft.Web.Mvc.Charts;
+
+public enum PlotOptionsGaugeDataLabelsOverflow
+{
+	Justify,
+	Allow,
+}

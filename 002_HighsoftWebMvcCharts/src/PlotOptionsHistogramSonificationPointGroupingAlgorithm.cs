@@ -1,0 +1,10 @@
+namespace Highsoft.Web.Mvc.Charts;
+
+public enum PlotOptionsHistogramSonificationPointGroupingAlgorithm
+{
+	Minimax,
+	First,
+	Last,
+	Middle,
+	Firstlast,
+}
