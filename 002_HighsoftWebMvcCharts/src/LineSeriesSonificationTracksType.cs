@@ -1,7 +1,0 @@
-namespace Highsoft.Web.Mvc.Charts;
-
-public enum LineSeriesSonificationTracksType
-{
-	Instrument,
-	Speech,
-}

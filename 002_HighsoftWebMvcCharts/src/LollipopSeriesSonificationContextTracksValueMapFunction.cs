@@ -1,7 +1,0 @@
-namespace Highsoft.Web.Mvc.Charts;
-
-public enum LollipopSeriesSonificationContextTracksValueMapFunction
-{
-	Linear,
-	Logarithmic,
-}

@@ -1,8 +1,0 @@
-namespace Highsoft.Web.Mvc.Charts;
-
-public enum NavigationBreadcrumbsPositionVerticalAlign
-{
-	Top,
-	Middle,
-	Bottom,
-}

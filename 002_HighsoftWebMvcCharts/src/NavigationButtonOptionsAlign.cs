@@ -1,8 +1,0 @@
-namespace Highsoft.Web.Mvc.Charts;
-
-public enum NavigationButtonOptionsAlign
-{
-	Left,
-	Center,
-	Right,
-}
