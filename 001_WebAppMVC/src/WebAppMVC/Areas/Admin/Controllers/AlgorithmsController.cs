@@ -109,7 +109,7 @@ namespace WebAppMVC.Areas.Admin.Controllers
 
 
                     multiContent.Add(new StringContent(model.Name), "Name");
-                    multiContent.Add(new StringContent(model.Description), "Description");
+                    multiContent.Add(new StringContent(model.Description ?? ""), "Description");
                     multiContent.Add(new StringContent(model.AlgStructureId.ToString()), "AlgStructureId");
 
                     var responseMessage = await _httpClient.PostAsync(_httpClient.BaseAddress + "/Algorithms", multiContent);
