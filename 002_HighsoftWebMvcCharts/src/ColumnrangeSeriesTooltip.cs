@@ -1,6 +1,5 @@
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Collections;
-using Highsoft.Web.Mvc.Charts.Hashtables;
 
 namespace Highsoft.Web.Mvc.Charts
 {

@@ -28,7 +28,7 @@ namespace Highsoft.Web.Mvc.Charts
         /// This class has no typed options, so its output consists only of custom fields. With none
         /// set, the result is an empty dictionary and IsDirty is false.
         /// </summary>
-        internal override System.Collections.Hashtable ToHashtable(Highsoft.Web.Mvc.Charts.Dalremex dalremex)
+        internal override System.Collections.Hashtable ToHashtable(Highcharts dalremex)
         {
             
             // A filled cache is returned as is. Custom fields added after the first non-empty
@@ -57,7 +57,7 @@ namespace Highsoft.Web.Mvc.Charts
         /// Returns an empty string, not "{}", when nothing has been built. Callers can treat the
         /// empty string as meaning no output.
         /// </summary>
-        internal override string ToJSON(Highsoft.Web.Mvc.Charts.Dalremex dalremex)
+        internal override string ToJSON(Highcharts dalremex)
         {
             if (this.h.Count > 0) 
             {
@@ -69,7 +69,7 @@ namespace Highsoft.Web.Mvc.Charts
         /// <summary>
         /// Non-empty after the first build, and then stays true for the life of the instance.
         /// </summary>
-        internal override bool IsDirty(Highsoft.Web.Mvc.Charts.Dalremex dalremex)
+        internal override bool IsDirty(Highcharts dalremex)
         {
             return (this.ToHashtable(dalremex).Count > 0);
         }
@@ -93,7 +93,7 @@ namespace Highsoft.Web.Mvc.Charts
         /// </summary>
         public System.Collections.Hashtable CustomFields { get; set; }
         
-        internal override System.Collections.Hashtable ToHashtable(Highsoft.Web.Mvc.Charts.Dalremex dalremex)
+        internal override System.Collections.Hashtable ToHashtable(Highcharts dalremex)
         {
             
             if (this.h.Count > 0) 
@@ -116,7 +116,7 @@ namespace Highsoft.Web.Mvc.Charts
             
         }
         
-        internal override string ToJSON(Highsoft.Web.Mvc.Charts.Dalremex dalremex)
+        internal override string ToJSON(Highcharts dalremex)
         {
             if (this.h.Count > 0) 
             {
@@ -125,7 +125,7 @@ namespace Highsoft.Web.Mvc.Charts
             return "";
         }
         
-        internal override bool IsDirty(Highsoft.Web.Mvc.Charts.Dalremex dalremex)
+        internal override bool IsDirty(Highcharts dalremex)
         {
             return (this.ToHashtable(dalremex).Count > 0);
         }
@@ -234,7 +234,7 @@ namespace Highsoft.Web.Mvc.Charts
         /// Builds the pitch mapping once. Values equal to their defaults are left out so the
         /// browser script keeps its own defaults.
         /// </summary>
-        internal override System.Collections.Hashtable ToHashtable(Highsoft.Web.Mvc.Charts.Dalremex dalremex)
+        internal override System.Collections.Hashtable ToHashtable(Highcharts dalremex)
         {
             
             if (this.h.Count > 0) 
@@ -285,7 +285,7 @@ namespace Highsoft.Web.Mvc.Charts
             
         }
         
-        internal override string ToJSON(Highsoft.Web.Mvc.Charts.Dalremex dalremex)
+        internal override string ToJSON(Highcharts dalremex)
         {
             if (this.h.Count > 0) 
             {
@@ -294,7 +294,7 @@ namespace Highsoft.Web.Mvc.Charts
             return "";
         }
         
-        internal override bool IsDirty(Highsoft.Web.Mvc.Charts.Dalremex dalremex)
+        internal override bool IsDirty(Highcharts dalremex)
         {
             return (this.ToHashtable(dalremex).Count > 0);
         }
@@ -318,7 +318,7 @@ namespace Highsoft.Web.Mvc.Charts
         /// </summary>
         public System.Collections.Hashtable CustomFields { get; set; }
         
-        internal override System.Collections.Hashtable ToHashtable(Highsoft.Web.Mvc.Charts.Dalremex dalremex)
+        internal override System.Collections.Hashtable ToHashtable(Highcharts dalremex)
         {
             
             if (this.h.Count > 0) 
@@ -341,7 +341,7 @@ namespace Highsoft.Web.Mvc.Charts
             
         }
         
-        internal override string ToJSON(Highsoft.Web.Mvc.Charts.Dalremex dalremex)
+        internal override string ToJSON(Highcharts dalremex)
         {
             if (this.h.Count > 0) 
             {
@@ -350,7 +350,7 @@ namespace Highsoft.Web.Mvc.Charts
             return "";
         }
         
-        internal override bool IsDirty(Highsoft.Web.Mvc.Charts.Dalremex dalremex)
+        internal override bool IsDirty(Highcharts dalremex)
         {
             return (this.ToHashtable(dalremex).Count > 0);
         }
@@ -410,7 +410,7 @@ namespace Highsoft.Web.Mvc.Charts
         /// The depth and speed entries appear only when their own dictionaries are non-empty. An
         /// empty child never produces a "depth": {} entry.
         /// </summary>
-        internal override System.Collections.Hashtable ToHashtable(Highsoft.Web.Mvc.Charts.Dalremex dalremex)
+        internal override System.Collections.Hashtable ToHashtable(Highcharts dalremex)
         {
             
             if (this.h.Count > 0) 
@@ -445,7 +445,7 @@ namespace Highsoft.Web.Mvc.Charts
             
         }
         
-        internal override string ToJSON(Highsoft.Web.Mvc.Charts.Dalremex dalremex)
+        internal override string ToJSON(Highcharts dalremex)
         {
             if (this.h.Count > 0) 
             {
@@ -454,7 +454,7 @@ namespace Highsoft.Web.Mvc.Charts
             return "";
         }
         
-        internal override bool IsDirty(Highsoft.Web.Mvc.Charts.Dalremex dalremex)
+        internal override bool IsDirty(Highcharts dalremex)
         {
             return (this.ToHashtable(dalremex).Count > 0);
         }
@@ -478,7 +478,7 @@ namespace Highsoft.Web.Mvc.Charts
         /// </summary>
         public System.Collections.Hashtable CustomFields { get; set; }
         
-        internal override System.Collections.Hashtable ToHashtable(Highsoft.Web.Mvc.Charts.Dalremex dalremex)
+        internal override System.Collections.Hashtable ToHashtable(Highcharts dalremex)
         {
             
             if (this.h.Count > 0) 
@@ -501,7 +501,7 @@ namespace Highsoft.Web.Mvc.Charts
             
         }
         
-        internal override string ToJSON(Highsoft.Web.Mvc.Charts.Dalremex dalremex)
+        internal override string ToJSON(Highcharts dalremex)
         {
             if (this.h.Count > 0) 
             {
@@ -510,7 +510,7 @@ namespace Highsoft.Web.Mvc.Charts
             return "";
         }
         
-        internal override bool IsDirty(Highsoft.Web.Mvc.Charts.Dalremex dalremex)
+        internal override bool IsDirty(Highcharts dalremex)
         {
             return (this.ToHashtable(dalremex).Count > 0);
         }
@@ -534,7 +534,7 @@ namespace Highsoft.Web.Mvc.Charts
         /// </summary>
         public System.Collections.Hashtable CustomFields { get; set; }
         
-        internal override System.Collections.Hashtable ToHashtable(Highsoft.Web.Mvc.Charts.Dalremex dalremex)
+        internal override System.Collections.Hashtable ToHashtable(Highcharts dalremex)
         {
             
             if (this.h.Count > 0) 
@@ -557,7 +557,7 @@ namespace Highsoft.Web.Mvc.Charts
             
         }
         
-        internal override string ToJSON(Highsoft.Web.Mvc.Charts.Dalremex dalremex)
+        internal override string ToJSON(Highcharts dalremex)
         {
             if (this.h.Count > 0) 
             {
@@ -566,7 +566,7 @@ namespace Highsoft.Web.Mvc.Charts
             return "";
         }
         
-        internal override bool IsDirty(Highsoft.Web.Mvc.Charts.Dalremex dalremex)
+        internal override bool IsDirty(Highcharts dalremex)
         {
             return (this.ToHashtable(dalremex).Count > 0);
         }
@@ -590,7 +590,7 @@ namespace Highsoft.Web.Mvc.Charts
         /// </summary>
         public System.Collections.Hashtable CustomFields { get; set; }
         
-        internal override System.Collections.Hashtable ToHashtable(Highsoft.Web.Mvc.Charts.Dalremex dalremex)
+        internal override System.Collections.Hashtable ToHashtable(Highcharts dalremex)
         {
             
             if (this.h.Count > 0) 
@@ -613,7 +613,7 @@ namespace Highsoft.Web.Mvc.Charts
             
         }
         
-        internal override string ToJSON(Highsoft.Web.Mvc.Charts.Dalremex dalremex)
+        internal override string ToJSON(Highcharts dalremex)
         {
             if (this.h.Count > 0) 
             {
@@ -622,7 +622,7 @@ namespace Highsoft.Web.Mvc.Charts
             return "";
         }
         
-        internal override bool IsDirty(Highsoft.Web.Mvc.Charts.Dalremex dalremex)
+        internal override bool IsDirty(Highcharts dalremex)
         {
             return (this.ToHashtable(dalremex).Count > 0);
         }
@@ -731,7 +731,7 @@ namespace Highsoft.Web.Mvc.Charts
         /// Builds the grouping dictionary once, in the order algorithm, enabled, groupTimespan,
         /// prop, then custom fields.
         /// </summary>
-        internal override System.Collections.Hashtable ToHashtable(Highsoft.Web.Mvc.Charts.Dalremex dalremex)
+        internal override System.Collections.Hashtable ToHashtable(Highcharts dalremex)
         {
             
             if (this.h.Count > 0) 
@@ -781,7 +781,7 @@ namespace Highsoft.Web.Mvc.Charts
             
         }
         
-        internal override string ToJSON(Highsoft.Web.Mvc.Charts.Dalremex dalremex)
+        internal override string ToJSON(Highcharts dalremex)
         {
             if (this.h.Count > 0) 
             {
@@ -790,7 +790,7 @@ namespace Highsoft.Web.Mvc.Charts
             return "";
         }
         
-        internal override bool IsDirty(Highsoft.Web.Mvc.Charts.Dalremex dalremex)
+        internal override bool IsDirty(Highcharts dalremex)
         {
             return (this.ToHashtable(dalremex).Count > 0);
         }
@@ -889,7 +889,7 @@ namespace Highsoft.Web.Mvc.Charts
         /// </summary>
         public System.Collections.Hashtable CustomFields { get; set; }
         
-        internal override System.Collections.Hashtable ToHashtable(Highsoft.Web.Mvc.Charts.Dalremex dalremex)
+        internal override System.Collections.Hashtable ToHashtable(Highcharts dalremex)
         {
             
             if (this.h.Count > 0) 
@@ -938,7 +938,7 @@ namespace Highsoft.Web.Mvc.Charts
             
         }
         
-        internal override string ToJSON(Highsoft.Web.Mvc.Charts.Dalremex dalremex)
+        internal override string ToJSON(Highcharts dalremex)
         {
             if (this.h.Count > 0) 
             {
@@ -947,7 +947,7 @@ namespace Highsoft.Web.Mvc.Charts
             return "";
         }
         
-        internal override bool IsDirty(Highsoft.Web.Mvc.Charts.Dalremex dalremex)
+        internal override bool IsDirty(Highcharts dalremex)
         {
             return (this.ToHashtable(dalremex).Count > 0);
         }
@@ -1130,7 +1130,7 @@ namespace Highsoft.Web.Mvc.Charts
         /// property changes are ignored and the same instance is returned. When no option differs
         /// from its default, h stays empty, so the next call rebuilds it from the current values.
         /// </summary>
-        internal override System.Collections.Hashtable ToHashtable(Highsoft.Web.Mvc.Charts.Dalremex dalremex)
+        internal override System.Collections.Hashtable ToHashtable(Highcharts dalremex)
         {
             
             if (this.h.Count > 0) 
@@ -1220,7 +1220,7 @@ namespace Highsoft.Web.Mvc.Charts
         /// Serializes only the cached dictionary. Until ToHashtable or IsDirty has filled h, this
         /// returns an empty string even if options were changed.
         /// </summary>
-        internal override string ToJSON(Highsoft.Web.Mvc.Charts.Dalremex dalremex)
+        internal override string ToJSON(Highcharts dalremex)
         {
             if (this.h.Count > 0) 
             {
@@ -1233,7 +1233,7 @@ namespace Highsoft.Web.Mvc.Charts
         /// Calling this fills the cache as a side effect, so a dirty check freezes the values that
         /// later calls will return.
         /// </summary>
-        internal override bool IsDirty(Highsoft.Web.Mvc.Charts.Dalremex dalremex)
+        internal override bool IsDirty(Highcharts dalremex)
         {
             return (this.ToHashtable(dalremex).Count > 0);
         }
@@ -1363,7 +1363,7 @@ namespace Highsoft.Web.Mvc.Charts
         /// Same build-once cache as the other option classes. The five typed keys are added in a
         /// fixed order before any custom fields.
         /// </summary>
-        internal override System.Collections.Hashtable ToHashtable(Highsoft.Web.Mvc.Charts.Dalremex dalremex)
+        internal override System.Collections.Hashtable ToHashtable(Highcharts dalremex)
         {
             
             if (this.h.Count > 0) 
@@ -1413,7 +1413,7 @@ namespace Highsoft.Web.Mvc.Charts
             
         }
         
-        internal override string ToJSON(Highsoft.Web.Mvc.Charts.Dalremex dalremex)
+        internal override string ToJSON(Highcharts dalremex)
         {
             if (this.h.Count > 0) 
             {
@@ -1426,7 +1426,7 @@ namespace Highsoft.Web.Mvc.Charts
         /// Reports whether at least one typed option or custom field would be emitted, which is how
         /// a parent decides to include this object.
         /// </summary>
-        internal override bool IsDirty(Highsoft.Web.Mvc.Charts.Dalremex dalremex)
+        internal override bool IsDirty(Highcharts dalremex)
         {
             return (this.ToHashtable(dalremex).Count > 0);
         }

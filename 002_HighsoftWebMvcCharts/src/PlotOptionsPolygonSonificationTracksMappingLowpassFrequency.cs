@@ -28,7 +28,7 @@ namespace Highsoft.Web.Mvc.Charts
         /// Generate a Hashtable object of current PlotOptionsPolygonSonificationTracksMappingLowpassFrequency instance for Hashtable-to-JSON conversion
         /// </summary>
         /// <returns>Hashtable</returns>
-        internal override Hashtable ToHashtable(Highsoft.Web.Mvc.Charts.Rendering.Highcharts highcharts)
+        internal override Hashtable ToHashtable(Highcharts highcharts)
         {
             // A non-empty result is reused. An empty one is rebuilt on every call, so an object
             // with nothing set keeps being checked.
@@ -53,7 +53,7 @@ namespace Highsoft.Web.Mvc.Charts
         /// Generate JSON string of current PlotOptionsPolygonSonificationTracksMappingLowpassFrequency instance for Hashtable-to-JSON conversion
         /// </summary>
         /// <returns>string</returns>
-        internal override string ToJSON(Highsoft.Web.Mvc.Charts.Rendering.Highcharts highcharts)
+        internal override string ToJSON(Highcharts highcharts)
         {
             // Serializes only what an earlier ToHashtable call stored. If that was never called,
             // or nothing was set, this returns an empty string rather than "{}".
@@ -66,7 +66,7 @@ namespace Highsoft.Web.Mvc.Charts
         /// Check of current PlotOptionsPolygonSonificationTracksMappingLowpassFrequency instance is dirty (differs from default value)
         /// </summary>
         /// <returns>Boolean value indicating if current instance is dirty (differs from default)</returns>
-        internal override bool IsDirty(Highsoft.Web.Mvc.Charts.Rendering.Highcharts highcharts)
+        internal override bool IsDirty(Highcharts highcharts)
         {
             // Dirty means the built table has at least one entry. The call also fills the stored
             // table as a side effect.

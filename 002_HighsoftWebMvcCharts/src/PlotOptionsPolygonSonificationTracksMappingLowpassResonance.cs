@@ -28,7 +28,7 @@ namespace Highsoft.Web.Mvc.Charts
         /// Generate a Hashtable object of current PlotOptionsPolygonSonificationTracksMappingLowpassResonance instance for Hashtable-to-JSON conversion
         /// </summary>
         /// <returns>Hashtable</returns>
-        internal override Hashtable ToHashtable(Highsoft.Web.Mvc.Charts.Rendering.Highcharts highcharts)
+        internal override Hashtable ToHashtable(Highcharts highcharts)
         {
             // Only a non-empty table counts as already built. An empty one is rebuilt on each
             // call.
@@ -53,7 +53,7 @@ namespace Highsoft.Web.Mvc.Charts
         /// Generate JSON string of current PlotOptionsPolygonSonificationTracksMappingLowpassResonance instance for Hashtable-to-JSON conversion
         /// </summary>
         /// <returns>string</returns>
-        internal override string ToJSON(Highsoft.Web.Mvc.Charts.Rendering.Highcharts highcharts)
+        internal override string ToJSON(Highcharts highcharts)
         {
             // Reads the stored table without building it. ToHashtable must run first, or the
             // result is an empty string.
@@ -66,7 +66,7 @@ namespace Highsoft.Web.Mvc.Charts
         /// Check of current PlotOptionsPolygonSonificationTracksMappingLowpassResonance instance is dirty (differs from default value)
         /// </summary>
         /// <returns>Boolean value indicating if current instance is dirty (differs from default)</returns>
-        internal override bool IsDirty(Highsoft.Web.Mvc.Charts.Rendering.Highcharts highcharts)
+        internal override bool IsDirty(Highcharts highcharts)
         {
             // Builds the table as a side effect, and reports true only when at least one entry was
             // written.

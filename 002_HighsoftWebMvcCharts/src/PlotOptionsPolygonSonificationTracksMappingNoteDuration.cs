@@ -28,7 +28,7 @@ namespace Highsoft.Web.Mvc.Charts
         /// Generate a Hashtable object of current PlotOptionsPolygonSonificationTracksMappingNoteDuration instance for Hashtable-to-JSON conversion
         /// </summary>
         /// <returns>Hashtable</returns>
-        internal override Hashtable ToHashtable(Highsoft.Web.Mvc.Charts.Rendering.Highcharts highcharts)
+        internal override Hashtable ToHashtable(Highcharts highcharts)
         {
             // An empty table is treated as not yet built, so an object with nothing set is rebuilt
             // on every call.
@@ -53,7 +53,7 @@ namespace Highsoft.Web.Mvc.Charts
         /// Generate JSON string of current PlotOptionsPolygonSonificationTracksMappingNoteDuration instance for Hashtable-to-JSON conversion
         /// </summary>
         /// <returns>string</returns>
-        internal override string ToJSON(Highsoft.Web.Mvc.Charts.Rendering.Highcharts highcharts)
+        internal override string ToJSON(Highcharts highcharts)
         {
             // Depends on a previous ToHashtable call having filled the table. Otherwise the result
             // is an empty string.
@@ -66,7 +66,7 @@ namespace Highsoft.Web.Mvc.Charts
         /// Check of current PlotOptionsPolygonSonificationTracksMappingNoteDuration instance is dirty (differs from default value)
         /// </summary>
         /// <returns>Boolean value indicating if current instance is dirty (differs from default)</returns>
-        internal override bool IsDirty(Highsoft.Web.Mvc.Charts.Rendering.Highcharts highcharts)
+        internal override bool IsDirty(Highcharts highcharts)
         {
             // Returns true only if at least one custom field exists. The call also fills the
             // cached table.

@@ -28,7 +28,7 @@ namespace Highsoft.Web.Mvc.Charts
         /// Generate a Hashtable object of current PlotOptionsPolygonSonificationTracksMappingPan instance for Hashtable-to-JSON conversion
         /// </summary>
         /// <returns>Hashtable</returns>
-        internal override Hashtable ToHashtable(Highsoft.Web.Mvc.Charts.Rendering.Highcharts highcharts)
+        internal override Hashtable ToHashtable(Highcharts highcharts)
         {
             // An empty table is rebuilt on each call. A non-empty one is returned directly.
             if (h.Count > 0)
@@ -51,7 +51,7 @@ namespace Highsoft.Web.Mvc.Charts
         /// Generate JSON string of current PlotOptionsPolygonSonificationTracksMappingPan instance for Hashtable-to-JSON conversion
         /// </summary>
         /// <returns>string</returns>
-        internal override string ToJSON(Highsoft.Web.Mvc.Charts.Rendering.Highcharts highcharts)
+        internal override string ToJSON(Highcharts highcharts)
         {
             // Uses the cached table only. If ToHashtable has not run, or produced nothing, this
             // returns an empty string.
@@ -64,7 +64,7 @@ namespace Highsoft.Web.Mvc.Charts
         /// Check of current PlotOptionsPolygonSonificationTracksMappingPan instance is dirty (differs from default value)
         /// </summary>
         /// <returns>Boolean value indicating if current instance is dirty (differs from default)</returns>
-        internal override bool IsDirty(Highsoft.Web.Mvc.Charts.Rendering.Highcharts highcharts)
+        internal override bool IsDirty(Highcharts highcharts)
         {
             // An object is dirty when its built table has any entry. The call also populates the
             // cache.

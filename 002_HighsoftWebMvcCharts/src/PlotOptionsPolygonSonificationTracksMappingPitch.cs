@@ -49,7 +49,7 @@ namespace Highsoft.Web.Mvc.Charts
         /// Generate a Hashtable object of current PlotOptionsPolygonSonificationTracksMappingPitch instance for Hashtable-to-JSON conversion
         /// </summary>
         /// <returns>Hashtable</returns>
-        internal override Hashtable ToHashtable(Highsoft.Web.Mvc.Charts.Rendering.Highcharts highcharts)
+        internal override Hashtable ToHashtable(Highcharts highcharts)
         {
             // Once the table has an entry it is returned unchanged, and later property edits are
             // not reflected.
@@ -98,7 +98,7 @@ namespace Highsoft.Web.Mvc.Charts
         /// Generate JSON string of current PlotOptionsPolygonSonificationTracksMappingPitch instance for Hashtable-to-JSON conversion
         /// </summary>
         /// <returns>string</returns>
-        internal override string ToJSON(Highsoft.Web.Mvc.Charts.Rendering.Highcharts highcharts)
+        internal override string ToJSON(Highcharts highcharts)
         {
             // Serializes the cached table only. Without an earlier non-empty ToHashtable call, the
             // result is an empty string.
@@ -111,7 +111,7 @@ namespace Highsoft.Web.Mvc.Charts
         /// Check of current PlotOptionsPolygonSonificationTracksMappingPitch instance is dirty (differs from default value)
         /// </summary>
         /// <returns>Boolean value indicating if current instance is dirty (differs from default)</returns>
-        internal override bool IsDirty(Highsoft.Web.Mvc.Charts.Rendering.Highcharts highcharts)
+        internal override bool IsDirty(Highcharts highcharts)
         {
             // True when any setting differs from its default or any custom field exists. The call
             // also fills the cache.

@@ -4,7 +4,6 @@ namespace Highsoft.Web.Mvc.Charts
     using System.Collections.Generic;
     using Newtonsoft.Json;
     using Highsoft.Web.Mvc.Charts.Rendering;
-    using Highsoft.Web.Mvc.Charts.Utils;
 
     public class PolygonSeriesSonificationTracksMappingPitch : BaseObject
     {

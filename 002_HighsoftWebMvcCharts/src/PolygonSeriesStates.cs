@@ -3,7 +3,6 @@ namespace Highsoft.Web.Mvc.Charts
     using System.Collections;
     using Newtonsoft.Json;
     using Highsoft.Web.Mvc.Charts.Rendering;
-    using Highsoft.Web.Mvc.Charts.Utils;
 
     /// <summary>
     /// A wrapper object for all the series options in specific states.

@@ -4,7 +4,6 @@ namespace Highsoft.Web.Mvc.Charts
     using System.Drawing;
     using Newtonsoft.Json;
     using Highsoft.Web.Mvc.Charts.Rendering;
-    using Highsoft.Web.Mvc.Charts.Utils;
 
     /// <summary>
     /// Options for the point markers of line-like series. Properties like

@@ -7,9 +7,6 @@ using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.Linq.Expressions;
 using Highsoft.Web.Mvc.Charts;
-using Highsoft.Web.Mvc.Charts.Themes;
-using Highsoft.Web.Mvc.Stocks;
-using Highsoft.Web.Mvc.Stocks.Themes;
 
 namespace Highsoft.Web.Mvc.Charts
 {
