@@ -19,7 +19,7 @@ namespace Highsoft.Web.Mvc.Charts
             // emitted as "preferredVoice": null.
             PreferredVoice = PreferredVoice_DefaultValue = "";
             ShowPlayMarker = ShowPlayMarker_DefaultValue = true;
-            Type = Type_DefaultValue = ArcdiagramSeriesSonificationDefaultSpeechOptionsType.General; Type_DefaultValue = ArcdiagramSeriesSonificationDefaultSpeechOptionsType.General;
+            Type = Type_DefaultValue = ArcdiagramSeriesSonificationDefaultSpeechOptionsType.Speech; Type_DefaultValue = ArcdiagramSeriesSonificationDefaultSpeechOptionsType.Speech;
             CustomFields = new System.Collections.Hashtable();
         }
         public ArcdiagramSeriesSonificationDefaultSpeechOptionsActiveWhen ActiveWhen { get; set; }

@@ -32,7 +32,7 @@ namespace Highsoft.Web.Mvc.Charts
             this.PointGrouping = this.PointGrouping_DefaultValue = new AreaSeriesSonificationDefaultInstrumentOptionsPointGrouping();
             this.RoundToMusicalNotes = this.RoundToMusicalNotes_DefaultValue = true;
             this.ShowPlayMarker = this.ShowPlayMarker_DefaultValue = true;
-            this.Type = this.Type_DefaultValue = AreaSeriesSonificationDefaultInstrumentOptionsType.Oscillator;
+            this.Type = this.Type_DefaultValue = AreaSeriesSonificationDefaultInstrumentOptionsType.Instrument;
             CustomFields = new Hashtable();
         }
         /// <summary>

@@ -37,9 +37,9 @@ namespace Highsoft.Web.Mvc.Charts
                 this.RoundToMusicalNotes = this.RoundToMusicalNotes_DefaultValue = true;
                 this.ShowPlayMarker = this.ShowPlayMarker_DefaultValue = true;
                 this.TimeInterval = this.TimeInterval_DefaultValue = null;
-                this.Type = this.Type_DefaultValue = AreasplinerangeSeriesSonificationContextTracksType.Singlepoint;
+                this.Type = this.Type_DefaultValue = AreasplinerangeSeriesSonificationContextTracksType.Instrument;
                 this.ValueInterval = this.ValueInterval_DefaultValue = null;
-                this.ValueMapFunction = this.ValueMapFunction_DefaultValue = AreasplinerangeSeriesSonificationContextTracksValueMapFunction.Undefined;
+                this.ValueMapFunction = this.ValueMapFunction_DefaultValue = AreasplinerangeSeriesSonificationContextTracksValueMapFunction.Linear;
                 // The default includes the single quotes. A ValueProp of "'x'" is treated as
                 // unchanged, but "x" without quotes differs and is emitted.
                 this.ValueProp = this.ValueProp_DefaultValue = "'x'";

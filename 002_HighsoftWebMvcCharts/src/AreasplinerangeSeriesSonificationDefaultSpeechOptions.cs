@@ -37,7 +37,7 @@ namespace Highsoft.Web.Mvc.Charts
             PreferredVoice = PreferredVoice_DefaultValue = "";
             ShowPlayMarker = ShowPlayMarker_DefaultValue = true;
             // The enum default is Text. It is sent only when another value is chosen.
-            Type = Type_DefaultValue = AreasplinerangeSeriesSonificationDefaultSpeechOptionsType.Text;
+            Type = Type_DefaultValue = AreasplinerangeSeriesSonificationDefaultSpeechOptionsType.Speech;
 
             // Starts empty so that ToHashtable can read Count. Setting it to null makes
             // ToHashtable throw.

@@ -94,7 +94,7 @@ namespace Highsoft.Web.Mvc.Charts
             PointGrouping = PointGrouping_DefaultValue = new BubbleSeriesSonificationDefaultInstrumentOptionsPointGrouping();
             RoundToMusicalNotes = RoundToMusicalNotes_DefaultValue = true;
             ShowPlayMarker = ShowPlayMarker_DefaultValue = true;
-            Type = Type_DefaultValue = BubbleSeriesSonificationDefaultInstrumentOptionsType.instrument;
+            Type = Type_DefaultValue = BubbleSeriesSonificationDefaultInstrumentOptionsType.Instrument;
             CustomFields = new Hashtable();
         }
         

@@ -40,7 +40,7 @@ namespace Highsoft.Web.Mvc.Charts
 			NullFormat = NullFormat_DefaultValue = "";
 			NullFormatBool = NullFormatBool_DefaultValue = null;
 			NullFormatter = NullFormatter_DefaultValue = "";
-			Overflow = Overflow_DefaultValue = BulletSeriesDataLabelsOverflow.None;
+			Overflow = Overflow_DefaultValue = BulletSeriesDataLabelsOverflow.Justify;
 			Padding = Padding_DefaultValue = 5;
 			Position = Position_DefaultValue = BulletSeriesDataLabelsPosition.Center;
 			Rotation = Rotation_DefaultValue = 0;

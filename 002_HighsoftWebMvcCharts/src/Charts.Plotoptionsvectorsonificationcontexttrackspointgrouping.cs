@@ -9,7 +9,7 @@ namespace Highsoft.Web.Mvc.Charts
 
         public PlotOptionsVectorSonificationContextTracksPointGrouping()
         {
-            this.Algorithm = this.Algorithm_DefaultValue = PlotOptionsVectorSonificationContextTracksPointGroupingAlgorithm.MinMax;
+            this.Algorithm = this.Algorithm_DefaultValue = PlotOptionsVectorSonificationContextTracksPointGroupingAlgorithm.Minimax;
             // The defaults are parsed from strings; "true" gives true and "15" gives 15.0, and
             // these are the values the comparisons below test against.
             this.Enabled = this.Enabled_DefaultValue = System.Convert.ToBoolean("true");

@@ -22,7 +22,7 @@ namespace Highsoft.Web.Mvc.Charts
             this.PointGrouping = this.PointGrouping_DefaultValue = new PlotOptionsVectorSonificationDefaultInstrumentOptionsPointGrouping();
             this.RoundToMusicalNotes = this.RoundToMusicalNotes_DefaultValue = System.Convert.ToBoolean("true");
             this.ShowPlayMarker = this.ShowPlayMarker_DefaultValue = System.Convert.ToBoolean("true");
-            this.Type = this.Type_DefaultValue = PlotOptionsVectorSonificationDefaultInstrumentOptionsType.Oscillator;
+            this.Type = this.Type_DefaultValue = PlotOptionsVectorSonificationDefaultInstrumentOptionsType.Instrument;
             this.CustomFields = new System.Collections.Hashtable();;
         }
 

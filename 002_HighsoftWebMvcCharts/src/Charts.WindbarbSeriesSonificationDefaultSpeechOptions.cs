@@ -28,7 +28,7 @@ namespace Highsoft.Web.Mvc.Charts
             // out.
             this.PreferredVoice = this.PreferredVoice_DefaultValue = "";
             this.ShowPlayMarker = this.ShowPlayMarker_DefaultValue = true;
-            this.Type = this.Type_DefaultValue = WindbarbSeriesSonificationDefaultSpeechOptionsType.Both;
+            this.Type = this.Type_DefaultValue = WindbarbSeriesSonificationDefaultSpeechOptionsType.Speech;
             this.CustomFields = new Hashtable();
         }
 

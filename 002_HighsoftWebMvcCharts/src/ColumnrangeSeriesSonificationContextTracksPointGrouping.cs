@@ -19,7 +19,7 @@ namespace Highsoft.Web.Mvc.Charts
 		/// </summary>
 		public ColumnrangeSeriesSonificationContextTracksPointGrouping ()
         {
-            Algorithm = Algorithm_DefaultValue = ColumnrangeSeriesSonificationContextTracksPointGroupingAlgorithm.minmax;
+            Algorithm = Algorithm_DefaultValue = ColumnrangeSeriesSonificationContextTracksPointGroupingAlgorithm.Minimax;
             Enabled = Enabled_DefaultValue = true;
             GroupTimespan = GroupTimespan_DefaultValue = 15;
             Prop = Prop_DefaultValue = "y";

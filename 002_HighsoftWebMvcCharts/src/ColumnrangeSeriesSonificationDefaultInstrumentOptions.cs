@@ -29,7 +29,7 @@ namespace Highsoft.Web.Mvc.Charts
             PointGrouping = PointGrouping_DefaultValue = new ColumnrangeSeriesSonificationDefaultInstrumentOptionsPointGrouping();
             RoundToMusicalNotes = RoundToMusicalNotes_DefaultValue = true;
             ShowPlayMarker = ShowPlayMarker_DefaultValue = true;
-            Type = Type_DefaultValue = ColumnrangeSeriesSonificationDefaultInstrumentOptionsType.oscillator;
+            Type = Type_DefaultValue = ColumnrangeSeriesSonificationDefaultInstrumentOptionsType.Instrument;
             CustomFields = new Hashtable();
         }
 

@@ -21,7 +21,7 @@ namespace Highsoft.Web.Mvc.Charts
             // "preferredVoice": null.
             PreferredVoice = PreferredVoice_DefaultValue = "";
             ShowPlayMarker = ShowPlayMarker_DefaultValue = true;
-            Type = Type_DefaultValue = ColumnrangeSeriesSonificationDefaultSpeechOptionsType.Default;
+            Type = Type_DefaultValue = ColumnrangeSeriesSonificationDefaultSpeechOptionsType.Speech;
             CustomFields = new Hashtable();
         }
 

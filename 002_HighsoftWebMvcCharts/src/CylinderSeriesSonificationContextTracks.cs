@@ -31,7 +31,7 @@ namespace Highsoft.Web.Mvc.Charts
             RoundToMusicalNotes = RoundToMusicalNotes_DefaultValue = true;
             ShowPlayMarker = ShowPlayMarker_DefaultValue = true;
             TimeInterval = TimeInterval_DefaultValue = null;
-            Type = Type_DefaultValue = CylinderSeriesSonificationContextTracksType.Speak;
+            Type = Type_DefaultValue = CylinderSeriesSonificationContextTracksType.Instrument;
             ValueInterval = ValueInterval_DefaultValue = null;
             ValueMapFunction = ValueMapFunction_DefaultValue = CylinderSeriesSonificationContextTracksValueMapFunction.Linear;
             // The default holds the quotes as characters, 'x' with the apostrophes included. A

@@ -14,7 +14,7 @@ namespace Highsoft.Web.Mvc.Charts
         
         public FunnelSeriesSonificationContextTracksPointGrouping()
         {
-            Algorithm_DefaultValue = Algorithm = FunnelSeriesSonificationContextTracksPointGroupingAlgorithm.MinMax;
+            Algorithm_DefaultValue = Algorithm = FunnelSeriesSonificationContextTracksPointGroupingAlgorithm.Minimax;
             Enabled_DefaultValue = Enabled = true;
             GroupTimespan_DefaultValue = GroupTimespan = 15;
             Prop_DefaultValue = Prop = "y";

@@ -136,7 +136,7 @@ namespace Highsoft.Web.Mvc.Charts
             ShowPlayMarker_DefaultValue = showPlayMarkerDefaultValue;
             ShowPlayMarker = showPlayMarkerDefaultValue;
 
-            FunnelSeriesSonificationDefaultInstrumentOptionsType typeDefaultValue = FunnelSeriesSonificationDefaultInstrumentOptionsType.Oscillator;
+            FunnelSeriesSonificationDefaultInstrumentOptionsType typeDefaultValue = FunnelSeriesSonificationDefaultInstrumentOptionsType.Instrument;
             Type_DefaultValue = typeDefaultValue;
             Type = typeDefaultValue;
 

@@ -12,7 +12,7 @@ namespace Highsoft.Web.Mvc.Charts
     {
         public FunnelSeriesSonificationDefaultSpeechOptionsPointGrouping()
         {
-            Algorithm = Algorithm_DefaultValue = FunnelSeriesSonificationDefaultSpeechOptionsPointGroupingAlgorithm.Minmax;
+            Algorithm = Algorithm_DefaultValue = FunnelSeriesSonificationDefaultSpeechOptionsPointGroupingAlgorithm.Minimax;
             Enabled = Enabled_DefaultValue = true;
             GroupTimespan = GroupTimespan_DefaultValue = 15;
             Prop = Prop_DefaultValue = "y";

@@ -28,7 +28,7 @@ namespace Highsoft.Web.Mvc.Charts
 			PointGrouping = PointGrouping_DefaultValue = new Highsoft.Web.Mvc.Charts.HeatmapSeriesSonificationDefaultInstrumentOptionsPointGrouping();
 			RoundToMusicalNotes = RoundToMusicalNotes_DefaultValue = true;
 			ShowPlayMarker = ShowPlayMarker_DefaultValue = true;
-			Type = Type_DefaultValue = Highsoft.Web.Mvc.Charts.HeatmapSeriesSonificationDefaultInstrumentOptionsType.SynthPatch;
+			Type = Type_DefaultValue = Highsoft.Web.Mvc.Charts.HeatmapSeriesSonificationDefaultInstrumentOptionsType.Instrument;
 			CustomFields = new Hashtable();
 			#nullable restore
 		}

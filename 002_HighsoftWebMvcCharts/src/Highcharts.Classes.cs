@@ -461,7 +461,7 @@ namespace Highsoft.Web.Mvc.Charts
         {
             // Enum defaults are compared by value. Assigning the same member as the default emits
             // nothing.
-            this.Align = this.Align_DefaultValue = PlotOptionsPieDataLabelsAlign.center;            
+            this.Align = this.Align_DefaultValue = PlotOptionsPieDataLabelsAlign.Center;            
             this.AlignTo = this.AlignTo_DefaultValue = "";            
             this.AllowOverlap = this.AllowOverlap_DefaultValue = false;
             this.Animation = this.Animation_DefaultValue = new Animation();
@@ -495,9 +495,9 @@ namespace Highsoft.Web.Mvc.Charts
             this.NullFormat = this.NullFormat_DefaultValue = "";            
             this.NullFormatBool = this.NullFormatBool_DefaultValue = default(System.Nullable<System.Boolean>);            
             this.NullFormatter = this.NullFormatter_DefaultValue = "";            
-            this.Overflow = this.Overflow_DefaultValue = PlotOptionsPieDataLabelsOverflow.justify;            
+            this.Overflow = this.Overflow_DefaultValue = PlotOptionsPieDataLabelsOverflow.Justify;            
             this.Padding = this.Padding_DefaultValue = (Double)5;            
-            this.Position = this.Position_DefaultValue = PlotOptionsPieDataLabelsPosition.center;            
+            this.Position = this.Position_DefaultValue = PlotOptionsPieDataLabelsPosition.Center;            
             this.Rotation = this.Rotation_DefaultValue = (Double)0;
             // Object-valued options are emitted according to their own IsDirty, not compared
             // against this default instance.
@@ -510,7 +510,7 @@ namespace Highsoft.Web.Mvc.Charts
             this.Style = this.Style_DefaultValue = new Hashtable();
             this.TextPath = this.TextPath_DefaultValue = new PlotOptionsPieDataLabelsTextPath();            
             this.UseHTML = this.UseHTML_DefaultValue = false;            
-            this.VerticalAlign = this.VerticalAlign_DefaultValue = PlotOptionsPieDataLabelsVerticalAlign.bottom;            
+            this.VerticalAlign = this.VerticalAlign_DefaultValue = PlotOptionsPieDataLabelsVerticalAlign.Bottom;            
             this.X = this.X_DefaultValue = (Double)0;            
             this.Y = this.Y_DefaultValue = (Double)0;            
             this.ZIndex = this.ZIndex_DefaultValue = (Double)6;

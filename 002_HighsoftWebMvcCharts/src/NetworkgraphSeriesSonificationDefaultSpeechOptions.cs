@@ -34,7 +34,7 @@ namespace Highsoft.Web.Mvc.Charts
 			// change and is emitted.
 			this.PreferredVoice = this.PreferredVoice_DefaultValue = "";
 			this.ShowPlayMarker = this.ShowPlayMarker_DefaultValue = true;
-			this.Type = this.Type_DefaultValue = NetworkgraphSeriesSonificationDefaultSpeechOptionsType.Text;
+			this.Type = this.Type_DefaultValue = NetworkgraphSeriesSonificationDefaultSpeechOptionsType.Speech;
 			
 			CustomFields = new System.Collections.Hashtable();
 		}

@@ -32,7 +32,7 @@ namespace Highsoft.Web.Mvc.Charts
             PointGrouping = PointGrouping_DefaultValue = new ParetoSeriesSonificationDefaultInstrumentOptionsPointGrouping();
             RoundToMusicalNotes = RoundToMusicalNotes_DefaultValue = true;
             ShowPlayMarker = ShowPlayMarker_DefaultValue = true;
-            Type = Type_DefaultValue = ParetoSeriesSonificationDefaultInstrumentOptionsType.oscillator;
+            Type = Type_DefaultValue = ParetoSeriesSonificationDefaultInstrumentOptionsType.Instrument;
             CustomFields = new Hashtable();
         }
 

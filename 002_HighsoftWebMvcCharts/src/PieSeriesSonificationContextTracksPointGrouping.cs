@@ -18,7 +18,7 @@ namespace Highsoft.Web.Mvc.Charts
         /// </summary>
         public PieSeriesSonificationContextTracksPointGroupingAlgorithm Algorithm { get; set; }
 
-        private PieSeriesSonificationContextTracksPointGroupingAlgorithm Algorithm_DefaultValue { get; set; } = PieSeriesSonificationContextTracksPointGroupingAlgorithm.first;
+        private PieSeriesSonificationContextTracksPointGroupingAlgorithm Algorithm_DefaultValue { get; set; } = PieSeriesSonificationContextTracksPointGroupingAlgorithm.First;
 
         /// <summary>
         /// <p>Whether or not to group points.</p>

@@ -85,7 +85,7 @@ namespace Highsoft.Web.Mvc.Charts
         /// </summary>
         public PieSeriesSonificationDefaultInstrumentOptionsType Type { get; set; }
 
-        private PieSeriesSonificationDefaultInstrumentOptionsType Type_DefaultValue { get; set; } = PieSeriesSonificationDefaultInstrumentOptionsType.oscillator;
+        private PieSeriesSonificationDefaultInstrumentOptionsType Type_DefaultValue { get; set; } = PieSeriesSonificationDefaultInstrumentOptionsType.Instrument;
 
         /// <summary>
         /// The child objects set here are the same instances as the private defaults. They are only

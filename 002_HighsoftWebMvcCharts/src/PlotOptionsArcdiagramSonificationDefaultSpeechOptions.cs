@@ -26,7 +26,7 @@ namespace Highsoft.Web.Mvc.Charts
             this.PreferredVoice = this.PreferredVoice_DefaultValue = "";
             this.ShowPlayMarker = this.ShowPlayMarker_DefaultValue = true;
             // None is the default, so the type is written only when another enum value is chosen.
-            this.Type = this.Type_DefaultValue = PlotOptionsArcdiagramSonificationDefaultSpeechOptionsType.None;
+            this.Type = this.Type_DefaultValue = PlotOptionsArcdiagramSonificationDefaultSpeechOptionsType.Speech;
             this.CustomFields = new Hashtable();
             
         }

@@ -24,7 +24,7 @@ namespace Highsoft.Web.Mvc.Charts
             RoundToMusicalNotes = RoundToMusicalNotes_DefaultValue = true;
             ShowPlayMarker = ShowPlayMarker_DefaultValue = true;
             TimeInterval = TimeInterval_DefaultValue = null;
-            Type = Type_DefaultValue = PlotOptionsAreaSonificationContextTracksType.Value;
+            Type = Type_DefaultValue = PlotOptionsAreaSonificationContextTracksType.Instrument;
             ValueInterval = ValueInterval_DefaultValue = null;
             ValueMapFunction = ValueMapFunction_DefaultValue = PlotOptionsAreaSonificationContextTracksValueMapFunction.Linear;
             // The default includes the quote characters, so plain x without quotes differs from it

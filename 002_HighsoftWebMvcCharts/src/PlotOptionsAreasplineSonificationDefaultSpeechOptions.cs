@@ -24,7 +24,7 @@ namespace Highsoft.Web.Mvc.Charts
             this.PreferredVoice_DefaultValue = this.PreferredVoice = "";
             this.ShowPlayMarker_DefaultValue = this.ShowPlayMarker = true;
             // The default announcement type is Text. Only another value emits "type".
-            this.Type_DefaultValue = this.Type = Highsoft.Web.Mvc.Charts.PlotOptionsAreasplineSonificationDefaultSpeechOptionsType.Text;
+            this.Type_DefaultValue = this.Type = Highsoft.Web.Mvc.Charts.PlotOptionsAreasplineSonificationDefaultSpeechOptionsType.Speech;
 
    			this.CustomFields = new Hashtable();
         }

@@ -100,7 +100,7 @@ namespace Highsoft.Web.Mvc.Charts
             ShowPlayMarker = ShowPlayMarker_DefaultValue = true;
             // The Type enum is sent as its name with a lowered first letter, so SineMinor becomes
             // "sineMinor".
-            Type = Type_DefaultValue = PlotOptionsBoxplotSonificationDefaultInstrumentOptionsType.SineMinor;
+            Type = Type_DefaultValue = PlotOptionsBoxplotSonificationDefaultInstrumentOptionsType.Instrument;
             CustomFields = new System.Collections.Hashtable();
         }
 

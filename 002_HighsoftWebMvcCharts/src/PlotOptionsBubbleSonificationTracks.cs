@@ -33,7 +33,7 @@ namespace Highsoft.Web.Mvc.Charts
             PointGrouping = PointGrouping_DefaultValue = new PlotOptionsBubbleSonificationTracksPointGrouping();
             RoundToMusicalNotes = RoundToMusicalNotes_DefaultValue = true;
             ShowPlayMarker = ShowPlayMarker_DefaultValue = true;
-            Type = Type_DefaultValue = PlotOptionsBubbleSonificationTracksType.instrument;
+            Type = Type_DefaultValue = PlotOptionsBubbleSonificationTracksType.Instrument;
             this.CustomFields = new Hashtable();
         }
 

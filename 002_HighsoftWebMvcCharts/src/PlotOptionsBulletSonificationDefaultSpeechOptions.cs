@@ -24,7 +24,7 @@ namespace Highsoft.Web.Mvc.Charts
             PointGrouping = PointGrouping_DefaultValue = new PlotOptionsBulletSonificationDefaultSpeechOptionsPointGrouping();
             PreferredVoice = PreferredVoice_DefaultValue = "";
             ShowPlayMarker = ShowPlayMarker_DefaultValue = true;
-            Type = Type_DefaultValue = PlotOptionsBulletSonificationDefaultSpeechOptionsType.SYNTHESIS;
+            Type = Type_DefaultValue = PlotOptionsBulletSonificationDefaultSpeechOptionsType.Speech;
 
             CustomFields = new Hashtable ();
         }

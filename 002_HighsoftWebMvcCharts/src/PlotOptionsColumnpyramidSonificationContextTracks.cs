@@ -49,7 +49,7 @@ namespace Highsoft.Web.Mvc.Charts
 			// 0.
 			this.TimeInterval = TimeInterval_DefaultValue = null;
 			// The defaults Both and Linear are never rendered. Any other member is sent by name.
-			this.Type = Type_DefaultValue = Highsoft.Web.Mvc.Charts.PlotOptionsColumnpyramidSonificationContextTracksType.Both;
+			this.Type = Type_DefaultValue = Highsoft.Web.Mvc.Charts.PlotOptionsColumnpyramidSonificationContextTracksType.Instrument;
 			this.ValueInterval = ValueInterval_DefaultValue = null;
 			this.ValueMapFunction = ValueMapFunction_DefaultValue = Highsoft.Web.Mvc.Charts.PlotOptionsColumnpyramidSonificationContextTracksValueMapFunction.Linear;
 			// The default is the text 'x' including the single quotes. A plain x without quotes

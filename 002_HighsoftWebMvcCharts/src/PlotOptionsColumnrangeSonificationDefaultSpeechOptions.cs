@@ -27,7 +27,7 @@ namespace Highsoft.Web.Mvc.Charts
             PointGrouping = PointGrouping_DefaultValue = new PlotOptionsColumnrangeSonificationDefaultSpeechOptionsPointGrouping();
             PreferredVoice = PreferredVoice_DefaultValue = "";
             ShowPlayMarker = ShowPlayMarker_DefaultValue = true;
-            Type = Type_DefaultValue = PlotOptionsColumnrangeSonificationDefaultSpeechOptionsType.Text;
+            Type = Type_DefaultValue = PlotOptionsColumnrangeSonificationDefaultSpeechOptionsType.Speech;
             CustomFields = new Hashtable();
         }
 

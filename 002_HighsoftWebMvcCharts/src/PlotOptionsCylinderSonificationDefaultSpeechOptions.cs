@@ -38,7 +38,7 @@ namespace Highsoft.Web.Mvc.Charts
             ShowPlayMarker = ShowPlayMarker_DefaultValue = true;
             Type =
                     Type_DefaultValue =
-                            PlotOptionsCylinderSonificationDefaultSpeechOptionsType.Text;
+                            PlotOptionsCylinderSonificationDefaultSpeechOptionsType.Speech;
             // CustomFields must stay non-null, because ToHashtable reads its Count without a
             // check.
             CustomFields = new System.Collections.Hashtable();

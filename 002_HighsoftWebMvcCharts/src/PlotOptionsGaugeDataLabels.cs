@@ -59,7 +59,7 @@ namespace Highsoft.Web.Mvc.Charts
 			this.NullFormatBool = this.NullFormatBool_DefaultValue = flagNullFormat = null;
 			string strNullFormatter;
 			this.NullFormatter = this.NullFormatter_DefaultValue = strNullFormatter = "";
-			this.Overflow = this.Overflow_DefaultValue = PlotOptionsGaugeDataLabelsOverflow.None;
+			this.Overflow = this.Overflow_DefaultValue = PlotOptionsGaugeDataLabelsOverflow.Justify;
 			double? dblPadding_Def;
 			this.Padding = this.Padding_DefaultValue = dblPadding_Def = 5;
 			this.Position = this.Position_DefaultValue = PlotOptionsGaugeDataLabelsPosition.Center;

@@ -17,7 +17,7 @@ namespace Highsoft.Web.Mvc.Charts
         /// </summary>
         public PlotOptionsGaugeSonificationTracksPointGrouping()
         {
-            Algorithm = Algorithm_DefaultValue = PlotOptionsGaugeSonificationTracksPointGroupingAlgorithm.Minmax;
+            Algorithm = Algorithm_DefaultValue = PlotOptionsGaugeSonificationTracksPointGroupingAlgorithm.Minimax;
             Enabled = Enabled_DefaultValue = true;
             GroupTimespan = GroupTimespan_DefaultValue = 15;
             Prop = Prop_DefaultValue = "y";

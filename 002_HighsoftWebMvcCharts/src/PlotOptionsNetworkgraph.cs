@@ -25,7 +25,7 @@ namespace Highsoft.Web.Mvc.Charts
 			Color = Color_DefaultValue = "";
 			ColorIndex = ColorIndex_DefaultValue = null;
 			Crisp = Crisp_DefaultValue = true;
-			Cursor = Cursor_DefaultValue = PlotOptionsNetworkgraphCursor.Auto;
+			Cursor = Cursor_DefaultValue = PlotOptionsNetworkgraphCursor.Null;
 			// Custom is compared by reference below. Adding entries to this default table emits
 			// nothing. Assigning any new Hashtable, even an empty one, emits "custom".
 			Custom = Custom_DefaultValue = new Hashtable();
@@ -35,7 +35,7 @@ namespace Highsoft.Web.Mvc.Charts
 			Draggable = Draggable_DefaultValue = true;
 			EnableMouseTracking = EnableMouseTracking_DefaultValue = true;
 			Events = Events_DefaultValue = new PlotOptionsNetworkgraphEvents();
-			FindNearestPointBy = FindNearestPointBy_DefaultValue = PlotOptionsNetworkgraphFindNearestPointBy.XY;
+			FindNearestPointBy = FindNearestPointBy_DefaultValue = PlotOptionsNetworkgraphFindNearestPointBy.Xy;
 			InactiveOtherPoints = InactiveOtherPoints_DefaultValue = new PlotOptionsNetworkgraphInactiveOtherPoints();
 			IncludeInDataExport = IncludeInDataExport_DefaultValue = null;
 			// Keys and Zones follow the same reference rule. Mutating the default list emits

@@ -26,7 +26,7 @@ namespace Highsoft.Web.Mvc.Charts
             TimeInterval = TimeInterval_DefaultValue = null;
             // Enum defaults are compared by value. Only a different member is written, with its
             // name converted to start lower-case.
-            Type = Type_DefaultValue = PlotOptionsOrganizationSonificationContextTracksType.Msmc;
+            Type = Type_DefaultValue = PlotOptionsOrganizationSonificationContextTracksType.Instrument;
             ValueInterval = ValueInterval_DefaultValue = null;
             ValueMapFunction = ValueMapFunction_DefaultValue = PlotOptionsOrganizationSonificationContextTracksValueMapFunction.Linear;
             // The default is the text 'x' including the single quotes. A plain x without quotes

@@ -642,7 +642,7 @@ namespace Highsoft.Web.Mvc.Charts
         /// </summary>
         public PlotOptionsPictorialSonificationDefaultSpeechOptionsPointGrouping()
         {
-            this.Algorithm = this.Algorithm_DefaultValue = Highsoft.Web.Mvc.Charts.PlotOptionsPictorialSonificationDefaultSpeechOptionsPointGroupingAlgorithm.minmax;
+            this.Algorithm = this.Algorithm_DefaultValue = Highsoft.Web.Mvc.Charts.PlotOptionsPictorialSonificationDefaultSpeechOptionsPointGroupingAlgorithm.Minimax;
             
             {
                 // The nullable is built first so the property and its default twin hold the same
@@ -809,7 +809,7 @@ namespace Highsoft.Web.Mvc.Charts
         /// </summary>
         public PlotOptionsPictorialSonificationPointGrouping()
         {
-            this.Algorithm = this.Algorithm_DefaultValue = Highsoft.Web.Mvc.Charts.PlotOptionsPictorialSonificationPointGroupingAlgorithm.minmax;
+            this.Algorithm = this.Algorithm_DefaultValue = Highsoft.Web.Mvc.Charts.PlotOptionsPictorialSonificationPointGroupingAlgorithm.Minimax;
             
             {
                 var a = (bool?)true;
@@ -990,7 +990,7 @@ namespace Highsoft.Web.Mvc.Charts
                 this.ShowPlayMarker = this.ShowPlayMarker_DefaultValue = a;
             }
             
-            this.Type = this.Type_DefaultValue = Highsoft.Web.Mvc.Charts.PlotOptionsPictorialSonificationTracksType.instrument;
+            this.Type = this.Type_DefaultValue = Highsoft.Web.Mvc.Charts.PlotOptionsPictorialSonificationTracksType.Instrument;
             this.CustomFields = new System.Collections.Hashtable();
         }
         

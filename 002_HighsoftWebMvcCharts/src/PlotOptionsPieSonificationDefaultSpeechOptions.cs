@@ -33,7 +33,7 @@ namespace Highsoft.Web.Mvc.Charts
             // null.
             ShowPlayMarker = ShowPlayMarker_DefaultValue = true;
             // Type is emitted only when it is not None.
-            Type = Type_DefaultValue = PlotOptionsPieSonificationDefaultSpeechOptionsType.None;
+            Type = Type_DefaultValue = PlotOptionsPieSonificationDefaultSpeechOptionsType.Speech;
             CustomFields = new Hashtable();
         }
 

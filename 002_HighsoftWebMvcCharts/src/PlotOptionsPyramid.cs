@@ -60,7 +60,7 @@ namespace Highsoft.Web.Mvc.Charts
 			this.InactiveOtherPoints = InactiveOtherPoints_DefaultValue = false;
 			this.IncludeInDataExport = IncludeInDataExport_DefaultValue = null;
 			this.Keys = Keys_DefaultValue = new List<string>();
-			this.LegendSymbol = LegendSymbol_DefaultValue = PlotOptionsPyramidLegendSymbol.RectangleWithArrow;
+			this.LegendSymbol = LegendSymbol_DefaultValue = PlotOptionsPyramidLegendSymbol.Rectangle;
 			this.Linecap = Linecap_DefaultValue = PlotOptionsPyramidLinecap.Round;
 			this.MinSize = MinSize_DefaultValue = "80";
 			this.MinSizeNumber = MinSizeNumber_DefaultValue = null;

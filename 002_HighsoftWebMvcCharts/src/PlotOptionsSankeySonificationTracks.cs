@@ -35,7 +35,7 @@ namespace Highsoft.Web.Mvc.Charts
             this.PointGrouping = this.PointGrouping_DefaultValue = new PlotOptionsSankeySonificationTracksPointGrouping();
             this.RoundToMusicalNotes = this.RoundToMusicalNotes_DefaultValue = true;
             this.ShowPlayMarker = this.ShowPlayMarker_DefaultValue = true;
-            this.Type = this.Type_DefaultValue = PlotOptionsSankeySonificationTracksType.mapyaxis;
+            this.Type = this.Type_DefaultValue = PlotOptionsSankeySonificationTracksType.Instrument;
             this.CustomFields = new System.Collections.Hashtable();
         }
 

@@ -47,14 +47,14 @@ namespace Highsoft.Web.Mvc.Charts
             Description = Description_DefaultValue = "";
             EnableMouseTracking = EnableMouseTracking_DefaultValue = true;
             Events = Events_DefaultValue = new PlotOptionsScatter3dEvents();
-            FindNearestPointBy = FindNearestPointBy_DefaultValue = PlotOptionsScatter3dFindNearestPointBy.ClosestPoint;
+            FindNearestPointBy = FindNearestPointBy_DefaultValue = PlotOptionsScatter3dFindNearestPointBy.Xy;
             GetExtremesFromAll = GetExtremesFromAll_DefaultValue = false;
             InactiveOtherPoints = InactiveOtherPoints_DefaultValue = false;
             IncludeInDataExport = IncludeInDataExport_DefaultValue = null;
             Jitter = Jitter_DefaultValue = new PlotOptionsScatter3dJitter();
             Keys = Keys_DefaultValue = new List<string>();
             Label = Label_DefaultValue = new PlotOptionsScatter3dLabel();
-            LegendSymbol = LegendSymbol_DefaultValue = PlotOptionsScatter3dLegendSymbol.RectangleWithSquareMarker;
+            LegendSymbol = LegendSymbol_DefaultValue = PlotOptionsScatter3dLegendSymbol.Rectangle;
             Linecap = Linecap_DefaultValue = PlotOptionsScatter3dLinecap.Round;
             LineWidth = LineWidth_DefaultValue = 2;
             LinkedTo = LinkedTo_DefaultValue = "";

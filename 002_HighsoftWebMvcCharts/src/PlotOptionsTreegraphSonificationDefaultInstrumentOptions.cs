@@ -32,8 +32,8 @@ namespace Highsoft.Web.Mvc.Charts
             System.Nullable<bool> memberShowPlayMarker = new System.Nullable<bool>(true);
             this.ShowPlayMarker_DefaultValue = memberShowPlayMarker;
             this.ShowPlayMarker = memberShowPlayMarker;
-            PlotOptionsTreegraphSonificationDefaultInstrumentOptionsType memberType = PlotOptionsTreegraphSonificationDefaultInstrumentOptionsType.instrument;
-            this.Type_DefaultValue = PlotOptionsTreegraphSonificationDefaultInstrumentOptionsType.instrument;
+            PlotOptionsTreegraphSonificationDefaultInstrumentOptionsType memberType = PlotOptionsTreegraphSonificationDefaultInstrumentOptionsType.Instrument;
+            this.Type_DefaultValue = PlotOptionsTreegraphSonificationDefaultInstrumentOptionsType.Instrument;
             this.Type = memberType;
             this.CustomFields = new Hashtable();
         }

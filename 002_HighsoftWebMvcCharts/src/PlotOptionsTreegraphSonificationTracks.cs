@@ -90,7 +90,7 @@ namespace Highsoft.Web.Mvc.Charts
             this.PointGrouping = this.PointGrouping_DefaultValue = new PlotOptionsTreegraphSonificationTracksPointGrouping();
             this.RoundToMusicalNotes = this.RoundToMusicalNotes_DefaultValue = true;
             this.ShowPlayMarker = this.ShowPlayMarker_DefaultValue = true;
-            this.Type = this.Type_DefaultValue = PlotOptionsTreegraphSonificationTracksType.Midi;
+            this.Type = this.Type_DefaultValue = PlotOptionsTreegraphSonificationTracksType.Instrument;
             this.CustomFields = new Hashtable();            
         }
         

@@ -33,7 +33,7 @@ namespace Highsoft.Web.Mvc.Charts
         /// </summary>
         public Pyramid3dSeriesSonificationTracksPointGrouping()
         {
-            var paAlgorithm = Pyramid3dSeriesSonificationTracksPointGroupingAlgorithm.Minmax;
+            var paAlgorithm = Pyramid3dSeriesSonificationTracksPointGroupingAlgorithm.Minimax;
             this.Algorithm = this.Algorithm_DefaultValue = paAlgorithm;
             Algorithm = paAlgorithm;
             bool? bEnabled = true;

@@ -21,8 +21,8 @@ namespace Highsoft.Web.Mvc.Charts
 
         public ScatterSeriesSonificationDefaultInstrumentOptionsPointGrouping()
         {
-            var defaultAlgorithm = ScatterSeriesSonificationDefaultInstrumentOptionsPointGroupingAlgorithm.LTTB;
-            Algorithm_DefaultValue = ScatterSeriesSonificationDefaultInstrumentOptionsPointGroupingAlgorithm.LTTB;
+            var defaultAlgorithm = ScatterSeriesSonificationDefaultInstrumentOptionsPointGroupingAlgorithm.Minimax;
+            Algorithm_DefaultValue = ScatterSeriesSonificationDefaultInstrumentOptionsPointGroupingAlgorithm.Minimax;
             Algorithm = defaultAlgorithm;
             Enabled_DefaultValue = true;
             Enabled = true;

@@ -28,7 +28,7 @@ namespace Highsoft.Web.Mvc.Charts
             PointGrouping = PointGrouping_DefaultValue = new ScatterSeriesSonificationDefaultSpeechOptionsPointGrouping();
             PreferredVoice = PreferredVoice_DefaultValue = "";
             ShowPlayMarker = ShowPlayMarker_DefaultValue = true;
-            Type = Type_DefaultValue = ScatterSeriesSonificationDefaultSpeechOptionsType.SpeakAuto;
+            Type = Type_DefaultValue = ScatterSeriesSonificationDefaultSpeechOptionsType.Speech;
             CustomFields = new System.Collections.Hashtable();
         }
 

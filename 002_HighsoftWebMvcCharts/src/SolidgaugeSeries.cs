@@ -60,7 +60,7 @@ namespace Highsoft.Web.Mvc.Charts
             this.Keys = Keys_DefaultValue = new List<string>();
             this.Label = Label_DefaultValue = new SolidgaugeSeriesLabel();
             this.LegendIndex = LegendIndex_DefaultValue = null;
-            this.LegendSymbol = LegendSymbol_DefaultValue = SolidgaugeSeriesLegendSymbol.RectangleGradient;
+            this.LegendSymbol = LegendSymbol_DefaultValue = SolidgaugeSeriesLegendSymbol.Rectangle;
             this.Linecap = Linecap_DefaultValue = SolidgaugeSeriesLinecap.Round;
             this.LineWidth = LineWidth_DefaultValue = 2d;
             this.LinkedTo = LinkedTo_DefaultValue = "";

@@ -21,7 +21,7 @@ namespace Highsoft.Web.Mvc.Charts
             this.PointGrouping = this.PointGrouping_DefaultValue = new Highsoft.Web.Mvc.Charts.SolidgaugeSeriesSonificationDefaultSpeechOptionsPointGrouping();
             this.PreferredVoice = this.PreferredVoice_DefaultValue = "";
             this.ShowPlayMarker = this.ShowPlayMarker_DefaultValue = true;
-            this.Type = this.Type_DefaultValue = Highsoft.Web.Mvc.Charts.SolidgaugeSeriesSonificationDefaultSpeechOptionsType.Text;
+            this.Type = this.Type_DefaultValue = Highsoft.Web.Mvc.Charts.SolidgaugeSeriesSonificationDefaultSpeechOptionsType.Speech;
             CustomFields = new Hashtable();
         }
 

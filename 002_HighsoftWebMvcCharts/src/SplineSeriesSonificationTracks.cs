@@ -37,7 +37,7 @@ namespace Highsoft.Web.Mvc.Charts {
 			this.ShowPlayMarker = this.ShowPlayMarker_DefaultValue =true;
 ;
 			// LEFT is the default, so the "type" key is left out unless another member is chosen.
-			this.Type = this.Type_DefaultValue = SplineSeriesSonificationTracksType.LEFT;
+			this.Type = this.Type_DefaultValue = SplineSeriesSonificationTracksType.Instrument;
 			this.CustomFields = new System.Collections.Hashtable();
 		}
 

@@ -15,8 +15,8 @@ namespace Highsoft.Web.Mvc.Charts
         /// </summary>
         public StreamgraphSeriesSonificationTracksPointGrouping()
         {
-            var aAlgorithm = StreamgraphSeriesSonificationTracksPointGroupingAlgorithm.minmax;
-            Algorithm_DefaultValue = StreamgraphSeriesSonificationTracksPointGroupingAlgorithm.minmax;
+            var aAlgorithm = StreamgraphSeriesSonificationTracksPointGroupingAlgorithm.Minimax;
+            Algorithm_DefaultValue = StreamgraphSeriesSonificationTracksPointGroupingAlgorithm.Minimax;
             Algorithm = aAlgorithm;
             var aEnabled = true;
             Enabled_DefaultValue = aEnabled;

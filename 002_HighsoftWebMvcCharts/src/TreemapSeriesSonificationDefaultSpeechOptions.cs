@@ -19,7 +19,7 @@ namespace Highsoft.Web.Mvc.Charts
             // value.
             PreferredVoice  = PreferredVoice_DefaultValue = "";
             ShowPlayMarker  = ShowPlayMarker_DefaultValue = true;
-            Type  = Type_DefaultValue = TreemapSeriesSonificationDefaultSpeechOptionsType.Text;
+            Type  = Type_DefaultValue = TreemapSeriesSonificationDefaultSpeechOptionsType.Speech;
             CustomFields = new Hashtable();
         }
 

@@ -54,9 +54,9 @@ namespace Highsoft.Web.Mvc.Charts
             // always is.
             Colors = Colors_DefaultValue = new List<string>();
             CropThreshold = CropThreshold_DefaultValue = 300;
-            Cursor = Cursor_DefaultValue = VariwideSeriesCursor.NONE;
+            Cursor = Cursor_DefaultValue = VariwideSeriesCursor.None;
             Custom = Custom_DefaultValue = new System.Collections.Hashtable();
-            DashStyle = DashStyle_DefaultValue = VariwideSeriesDashStyle.NONE;
+            DashStyle = DashStyle_DefaultValue = VariwideSeriesDashStyle.Null;
             // Data is not compared with its default. It is written out whenever it holds at least
             // one item.
             this.Data = Data_DefaultValue = new List<VariwideSeriesData>();
@@ -77,7 +77,7 @@ namespace Highsoft.Web.Mvc.Charts
             Keys = Keys_DefaultValue = new List<string>();
             Label = Label_DefaultValue = new VariwideSeriesLabel();
             LegendIndex = LegendIndex_DefaultValue = null;
-            LegendSymbol = LegendSymbol_DefaultValue = VariwideSeriesLegendSymbol.RECTANGLE;
+            LegendSymbol = LegendSymbol_DefaultValue = VariwideSeriesLegendSymbol.Rectangle;
             LinkedTo = LinkedTo_DefaultValue = "";
             MaxPointWidth = MaxPointWidth_DefaultValue = null;
             MinPointLength = MinPointLength_DefaultValue = 0;
@@ -89,7 +89,7 @@ namespace Highsoft.Web.Mvc.Charts
             PointDescriptionFormat = PointDescriptionFormat_DefaultValue = "";
             PointDescriptionFormatter = PointDescriptionFormatter_DefaultValue = "";
             PointInterval = PointInterval_DefaultValue = 1;
-            PointIntervalUnit = PointIntervalUnit_DefaultValue = VariwideSeriesPointIntervalUnit.NONE;
+            PointIntervalUnit = PointIntervalUnit_DefaultValue = VariwideSeriesPointIntervalUnit.Null;
             PointPadding = PointPadding_DefaultValue = null;
             this.PointPlacement = PointPlacement_DefaultValue = new PointPlacement();
             PointRange = PointRange_DefaultValue = null;
@@ -106,7 +106,7 @@ namespace Highsoft.Web.Mvc.Charts
             this.Sonification = Sonification_DefaultValue = new VariwideSeriesSonification();
             Stack = Stack_DefaultValue = "";
             StackNumber = StackNumber_DefaultValue = null;
-            Stacking = Stacking_DefaultValue = VariwideSeriesStacking.NONE;
+            Stacking = Stacking_DefaultValue = VariwideSeriesStacking.Null;
             States = States_DefaultValue = new VariwideSeriesStates();
             StickyTracking = StickyTracking_DefaultValue = true;
             Threshold = Threshold_DefaultValue = 0;

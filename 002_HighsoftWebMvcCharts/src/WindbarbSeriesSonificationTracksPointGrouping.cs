@@ -13,7 +13,7 @@ namespace Highsoft.Web.Mvc.Charts
 
         public WindbarbSeriesSonificationTracksPointGrouping()
         {
-            Algorithm = Algorithm_DefaultValue = WindbarbSeriesSonificationTracksPointGroupingAlgorithm.minmax;
+            Algorithm = Algorithm_DefaultValue = WindbarbSeriesSonificationTracksPointGroupingAlgorithm.Minimax;
             // Enabled and GroupTimespan are nullable, so setting null differs from the default and
             // is sent as a JSON null.
             Enabled = Enabled_DefaultValue = true;

@@ -32,7 +32,7 @@ namespace Highsoft.Web.Mvc.Charts
             this.RoundToMusicalNotes = this.RoundToMusicalNotes_DefaultValue = true;
             this.ShowPlayMarker = this.ShowPlayMarker_DefaultValue = true;
             this.TimeInterval = this.TimeInterval_DefaultValue = null;
-            this.Type = this.Type_DefaultValue = WordcloudSeriesSonificationContextTracksType.Value;
+            this.Type = this.Type_DefaultValue = WordcloudSeriesSonificationContextTracksType.Instrument;
             this.ValueInterval = this.ValueInterval_DefaultValue = null;
             this.ValueMapFunction = this.ValueMapFunction_DefaultValue = WordcloudSeriesSonificationContextTracksValueMapFunction.Linear;
             // The quotes are part of the default text. Setting the plain text x counts as a change

@@ -98,7 +98,7 @@ namespace Highsoft.Web.Mvc.Charts
             this.PointGrouping = PointGrouping_DefaultValue = new WordcloudSeriesSonificationDefaultInstrumentOptionsPointGrouping();
             this.RoundToMusicalNotes = RoundToMusicalNotes_DefaultValue = true;
             this.ShowPlayMarker = ShowPlayMarker_DefaultValue = true;
-            this.Type = Type_DefaultValue = WordcloudSeriesSonificationDefaultInstrumentOptionsType.Sine;
+            this.Type = Type_DefaultValue = WordcloudSeriesSonificationDefaultInstrumentOptionsType.Instrument;
             this.CustomFields = new Hashtable();
         }
 
