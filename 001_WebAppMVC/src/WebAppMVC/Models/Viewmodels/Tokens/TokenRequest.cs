@@ -2,7 +2,7 @@ namespace WebAppMVC.Models.Viewmodels.Tokens
 {
     public class TokenRequest
     {
-        public string Token { get; set; }
-        public string RefreshToken { get; set; }
+        public string? Token { get; set; }
+        public string? RefreshToken { get; set; }
     }
 }
