@@ -45,7 +45,7 @@ namespace WebAppMVC.Areas.Admin.Controllers
 
                 TempData["errorMessage"] = result.Message.ToString();
 
-                return RedirectToAction("Index", nameof(HomeController).Replace("Controller", string.Empty), new { id = string.Empty });
+                return RedirectToAction("Index", nameof(HomeController).Replace("Controller", string.Empty), new { area = "", id = string.Empty });
 
             }
 
@@ -89,7 +89,7 @@ namespace WebAppMVC.Areas.Admin.Controllers
                 else
                 {
                     TempData["errorMessage"] = httpResponse.ReasonPhrase;
-                    return RedirectToAction("Index", nameof(HomeController).Replace("Controller", string.Empty), new { id = string.Empty });
+                    return RedirectToAction("Index", nameof(HomeController).Replace("Controller", string.Empty), new { area = "", id = string.Empty });
                 }
             }
             catch (Exception ex)

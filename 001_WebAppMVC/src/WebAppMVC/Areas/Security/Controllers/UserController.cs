@@ -77,7 +77,7 @@ namespace WebAppMVC.Areas.Security.Controllers
                 var jsonStr = await httpResponse.Content.ReadAsStringAsync();
                 var error = JsonConvert.DeserializeObject<Response>(jsonStr);
                 TempData["errorMessage"] = "Unauthorized";
-                return RedirectToAction("Index", nameof(HomeController).Replace("Controller", string.Empty), new { id = string.Empty });
+                return RedirectToAction("Index", nameof(HomeController).Replace("Controller", string.Empty), new { area = "", id = string.Empty });
 
             }
 
@@ -188,7 +188,7 @@ namespace WebAppMVC.Areas.Security.Controllers
 
 
                  
-                    return RedirectToAction("Index", nameof(HomeController).Replace("Controller", string.Empty), new {id=string.Empty});
+                    return RedirectToAction("Index", nameof(HomeController).Replace("Controller", string.Empty), new { area = "", id = string.Empty });
                 }
                 else
                 {
@@ -310,7 +310,7 @@ namespace WebAppMVC.Areas.Security.Controllers
         [HttpPost]
         public IActionResult Back()
         {
-            return RedirectToAction("Index", nameof(HomeController).Replace("Controller", string.Empty), new { id = string.Empty });
+            return RedirectToAction("Index", nameof(HomeController).Replace("Controller", string.Empty), new { area = "", id = string.Empty });
         }
 
 
@@ -341,7 +341,7 @@ namespace WebAppMVC.Areas.Security.Controllers
                 {
                     TempData["errorMessage"] = "Invalid token";
 
-                    return RedirectToAction("Index", nameof(HomeController).Replace("Controller", string.Empty), new { id = string.Empty });
+                    return RedirectToAction("Index", nameof(HomeController).Replace("Controller", string.Empty), new { area = "", id = string.Empty });
                 }
             }
             else
@@ -373,7 +373,7 @@ namespace WebAppMVC.Areas.Security.Controllers
             else
             {
                 TempData["errorMessage"] = httpResponse.ReasonPhrase;
-                return RedirectToAction("Index", nameof(HomeController).Replace("Controller", string.Empty), new { id = string.Empty });
+                return RedirectToAction("Index", nameof(HomeController).Replace("Controller", string.Empty), new { area = "", id = string.Empty });
             }
            
         }
