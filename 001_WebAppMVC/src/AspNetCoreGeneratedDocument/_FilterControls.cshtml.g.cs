@@ -1,4 +1,5 @@
 #pragma warning disable 1591
+[assembly: global::Microsoft.AspNetCore.Razor.Hosting.RazorCompiledItemAttribute(typeof(AspNetCoreGeneratedDocument.Areas_Statistic_Views_Statistic__FilterControls), @"mvc.1.0.view", @"/Areas/Statistic/Views/Statistic/_FilterControls.cshtml")]
 
 namespace AspNetCoreGeneratedDocument
 {

@@ -1,4 +1,5 @@
 #pragma warning disable 1591
+[assembly: global::Microsoft.AspNetCore.Razor.Hosting.RazorCompiledItemAttribute(typeof(AspNetCoreGeneratedDocument.Areas_Statistic_Views_Statistic__FilterControlsMultiple), @"mvc.1.0.view", @"/Areas/Statistic/Views/Statistic/_FilterControlsMultiple.cshtml")]
 
 namespace AspNetCoreGeneratedDocument
 {
