@@ -226,7 +226,7 @@ namespace WebAppMVC.Services.Implementation
                 _logger.LogInformation(" ukladani dat v slozce {subDirectory} ", subDirectory);
                 // The first file in the folder decides whether the whole folder is read as JSON or
                 // as text. An empty subfolder has no element 0, so this throws.
-                string[] datFiles = Directory.GetFiles(subDirectory);
+                string[] datFiles = Directory.GetFiles(subDirectory).Order().ToArray();
                 if (Path.GetExtension(datFiles[0]) == ".json")
                 {
 
@@ -600,7 +600,7 @@ namespace WebAppMVC.Services.Implementation
                         Files = new List<FileData>()
                     };
                     _logger.LogInformation(" ukladani dat v slozce {subDirectory} ", subDirectory);
-                    string[] datFiles = Directory.GetFiles(subDirectory);
+                    string[] datFiles = Directory.GetFiles(subDirectory).Order().ToArray();
                     if (Path.GetExtension(datFiles[0]) == ".json")
                     {
 
@@ -640,7 +640,7 @@ namespace WebAppMVC.Services.Implementation
         private List<AlgorithmDataset> ProcessExtractedJSON(string directoryPath)
         {
             AlgorithmDataset algorithmDataset = new AlgorithmDataset();
-            string[] files = Directory.GetFiles(directoryPath);
+            string[] files = Directory.GetFiles(directoryPath).Order().ToArray();
 
             List<AlgorithmDataset> output = new List<AlgorithmDataset>();
             List<string> algoNames = new List<string>();
