@@ -1,50 +1,6 @@
-using System.Collections;
-using Newtonsoft.Json;
-
 namespace Highsoft.Web.Mvc.Charts
 {
-    public class PlotOptionsPackedbubbleSonificationDefaultSpeechOptionsMapping : BaseObject
+    public class PlotOptionsPackedbubbleSonificationDefaultSpeechOptionsMapping : CustomFieldsObject
     {
-        public PlotOptionsPackedbubbleSonificationDefaultSpeechOptionsMapping()
-        {
-            CustomFields = new Hashtable();
-        }
-
-        public Hashtable CustomFields { get; set; }
-
-        private Hashtable h = new Hashtable();
-
-        internal override Hashtable ToHashtable(Highcharts highcharts)
-        {
-            if (h.Count > 0)
-            {
-                return h;
-            }
-            if (CustomFields.Count > 0)
-            {
-                foreach (object key in CustomFields.Keys)
-                {
-                    if (!h.ContainsKey(key))
-                    {
-                        h.Add(key, CustomFields[key]);
-                    }
-                }
-            }
-            return h;
-        }
-
-        internal override string ToJSON(Highcharts highcharts)
-        {
-            if (h.Count > 0)
-            {
-                return JsonConvert.SerializeObject(h);
-            }
-            return "";
-        }
-
-        internal override bool IsDirty(Highcharts highcharts)
-        {
-            return ToHashtable(highcharts).Count > 0;
-        }
     }
 }
