@@ -44,6 +44,9 @@ public class AccountTests
         Assert.Contains("AccessToken=", cookies);
         Assert.Contains("RefreshToken=", cookies);
         Assert.DoesNotContain("isAdmin", cookies);
+        string home = await client.GetStringAsync(response.Headers.Location);
+        Assert.Contains("Login was succesful.", home);
+        Assert.DoesNotContain("Unauthorized", home);
 
         var admin = await app.Client(followRedirects: false).PostAsync("/Security/User/Login", Form(("Email", AppFixture.AdminEmail), ("Password", AppFixture.AdminPassword)));
         Assert.Contains("isAdmin=true", string.Join(";", admin.Headers.GetValues("Set-Cookie")));

@@ -142,7 +142,7 @@ public class StatisticPagesTests
         // Dimension 5, mean descending (60, 30, 6, 3), three a page: page 2 holds IMODE_F1_D5_B1 alone.
         string table = await Post("FilterStatistic2", ("column", "mean"), ("direction", "desc"), ("page", "2"), ("pageSize", "3"),
             ("algorithmNames", "IMODE"), ("algorithmNames", "STATDE"), ("problemDimension", "5"));
-        Assert.Contains("<tbody> <tr> <td>IMODE_F1_D5_B1</td> <td>6.00E+000</td> <td>1.00E+000</td> <td>2.00E+000</td> <td>3.00E+000</td> <td>2.65E+000</td> </tr> </tbody>", table);
+        Assert.Contains("<tbody> <tr> <td>IMODE_F1_D5_B1</td> <td>1.00E+000</td> <td>6.00E+000</td> <td>2.00E+000</td> <td>3.00E+000</td> <td>2.65E+000</td> </tr> </tbody>", table);
         Assert.Contains("<input type=\"hidden\" name=\"problemDimension\" value=\"5\" />", table);
         Assert.Contains("statisticPage('mean', 'asc', 1)", table); // the sorted column turns to ascending
         Assert.Contains("<strong>2</strong>", table);

@@ -90,8 +90,8 @@ public class StatisticServiceTests
     {
         var stats = service.MapDataToStatistic(File("A_F1_D10_B1", "1", 1, 2, 3, 4));
 
-        Assert.Equal(4.0, double.Parse(stats.Best));
-        Assert.Equal(1.0, double.Parse(stats.Worst));
+        Assert.Equal(1.0, double.Parse(stats.Best));
+        Assert.Equal(4.0, double.Parse(stats.Worst));
         Assert.Equal(2.5, double.Parse(stats.Median));
         Assert.Equal(2.5, double.Parse(stats.Mean));
     }

@@ -443,10 +443,10 @@ namespace WebAppMVC.Services.Implementation
         {
             StatisticData statisticModel = new StatisticData();
             Rowdata lastRowData = datFilePath.Row.Last();
-            // Best is taken as the largest value and Worst as the smallest. Values are formatted
+            // The values are errors, so Best is the smallest value and Worst the largest. Values are formatted
             // in E2 form, for example 12345.6 becomes "1.23E+004".
-            statisticModel.Best = lastRowData.DataInRow.Max().ToString("E2");
-            statisticModel.Worst = lastRowData.DataInRow.Min().ToString("E2");
+            statisticModel.Best = lastRowData.DataInRow.Min().ToString("E2");
+            statisticModel.Worst = lastRowData.DataInRow.Max().ToString("E2");
             statisticModel.Median = (lastRowData.DataInRow.Median()).ToString("E2");
             statisticModel.Mean = lastRowData.DataInRow.Average().ToString("E2");
             // StandardDeviation here is the MathNet sample form, which divides by n - 1.

@@ -166,8 +166,6 @@ namespace WebAppMVC.Areas.Security.Controllers
 
                     TempData["successMessage"] = "Login was succesful.";
 
-                    await AddTokenToRequestHeaders();
-
                     var addressResponse = await _httpClient.GetAsync(_httpClient.BaseAddress + "/Authentication/Account");
                     if (addressResponse.IsSuccessStatusCode)
                     {
