@@ -74,7 +74,7 @@ namespace WebAppMVC.Areas.Admin.Controllers
         {
             try
             {
-                AddAuthorizationHeader();
+                await AddAuthorizationHeader();
 
                 HttpResponseMessage httpResponse = _httpClient.GetAsync(_httpClient.BaseAddress + "/Account").Result;
 
@@ -105,7 +105,7 @@ namespace WebAppMVC.Areas.Admin.Controllers
             try
             {
           
-                AddAuthorizationHeader();
+                await AddAuthorizationHeader();
 
 
                 var postContent = JsonConvert.SerializeObject(Id);
@@ -142,7 +142,7 @@ namespace WebAppMVC.Areas.Admin.Controllers
 
             try
             {
-                AddAuthorizationHeader();
+                await AddAuthorizationHeader();
 
                 EditUserRequestViewModel userViewModel = new EditUserRequestViewModel()
                 {
