@@ -34,6 +34,15 @@ namespace WebAppMVC.Areas.Security.Controllers
             _signInManager = signInManager;
         }
 
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                _httpClient.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
 
         private async Task< IActionResult> AddTokenToRequestHeaders()
         {
@@ -59,14 +68,14 @@ namespace WebAppMVC.Areas.Security.Controllers
                 Response.Cookies.Append("AccessToken", result.Body.Token, new CookieOptions
                 {
                     HttpOnly = true,
-                    Secure = false,
+                    Secure = Request.IsHttps,
                     SameSite = SameSiteMode.Strict,
                 });
 
                 Response.Cookies.Append("RefreshToken", result.Body.RefreshToken, new CookieOptions
                 {
                     HttpOnly = true,
-                    Secure = false,
+                    Secure = Request.IsHttps,
                     SameSite = SameSiteMode.Strict,
                     Expires = DateTime.Now.AddDays(7),
                 });
@@ -148,14 +157,14 @@ namespace WebAppMVC.Areas.Security.Controllers
                     Response.Cookies.Append("AccessToken", result.Body.Token, new CookieOptions
                     {
                         HttpOnly = true,
-                        Secure = false,
+                        Secure = Request.IsHttps,
                         SameSite = SameSiteMode.Strict,
                     });
 
                     Response.Cookies.Append("RefreshToken", result.Body.RefreshToken, new CookieOptions
                     {
                         HttpOnly = true,
-                        Secure = false,
+                        Secure = Request.IsHttps,
                         SameSite = SameSiteMode.Strict,
                         Expires = DateTime.Now.AddDays(7),
                     });
