@@ -30,6 +30,13 @@ public class StatisticController : Controller
         _httpClient.BaseAddress = baseAdress;
     }
 
+    protected override void Dispose(bool disposing)
+    {
+        if (disposing)
+            _httpClient.Dispose();
+        base.Dispose(disposing);
+    }
+
     [HttpGet]
     public IActionResult Index()
     {
