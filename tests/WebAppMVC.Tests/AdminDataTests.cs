@@ -1,6 +1,9 @@
 using System.IO.Compression;
+using System.Net.Http.Headers;
+using System.Net.Http.Json;
 using System.Text;
 using Microsoft.Extensions.DependencyInjection;
+using Newtonsoft.Json.Linq;
 using WebAppMVC.Infrastructure.Database;
 using Xunit;
 
@@ -80,6 +83,21 @@ public class AdminDataTests
         Assert.Contains("Structure Deleted.", index);
         Assert.DoesNotContain(name, index);
         Assert.False(Query(db => db.Structures.Any(s => s.Id == id)));
+    }
+
+    [Fact]
+    public async Task AnApiEditThatSendsOnlyANameKeepsTheOtherValues()
+    {
+        var login = await app.Client().PostAsync("/api/Authentication/Login", JsonContent.Create(new { Email = AppFixture.AdminEmail, Password = AppFixture.AdminPassword }));
+        var client = app.Client();
+        client.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", JObject.Parse(await login.Content.ReadAsStringAsync())["body"]["token"].ToString());
+        string name = Unique("S");
+        (await client.PostAsync("/api/Structures", JsonContent.Create(new { Name = name, Runs = 30, errorValues = 16 }))).EnsureSuccessStatusCode();
+        int id = Query(db => db.Structures.Single(s => s.Name == name).Id);
+
+        (await client.PutAsync($"/api/Structures/{id}", JsonContent.Create(new { Name = name + "x" }))).EnsureSuccessStatusCode();
+        var edited = Query(db => db.Structures.Single(s => s.Id == id));
+        Assert.Equal((name + "x", 30, 16), (edited.Name, edited.Runs, edited.errorValues));
     }
 
     [Fact]

@@ -87,6 +87,7 @@ namespace WebAppMVC.Controllers.ApiController
         }
 
         // PUT: api/Structures/5
+        [Authorize(Roles = "UserRole,Admin")]
         [HttpPut("{id}")]
         public async Task<IActionResult> PutStructure(int id, StructureDTO structure)
         {
@@ -100,7 +101,15 @@ namespace WebAppMVC.Controllers.ApiController
                 });
             }
 
-            Structure structureDatabase = new Structure { Id = id };
+            Structure structureDatabase = await _context.Structures.FindAsync(id);
+            if (structureDatabase == null)
+            {
+                return NotFound(new Response
+                {
+                    Status = "False",
+                    Message = "Structure not exist in database"
+                });
+            }
 
 
             if (structure.Name != null)
@@ -145,6 +154,7 @@ namespace WebAppMVC.Controllers.ApiController
         }
 
         // POST: api/Structures
+        [Authorize(Roles = "UserRole,Admin")]
         [HttpPost]
         public async Task<ActionResult<Structure>> PostStructure(StructureDTO structure)
         {
@@ -176,6 +186,7 @@ namespace WebAppMVC.Controllers.ApiController
         }
 
         // DELETE: api/Structures/5
+        [Authorize(Roles = "UserRole,Admin")]
         [HttpDelete("{id}")]
         public async Task<IActionResult> DeleteStructure(int id)
         {
