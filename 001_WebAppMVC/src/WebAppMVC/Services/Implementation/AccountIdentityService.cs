@@ -79,10 +79,11 @@ namespace WebAppMVC.Services.Implementation
                 try
                 {
                     // Identity reports failure through IdentityResult without throwing, so a
-                    // failed add after a successful remove can leave the user with no roles and no
-                    // restore.
+                    // failed add is turned into an exception to reach the restore below.
                     var r = await userManager.RemoveFromRolesAsync(user, existingRoles);
                     var r1 = await userManager.AddToRolesAsync(user, model.Role);
+                    if (!r1.Succeeded)
+                        throw new InvalidOperationException(string.Join(" ", r1.Errors.Select(error => error.Description)));
                 }
                 catch (Exception ex)
                 {
