@@ -24,10 +24,10 @@ namespace WebAppMVC.Services.Implementation
             };
             var json = JsonConvert.SerializeObject(data);
             var content = new StringContent(json, Encoding.UTF8, "application/json");
-            // The URL is built by adding "/Authentication/RefreshToken" to BaseAddress; a base
-            // address ending in a slash produces a double slash. Result blocks the calling thread
+            // The URL is built by adding "/Authentication/RefreshToken" to BaseAddress with any
+            // trailing slash removed. Result blocks the calling thread
             // until the response arrives.
-            var response = _httpClient.PostAsync(_httpClient.BaseAddress?.ToString() + "/Authentication/RefreshToken", content).Result;
+            var response = _httpClient.PostAsync(_httpClient.BaseAddress?.ToString().TrimEnd('/') + "/Authentication/RefreshToken", content).Result;
 
             if (response.IsSuccessStatusCode)
             {
