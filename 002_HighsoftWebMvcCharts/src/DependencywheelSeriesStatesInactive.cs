@@ -102,8 +102,8 @@ namespace Highsoft.Web.Mvc.Charts
             // The object form of "animation" is added first, and only when the Animation instance
             // reports changes.
             if (Animation.IsDirty(highcharts)) { h.Add("animation", Animation.ToHashtable(highcharts)); }
-            // This adds the boolean form under the same "animation" key as the line above.
-            if (AnimationBool != AnimationBool_DefaultValue) { h.Add("animation", AnimationBool); }
+            // This writes the boolean form under the same "animation" key, replacing the object form.
+            if (AnimationBool != AnimationBool_DefaultValue) { h["animation"] = AnimationBool; }
             if (Enabled != Enabled_DefaultValue) { h.Add("enabled", Enabled); }
             if (Opacity != Opacity_DefaultValue) { h.Add("opacity", Opacity); }
             // Custom fields whose keys match options written above are skipped.
