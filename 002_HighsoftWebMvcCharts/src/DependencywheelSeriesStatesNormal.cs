@@ -72,7 +72,7 @@ namespace Highsoft.Web.Mvc.Charts
             // The object form is written only when the Animation instance reports changes.
             if (Animation.IsDirty(highcharts)) { h.Add("animation", Animation.ToHashtable(highcharts)); }
             // This writes to the same "animation" key as the line above.
-            if (AnimationBool != AnimationBool_DefaultValue) { h.Add("animation", AnimationBool); }
+            if (AnimationBool != AnimationBool_DefaultValue) { h["animation"] = AnimationBool; }
             // Custom fields whose keys match options written above are skipped.
             if (CustomFields.Count > 0)
             {
