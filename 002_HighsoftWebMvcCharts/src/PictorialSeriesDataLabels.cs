@@ -24,7 +24,7 @@ namespace Highsoft.Web.Mvc.Charts
 		{
 			// Each property starts equal to its default, so ToHashtable emits nothing for it until
 			// a caller assigns a different value.
-			this.Align = this.Align_DefaultValue = PictorialSeriesDataLabelsAlign.Right;
+			this.Align = this.Align_DefaultValue = PictorialSeriesDataLabelsAlign.Center;
 			this.AllowOverlap = this.AllowOverlap_DefaultValue = (bool)false;
 			// Animation and AnimationBool both map to the "animation" key; if both differ from
 			// their defaults, the second Add throws because Hashtable rejects duplicate keys.
