@@ -151,11 +151,11 @@ namespace Highsoft.Web.Mvc.Charts
             }
             if (this.PitchString != PitchString_DefaultValue)
             {
-                h.Add("pitch", this.PitchString);
+                h["pitch"] = this.PitchString;
             }
 			if (this.PitchNumber != PitchNumber_DefaultValue)
             {
-                h.Add("pitch", this.PitchNumber);
+                h["pitch"] = this.PitchNumber;
             }
 			if (this.PlayDelay.IsDirty(highcharts))
             {
@@ -168,7 +168,7 @@ namespace Highsoft.Web.Mvc.Charts
             }
 			if (this.TimeNumber != TimeNumber_DefaultValue)
             {
-                h.Add("time", this.TimeNumber);
+                h["time"] = this.TimeNumber;
             }
 			if (this.Tremolo.IsDirty(highcharts))
             {
