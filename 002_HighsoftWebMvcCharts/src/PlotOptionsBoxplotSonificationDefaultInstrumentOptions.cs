@@ -86,8 +86,7 @@ namespace Highsoft.Web.Mvc.Charts
         {
             ActiveWhen = ActiveWhen_DefaultValue = new PlotOptionsBoxplotSonificationDefaultInstrumentOptionsActiveWhen();
             // Instrument and InstrumentString both write the key "instrument". If both are set
-            // away from their defaults, the second Add throws ArgumentException because the key
-            // already exists.
+            // away from their defaults, InstrumentString is written last and its value is kept.
             Instrument = Instrument_DefaultValue = null;
             // The default is the four-character string "null", not a null reference. Assigning a
             // real null therefore counts as a change and emits "instrument": null.
@@ -115,10 +114,10 @@ namespace Highsoft.Web.Mvc.Charts
             // Instrument is compared by reference against null, so any assigned object is emitted.
             if (Instrument != Instrument_DefaultValue)
                 h.Add("instrument", Instrument);
-            // This reuses the "instrument" key from the line above, so at most one of the two may
-            // differ from its default.
+            // This reuses the "instrument" key from the line above, so when both differ from their
+            // defaults InstrumentString replaces Instrument.
             if (InstrumentString != InstrumentString_DefaultValue)
-                h.Add("instrument", InstrumentString);
+                h["instrument"] = InstrumentString;
             if (Mapping.IsDirty(highcharts))
                 h.Add("mapping", Mapping.ToHashtable(highcharts));
             if (MidiName != MidiName_DefaultValue)
