@@ -40,7 +40,7 @@ namespace Highsoft.Web.Mvc.Charts
 			}
 			// True is the default, so only false or null puts the boolean form into the output.
 			if (this.AnimationBool != this.AnimationBool_DefaultValue)
-				h.Add("animation", this.AnimationBool);
+				h["animation"] = this.AnimationBool;
 			// Import from CustumFileds
 			if (CustomFields.Count > 0)
 			{
