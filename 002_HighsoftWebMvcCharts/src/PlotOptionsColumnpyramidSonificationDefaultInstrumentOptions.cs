@@ -144,7 +144,7 @@ namespace Highsoft.Web.Mvc.Charts
                 // Instrument and InstrumentString both write under the key "instrument".
                 if ((InstrumentString != InstrumentString_DefaultValue))
                 {
-                    h.Add("instrument", InstrumentString);
+                    h["instrument"] = InstrumentString;
                 }
                 if (Mapping.IsDirty(highcharts))
                 {
