@@ -121,7 +121,7 @@ namespace Highsoft.Web.Mvc.Charts
 			}
 			// This uses the same "animation" key as the Animation object above.
 			if (this.AnimationBool != this.AnimationBool_DefaultValue) {
-				h.Add("animation", this.AnimationBool);
+				h["animation"] = this.AnimationBool;
 			}
 			if (this.Enabled != this.Enabled_DefaultValue) {
 				h.Add("enabled", this.Enabled);
