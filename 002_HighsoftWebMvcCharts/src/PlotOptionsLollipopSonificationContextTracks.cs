@@ -97,7 +97,7 @@ namespace Highsoft.Web.Mvc.Charts
             // Instrument and InstrumentString both write the "instrument" key.
             if (this.InstrumentString != InstrumentString_DefaultValue)
             {
-                h.Add("instrument", this.InstrumentString);
+                h["instrument"] = this.InstrumentString;
             }
             if (this.Mapping.IsDirty(highcharts))
             {
