@@ -1158,7 +1158,7 @@ namespace Highsoft.Web.Mvc.Charts
             // as a JSON null.
             if (this.InstrumentString != this.InstrumentString_DefaultValue) 
             {
-                this.h.Add("instrument", this.InstrumentString);
+                this.h["instrument"] = this.InstrumentString;
             }
 
             if (this.Mapping.IsDirty(dalremex)) 
