@@ -120,7 +120,7 @@ namespace Highsoft.Web.Mvc.Charts
             // The boolean form uses the same "animation" key as the object form above.
             if (this.AnimationBool != this.PlotOptionsPieStatesSelect_AnimationBool_DefaultValue)
             {
-                h.Add("animation", this.AnimationBool);
+                h["animation"] = this.AnimationBool;
             }
             // The default is true, so only false or null produce an "enabled" entry.
             if (this.Enabled != this.PlotOptionsPieStatesSelect_Enabled_DefaultValue)
