@@ -91,7 +91,7 @@ namespace Highsoft.Web.Mvc.Charts
             // configured.
             if (AnimationBool != AnimationBool_DefaultValue)
             {
-                h.Add("animation", AnimationBool);
+                h["animation"] = AnimationBool;
             }
 
             // Assigning null to Enabled differs from the true default and is written as a JSON
