@@ -310,7 +310,7 @@ namespace Highsoft.Web.Mvc.Charts
             
             if (AnimationBool != AnimationBool_DefaultValue) 
             {
-                h.Add("animation", AnimationBool);
+                h["animation"] = AnimationBool;
             }
             
             if (AnimationLimit != AnimationLimit_DefaultValue) 
