@@ -345,9 +345,8 @@ namespace Highsoft.Web.Mvc.Charts
 			Shape_DefaultValue = defaultValue;
 			Shape = defaultValue;
  
-			// Style and its default are one and the same instance, so editing entries in Style
-			// leaves them equal and emits nothing; only assigning a new Hashtable counts as a
-			// change.
+			// Style and its default are one and the same instance; entries added to Style, or
+			// assigning a new Hashtable, count as a change.
 			Style = new System.Collections.Hashtable();
 			Style_DefaultValue = Style;
  
@@ -532,9 +531,8 @@ namespace Highsoft.Web.Mvc.Charts
 			{
 				h.Add("shape", Shape);
 			}
-			// Reference comparison: true only after Style is replaced with another Hashtable
-			// object.
-			if (Style != Style_DefaultValue)
+			// True after Style is replaced with another Hashtable object or has entries.
+			if (Style != Style_DefaultValue || Style.Count > 0)
 			{
 				h.Add("style", Style);
 			}
