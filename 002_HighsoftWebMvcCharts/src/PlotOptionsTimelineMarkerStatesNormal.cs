@@ -55,7 +55,7 @@ namespace Highsoft.Web.Mvc.Charts
 
             if (this.AnimationBool != this.AnimationBool_DefaultValue)
             {
-                this.h.Add("animation", this.AnimationBool);
+                this.h["animation"] = this.AnimationBool;
             }
 
             // Custom keys are added only where no named option used the same key.
