@@ -62,9 +62,9 @@ namespace Highsoft.Web.Mvc.Charts
             }
             
             if (this.Animation.IsDirty(highcharts)) { h.Add("animation", this.Animation.ToHashtable(highcharts)); }
-            // If Animation is dirty and AnimationBool is also non-default, Hashtable.Add throws
-            // for the duplicate "animation" key.
-            if (this.AnimationBool != this.AnimationBool_DefaultValue) {  h.Add("animation", this.AnimationBool); }
+            // If Animation is dirty and AnimationBool is also non-default, the boolean value
+            // replaces the object form under the "animation" key.
+            if (this.AnimationBool != this.AnimationBool_DefaultValue) {  h["animation"] = this.AnimationBool; }
             if (this.Enabled != this.Enabled_DefaultValue) { h.Add("enabled", this.Enabled);  }
             if (this.Halo.IsDirty(highcharts)) { h.Add("halo", this.Halo.ToHashtable(highcharts)); }
             if (this.LineWidth != this.LineWidth_DefaultValue) { h.Add("lineWidth", this.LineWidth);  }
