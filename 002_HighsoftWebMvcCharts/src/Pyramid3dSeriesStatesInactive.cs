@@ -102,7 +102,7 @@ namespace Highsoft.Web.Mvc.Charts
             // The bool form is exported whenever it is not null, under the same "animation" key.
             if (!(bnAnimation == bnAnimationDefault))
             {
-                this.h.Add("animation", this.AnimationBool);
+                this.h["animation"] = this.AnimationBool;
             }
 
             bool? bEnabled = this.Enabled;
