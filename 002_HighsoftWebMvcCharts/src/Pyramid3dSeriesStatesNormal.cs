@@ -76,7 +76,7 @@ namespace Highsoft.Web.Mvc.Charts
             // "animation".
             if (!(bnAnimation == bnAnimationDefault))
             {
-                this.h.Add("animation", this.AnimationBool);
+                this.h["animation"] = this.AnimationBool;
             }
 
 
