@@ -106,11 +106,11 @@ namespace Highsoft.Web.Mvc.Charts
             {
                 this.hashtable.Add("animation", this.Animation.ToHashtable(highcharts));
             }
-            // Hashtable.Add throws ArgumentException on a duplicate key. If both the animation
-            // object is dirty and AnimationBool is set, this line throws.
+            // If both the animation object is dirty and AnimationBool is set, the bool value
+            // replaces the object.
             if (this.AnimationBool != this.AnimationBool_DefaultValue)
             {
-                this.hashtable.Add("animation", this.AnimationBool);
+                this.hashtable["animation"] = this.AnimationBool;
             }
             if (this.Enabled != this.Enabled_DefaultValue)
             {
