@@ -76,11 +76,11 @@ namespace Highsoft.Web.Mvc.Charts
             {
                 this.hashtable.Add("animation", this.Animation.ToHashtable(highcharts));
             }
-            // If the animation object is also dirty, the key already exists and Hashtable.Add
-            // throws ArgumentException here.
+            // If the animation object is also dirty, the key already exists and the flag
+            // replaces it here.
             if (this.AnimationBool != this.AnimationBool_DefaultValue)
             {
-                this.hashtable.Add("animation", this.AnimationBool);
+                this.hashtable["animation"] = this.AnimationBool;
             }
             if (this.Enabled != this.Enabled_DefaultValue)
             {
