@@ -54,11 +54,11 @@ namespace Highsoft.Web.Mvc.Charts
             {
                 this.hashtable.Add("animation", this.Animation.ToHashtable(highcharts));
             }
-            // With a dirty animation object plus a non-true AnimationBool, this second Add of
-            // "animation" throws ArgumentException.
+            // With a dirty animation object plus a non-true AnimationBool, the boolean replaces
+            // the object under "animation".
             if (this.AnimationBool != this.AnimationBool_DefaultValue)
             {
-                this.hashtable.Add("animation", this.AnimationBool);
+                this.hashtable["animation"] = this.AnimationBool;
             }
 
             if (this.CustomFields.Count > 0)
