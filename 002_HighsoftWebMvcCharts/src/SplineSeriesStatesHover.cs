@@ -97,7 +97,7 @@ namespace Highsoft.Web.Mvc.Charts
             // "animation".
             if (this.AnimationBool != this.AnimationBool_DefaultValue)
             {
-                this.h.Add("animation", this.AnimationBool);
+                this.h["animation"] = this.AnimationBool;
             }
             // Enabled defaults to true, so only false or null is written.
             if (this.Enabled != this.Enabled_DefaultValue)
