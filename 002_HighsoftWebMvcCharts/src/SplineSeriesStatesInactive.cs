@@ -71,7 +71,7 @@ namespace Highsoft.Web.Mvc.Charts
             // The baseline is null, so any explicit bool is written as "animation".
             if (this.AnimationBool != this.AnimationBool_DefaultValue)
             {
-                this.h.Add("animation", this.AnimationBool);
+                this.h["animation"] = this.AnimationBool;
             }
             // Enabled defaults to true, so only false or null is emitted.
             if (this.Enabled != this.Enabled_DefaultValue)
