@@ -62,7 +62,7 @@ namespace Highsoft.Web.Mvc.Charts
             // output.
             if (this.AnimationBool != this.AnimationBool_DefaultValue)
             {
-                this.h.Add("animation", this.AnimationBool);
+                this.h["animation"] = this.AnimationBool;
             }
             if (this.CustomFields.Count > 0)
             {
