@@ -48,11 +48,11 @@ namespace Highsoft.Web.Mvc.Charts
             if (h.Count > 0)
                 return h;
             // Both branches write the "animation" key. If Animation reports dirty and
-            // AnimationBool also differs from true, the second Add throws ArgumentException.
+            // AnimationBool also differs from true, AnimationBool takes precedence.
             if (Animation.IsDirty(highcharts))
                 h.Add("animation", Animation.ToHashtable(highcharts));
             if (AnimationBool != AnimationBool_DefaultValue)
-                h.Add("animation", this.AnimationBool);
+                h["animation"] = this.AnimationBool;
             // Typed properties win over custom fields with the same key.
             if (CustomFields.Count > 0)
             {
