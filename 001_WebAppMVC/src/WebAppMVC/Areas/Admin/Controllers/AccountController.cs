@@ -31,6 +31,15 @@ namespace WebAppMVC.Areas.Admin.Controllers
             _authorizationHeader = authorizationHeader;
         }
 
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                _httpClient.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
         public async Task<IActionResult> AddAuthorizationHeader()
         {
             var token = Request.Cookies["AccessToken"];

@@ -23,6 +23,15 @@ namespace WebAppMVC.Areas.Admin.Controllers
             _uploadService = uploadService;
             _authorizationHeader = authorizationHeader;
         }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                _httpClient.Dispose();
+            }
+            base.Dispose(disposing);
+        }
         public async Task<IActionResult> AddAuthorizationHeader()
         {
 
