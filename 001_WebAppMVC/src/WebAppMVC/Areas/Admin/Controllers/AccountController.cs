@@ -63,14 +63,14 @@ namespace WebAppMVC.Areas.Admin.Controllers
             Response.Cookies.Append("AccessToken", result.Body.Token, new CookieOptions
             {
                 HttpOnly = true,
-                Secure = false,
+                Secure = Request.IsHttps,
                 SameSite = SameSiteMode.Strict,
             });
 
             Response.Cookies.Append("RefreshToken", result.Body.RefreshToken, new CookieOptions
             {
                 HttpOnly = true,
-                Secure = false,
+                Secure = Request.IsHttps,
                 SameSite = SameSiteMode.Strict,
                 Expires = DateTime.Now.AddDays(7),
             });

@@ -50,13 +50,13 @@ namespace WebAppMVC.Areas.Admin.Controllers
             Response.Cookies.Append("AccessToken", response.Body.Token, new CookieOptions
             {
                 HttpOnly = true,
-                Secure = false,
+                Secure = Request.IsHttps,
                 SameSite = SameSiteMode.Strict
             });
             Response.Cookies.Append("RefreshToken", response.Body.RefreshToken, new CookieOptions
             {
                 HttpOnly = true,
-                Secure = false,
+                Secure = Request.IsHttps,
                 SameSite = SameSiteMode.Strict,
                 Expires = DateTime.Now.AddDays(7)
             });
