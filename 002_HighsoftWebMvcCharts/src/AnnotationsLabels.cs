@@ -354,7 +354,7 @@ namespace Highsoft.Web.Mvc.Charts
             // ArgumentException for the repeated "point" key.
             if (PointString != PointString_DefaultValue)
             {
-                h.Add("point", PointString);
+                h["point"] = PointString;
             }
             // If Shadow has entries and ShadowBool also differs from false, the ShadowBool step
             // throws ArgumentException for the repeated "shadow" key.
@@ -364,7 +364,7 @@ namespace Highsoft.Web.Mvc.Charts
             }
             if (ShadowBool != ShadowBool_DefaultValue)
             {
-                h.Add("shadow", ShadowBool);
+                h["shadow"] = ShadowBool;
             }
             if (Shape != Shape_DefaultValue)
             {

@@ -150,7 +150,7 @@ namespace Highsoft.Web.Mvc.Charts
             }
             if (this.AnimationBool != this.AnimationBool_DefaultValue)
             {
-                h.Add("animation", this.AnimationBool);
+                h["animation"] = this.AnimationBool;
             }
             if (this.Enabled != this.Enabled_DefaultValue)
             {

@@ -192,7 +192,7 @@ namespace Highsoft.Web.Mvc.Charts
             // Primitive
             if(this.InstrumentString != this.InstrumentString_DefaultValue)
             {
-                 h.Add("instrument", this.InstrumentString);
+                 h["instrument"] = this.InstrumentString;
             }
             // Class(BaseObject)
             if(this.Mapping.IsDirty(highcharts))

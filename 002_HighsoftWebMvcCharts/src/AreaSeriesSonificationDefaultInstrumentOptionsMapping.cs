@@ -256,13 +256,13 @@ namespace Highsoft.Web.Mvc.Charts
             // Primitive
             if(this.PitchString != this.PitchString_DefaultValue)
             {
-                 h.Add("pitch", this.PitchString);
+                 h["pitch"] = this.PitchString;
             }
              // Hack because of multipe overloads with different data types
             // Primitive
             if(this.PitchNumber != this.PitchNumber_DefaultValue)
             {
-                 h.Add("pitch", this.PitchNumber);
+                 h["pitch"] = this.PitchNumber;
             }
             // Class(BaseObject)
             if(this.PlayDelay.IsDirty(highcharts))
@@ -280,7 +280,7 @@ namespace Highsoft.Web.Mvc.Charts
             // Primitive
             if(this.TimeNumber != this.TimeNumber_DefaultValue)
             {
-                 h.Add("time", this.TimeNumber);
+                 h["time"] = this.TimeNumber;
             }
             // Class(BaseObject)
             if(this.Tremolo.IsDirty(highcharts))

@@ -167,13 +167,13 @@ namespace Highsoft.Web.Mvc.Charts
                 // The comparison is by string value. Setting PitchString to null differs from the
                 // "null" default, so it is written out as a JSON null.
                 if (PitchString != PitchString_DefaultValue)
-                    h.Add("pitch", PitchString);
+                    h["pitch"] = PitchString;
             }
             {
                 // Nullable comparison. Any number, including 0, differs from the null default and
                 // is written.
                 if (PitchNumber != PitchNumber_DefaultValue)
-                    h.Add("pitch", PitchNumber);
+                    h["pitch"] = PitchNumber;
             }
             {
                 if (PlayDelay.IsDirty(highcharts))
@@ -185,7 +185,7 @@ namespace Highsoft.Web.Mvc.Charts
             }
             {
                 if (TimeNumber != TimeNumber_DefaultValue)
-                    h.Add("time", TimeNumber);
+                    h["time"] = TimeNumber;
             }
             {
                 if (Tremolo.IsDirty(highcharts))

@@ -81,7 +81,7 @@ RadiusPlus = RadiusPlus_DefaultValue = 2;
             }
 
             if (AnimationBool != AnimationBool_DefaultValue) {
-                h.Add("animation", AnimationBool);
+                h["animation"] = AnimationBool;
             }
 
             if (Enabled != Enabled_DefaultValue) {

@@ -43,7 +43,7 @@ AnimationBool = AnimationBool_DefaultValue = true;
             }
 
             if (AnimationBool != AnimationBool_DefaultValue) {
-                h.Add("animation", AnimationBool);
+                h["animation"] = AnimationBool;
             }
 
                 // A custom "animation" key is skipped when either animation form has already been

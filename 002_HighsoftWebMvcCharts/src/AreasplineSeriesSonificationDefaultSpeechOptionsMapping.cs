@@ -145,13 +145,13 @@ namespace Highsoft.Web.Mvc.Charts
             // content.
             if (PitchString != PitchString_DefaultValue)
             {
-                h.Add("pitch", PitchString);
+                h["pitch"] = PitchString;
             }
             // The nullable comparison treats null as equal to null. Any value, including 0,
             // differs from the null default.
             if (PitchNumber != PitchNumber_DefaultValue)
             {
-                h.Add("pitch", PitchNumber);
+                h["pitch"] = PitchNumber;
             }
 
             if (PlayDelay.IsDirty(highcharts))
@@ -164,7 +164,7 @@ namespace Highsoft.Web.Mvc.Charts
             }
             if (TimeNumber != TimeNumber_DefaultValue)
             {
-                h.Add("time", TimeNumber);
+                h["time"] = TimeNumber;
             }
 
             if (Tremolo.IsDirty(highcharts))

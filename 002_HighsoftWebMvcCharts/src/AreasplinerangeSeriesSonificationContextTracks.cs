@@ -106,7 +106,7 @@ namespace Highsoft.Web.Mvc.Charts
             // ArgumentException because the key already exists.
             if (this.InstrumentString != this.InstrumentString_DefaultValue)
                 {
-                    this.h.Add("instrument", this.InstrumentString);
+                    this.h["instrument"] = this.InstrumentString;
                 }
             if (this.Mapping.IsDirty(highcharts))
                 {
@@ -394,11 +394,11 @@ namespace Highsoft.Web.Mvc.Charts
             // differ from its default: a second Add with the same key throws ArgumentException.
             if (this.PitchString != this.PitchString_DefaultValue)
                 {
-                    this.h.Add("pitch", this.PitchString);
+                    this.h["pitch"] = this.PitchString;
                 }
             if (this.PitchNumber != this.PitchNumber_DefaultValue)
                 {
-                    this.h.Add("pitch", this.PitchNumber);
+                    this.h["pitch"] = this.PitchNumber;
                 }
             if (this.PlayDelay.IsDirty(highcharts))
                 {
@@ -414,7 +414,7 @@ namespace Highsoft.Web.Mvc.Charts
             // ArgumentException, since "time" was added just above.
             if (this.TimeNumber != this.TimeNumber_DefaultValue)
                 {
-                    this.h.Add("time", this.TimeNumber);
+                    this.h["time"] = this.TimeNumber;
                 }
             if (this.Tremolo.IsDirty(highcharts))
                 {

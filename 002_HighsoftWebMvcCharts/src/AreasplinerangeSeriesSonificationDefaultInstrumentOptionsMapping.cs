@@ -121,12 +121,12 @@ namespace Highsoft.Web.Mvc.Charts
             // This is a string comparison, so only text that differs from "null" is added.
             if (PitchString != PitchString_DefaultValue)
             {
-                h.Add("pitch", PitchString);
+                h["pitch"] = PitchString;
             }
             // Any number, including 0, differs from the null default and is written.
             if (PitchNumber != PitchNumber_DefaultValue)
             {
-                h.Add("pitch", PitchNumber);
+                h["pitch"] = PitchNumber;
             }
             if (PlayDelay.IsDirty(highcharts))
             {
@@ -139,7 +139,7 @@ namespace Highsoft.Web.Mvc.Charts
             }
             if (TimeNumber != TimeNumber_DefaultValue)
             {
-                h.Add("time", TimeNumber);
+                h["time"] = TimeNumber;
             }
             if (Tremolo.IsDirty(highcharts))
             {

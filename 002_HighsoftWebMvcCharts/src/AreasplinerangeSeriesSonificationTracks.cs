@@ -108,7 +108,7 @@ namespace Highsoft.Web.Mvc.Charts
 				this.h.Add("instrument", this.Instrument);
 			}
 			if (this.InstrumentString != this.InstrumentString_DefaultValue) {
-				this.h.Add("instrument", this.InstrumentString);
+				this.h["instrument"] = this.InstrumentString;
 			}
 			if (this.Mapping.IsDirty(highcharts)) {
 				this.h.Add("mapping", this.Mapping.ToHashtable(highcharts));

@@ -158,10 +158,10 @@ namespace Highsoft.Web.Mvc.Charts
 				this.h.Add("pitch", this.Pitch.ToHashtable(highcharts));
 			}
 			if (this.PitchString != this.PitchString_DefaultValue) {
-				this.h.Add("pitch", this.PitchString);
+				this.h["pitch"] = this.PitchString;
 			}
 			if (this.PitchNumber != this.PitchNumber_DefaultValue) {
-				this.h.Add("pitch", this.PitchNumber);
+				this.h["pitch"] = this.PitchNumber;
 			}
 			if (this.PlayDelay.IsDirty(highcharts)) {
 				this.h.Add("playDelay", this.PlayDelay.ToHashtable(highcharts));
@@ -171,7 +171,7 @@ namespace Highsoft.Web.Mvc.Charts
 				this.h.Add("time", this.Time);
 			}
 			if (this.TimeNumber != this.TimeNumber_DefaultValue) {
-				this.h.Add("time", this.TimeNumber);
+				this.h["time"] = this.TimeNumber;
 			}
 			if (this.Tremolo.IsDirty(highcharts)) {
 				this.h.Add("tremolo", this.Tremolo.ToHashtable(highcharts));

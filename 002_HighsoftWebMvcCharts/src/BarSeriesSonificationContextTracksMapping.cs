@@ -183,11 +183,11 @@ namespace Highsoft.Web.Mvc.Charts
             // unchanged.
             if (PitchString != PitchString_DefaultValue)
             {
-                h.Add("pitch", PitchString);
+                h["pitch"] = PitchString;
             }
             if (PitchNumber != PitchNumber_DefaultValue)
             {
-                h.Add("pitch", PitchNumber);
+                h["pitch"] = PitchNumber;
             }
                                     if (PlayDelay.IsDirty(highcharts)) 
             {
@@ -200,7 +200,7 @@ namespace Highsoft.Web.Mvc.Charts
             }
             if (TimeNumber != TimeNumber_DefaultValue)
             {
-                h.Add("time", TimeNumber);
+                h["time"] = TimeNumber;
             }
                                     if (Tremolo.IsDirty(highcharts)) 
             {

@@ -89,7 +89,7 @@ namespace Highsoft.Web.Mvc.Charts
 
             if (AnimationBool != AnimationBool_DefaultValue)
             {
-                h.Add("animation", AnimationBool);
+                h["animation"] = AnimationBool;
             }
 
             if (Enabled != Enabled_DefaultValue)

@@ -62,7 +62,7 @@ namespace Highsoft.Web.Mvc.Charts
             // a null value.
             if (AnimationBool != AnimationBool_DefaultValue)
             {
-                h.Add("animation", AnimationBool);
+                h["animation"] = AnimationBool;
             }
 
             // Add the custom fields that are not part of the Highcharts API

@@ -75,7 +75,7 @@ namespace Highsoft.Web.Mvc.Charts
 
             if (AnimationBool != AnimationBool_DefaultValue)
             {
-                h.Add("animation", AnimationBool);
+                h["animation"] = AnimationBool;
             }
 
             // Null is not equal to true, so Enabled = null writes "enabled" with a null value.

@@ -91,7 +91,7 @@ namespace Highsoft.Web.Mvc.Charts
 			// counts as a change and writes a null instrument.
 			if (this.InstrumentString != InstrumentString_DefaultValue)
 			{
-				h.Add("instrument", InstrumentString);
+				h["instrument"] = InstrumentString;
 			}
 			if (Mapping.IsDirty(highcharts))
 			{

@@ -133,11 +133,11 @@ namespace Highsoft.Web.Mvc.Charts
 			// compare equal since string != uses value equality.
 			if (this.PitchString != PitchString_DefaultValue)
 			{
-				h.Add("pitch", PitchString);
+				h["pitch"] = PitchString;
 			}
 			if (this.PitchNumber != PitchNumber_DefaultValue)
 			{
-				h.Add("pitch", PitchNumber);
+				h["pitch"] = PitchNumber;
 			}
 			if (PlayDelay.IsDirty(highcharts))
 			{
@@ -151,7 +151,7 @@ namespace Highsoft.Web.Mvc.Charts
 			}
 			if (this.TimeNumber != TimeNumber_DefaultValue)
 			{
-				h.Add("time", TimeNumber);
+				h["time"] = TimeNumber;
 			}
 			if (Tremolo.IsDirty(highcharts))
 			{

@@ -106,7 +106,7 @@ namespace Highsoft.Web.Mvc.Charts
 				h.Add("instrument", Instrument);
 			}
 			if (InstrumentString != InstrumentString_DefaultValue) {
-				h.Add("instrument", InstrumentString);
+				h["instrument"] = InstrumentString;
 			}
 			if (Mapping.IsDirty(highcharts)) {
 				h.Add("mapping", Mapping.ToHashtable(highcharts));

@@ -160,7 +160,7 @@ namespace Highsoft.Web.Mvc.Charts
             // Instrument and InstrumentString both write the key "instrument"; Hashtable.Add
             // rejects a key already present, so at most one of them may differ from its default.
             if (InstrumentString != InstrumentString_DefaultValue) {
-            h.Add("instrument", InstrumentString);
+            h["instrument"] = InstrumentString;
             }
             
             if (Mapping.IsDirty(highcharts)) {

@@ -130,7 +130,7 @@ namespace Highsoft.Web.Mvc.Charts
         
             if (InstrumentString != InstrumentString_DefaultValue)
             {
-                h.Add("instrument", InstrumentString);
+                h["instrument"] = InstrumentString;
             }
         
             if (Mapping.IsDirty(highcharts))

@@ -263,7 +263,7 @@ namespace Highsoft.Web.Mvc.Charts
 			}
 
 			if (this.AnimationBool != this.AnimationBool_DefaultValue) {
-				this.h.Add("animation", this.AnimationBool);
+				this.h["animation"] = this.AnimationBool;
 			}
 
 			if (this.BackgroundColor != this.BackgroundColor_DefaultValue) {
@@ -326,7 +326,7 @@ namespace Highsoft.Web.Mvc.Charts
 			}
 
 			if (this.NullFormatBool != this.NullFormatBool_DefaultValue) {
-				this.h.Add("nullFormat", this.NullFormatBool);
+				this.h["nullFormat"] = this.NullFormatBool;
 			}
 
 			if (this.NullFormatter != this.NullFormatter_DefaultValue) {
@@ -360,7 +360,7 @@ namespace Highsoft.Web.Mvc.Charts
 			}
 
 			if (this.ShadowBool != this.ShadowBool_DefaultValue) {
-				this.h.Add("shadow", this.ShadowBool);
+				this.h["shadow"] = this.ShadowBool;
 			}
 
 			if (this.Shape != this.Shape_DefaultValue) {

@@ -92,12 +92,12 @@ namespace Highsoft.Web.Mvc.Charts
             if (this.Pitch.IsDirty(highcharts)) { this.h.Add("pitch", this.Pitch.ToHashtable(highcharts)); }
             // PitchString, PitchNumber and the Pitch object all use the key "pitch". Hashtable.Add
             // throws on a repeated key, so only one of them may differ from its default.
-            if (this.PitchString != this.PitchString_DefaultValue) { h.Add("pitch", this.PitchString); }
-            if (this.PitchNumber != this.PitchNumber_DefaultValue) { h.Add("pitch", this.PitchNumber); }
+            if (this.PitchString != this.PitchString_DefaultValue) { h["pitch"] = this.PitchString; }
+            if (this.PitchNumber != this.PitchNumber_DefaultValue) { h["pitch"] = this.PitchNumber; }
             if (this.PlayDelay.IsDirty(highcharts)) { this.h.Add("playDelay", this.PlayDelay.ToHashtable(highcharts)); }
             // Time and TimeNumber share the key "time" and follow the same one-of rule as pitch.
             if (this.Time != this.Time_DefaultValue) { h.Add("time", this.Time); }
-            if (this.TimeNumber != this.TimeNumber_DefaultValue) { h.Add("time", this.TimeNumber); }
+            if (this.TimeNumber != this.TimeNumber_DefaultValue) { h["time"] = this.TimeNumber; }
             if (this.Tremolo.IsDirty(highcharts)) { this.h.Add("tremolo", this.Tremolo.ToHashtable(highcharts)); }
             if (this.Volume.IsDirty(highcharts)) { this.h.Add("volume", this.Volume.ToHashtable(highcharts)); }
 

@@ -652,7 +652,7 @@ namespace Highsoft.Web.Mvc.Charts
             // Instrument and InstrumentString both write the "instrument" key, and Hashtable.Add
             // throws ArgumentException on a duplicate key, so setting both away from their
             // defaults makes this call fail. Only one of the two may be changed.
-            if (InstrumentString != InstrumentString_DefaultValue) { h.Add("instrument", InstrumentString); }
+            if (InstrumentString != InstrumentString_DefaultValue) { h["instrument"] = InstrumentString; }
             if (Mapping.IsDirty(highcharts)) { h.Add("mapping", Mapping.ToHashtable(highcharts)); }
             if (MidiName != MidiName_DefaultValue) { h.Add("midiName", MidiName); }
             if (PointGrouping.IsDirty(highcharts)) { h.Add("pointGrouping", PointGrouping.ToHashtable(highcharts)); }

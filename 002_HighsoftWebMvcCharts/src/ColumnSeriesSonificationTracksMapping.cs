@@ -189,13 +189,13 @@ namespace Highsoft.Web.Mvc.Charts
             // START: Simple check if value is different from DefaultValue
             if (this.PitchString != PitchString_DefaultValue)
             {
-                h.Add("pitch", this.PitchString);
+                h["pitch"] = this.PitchString;
             }
 
             // START: Simple check if value is different from DefaultValue
             if (this.PitchNumber != PitchNumber_DefaultValue)
             {
-                h.Add("pitch", this.PitchNumber);
+                h["pitch"] = this.PitchNumber;
             }
 
             if (this.PlayDelay.IsDirty(highcharts))
@@ -212,7 +212,7 @@ namespace Highsoft.Web.Mvc.Charts
             // START: Simple check if value is different from DefaultValue
             if (this.TimeNumber != TimeNumber_DefaultValue)
             {
-                h.Add("time", this.TimeNumber);
+                h["time"] = this.TimeNumber;
             }
 
             if (this.Tremolo.IsDirty(highcharts))

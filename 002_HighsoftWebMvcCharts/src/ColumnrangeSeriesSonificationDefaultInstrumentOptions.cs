@@ -81,7 +81,7 @@ namespace Highsoft.Web.Mvc.Charts
             // forms of one option.
             if (InstrumentString != InstrumentString_DefaultValue)
             {
-                h.Add("instrument", InstrumentString);
+                h["instrument"] = InstrumentString;
             }
             
             if (Mapping.IsDirty(highcharts))

@@ -123,13 +123,13 @@ namespace Highsoft.Web.Mvc.Charts
             // change.
             if (PitchString != PitchString_DefaultValue)
             {
-                h.Add("pitch", PitchString);
+                h["pitch"] = PitchString;
             }
             
             // Nullable comparison, so a pitch of 0 differs from the null default and is written.
             if (PitchNumber != PitchNumber_DefaultValue)
             {
-                h.Add("pitch", PitchNumber);
+                h["pitch"] = PitchNumber;
             }
             
             if (PlayDelay.IsDirty(highcharts))
@@ -144,7 +144,7 @@ namespace Highsoft.Web.Mvc.Charts
             
             if (TimeNumber != TimeNumber_DefaultValue)
             {
-                h.Add("time", TimeNumber);
+                h["time"] = TimeNumber;
             }
             
             if (Tremolo.IsDirty(highcharts))

@@ -92,12 +92,12 @@ namespace Highsoft.Web.Mvc.Charts
             if (Pitch.IsDirty(highcharts)) { h.Add("pitch", Pitch.ToHashtable(highcharts)); }
             // Hashtable.Add throws on a key already present, so this and the next line run cleanly
             // only when the other "pitch" forms were not added.
-            if (PitchString != PitchString_DefaultValue) { h.Add("pitch", PitchString); }
-            if (PitchNumber != PitchNumber_DefaultValue) { h.Add("pitch", PitchNumber); }
+            if (PitchString != PitchString_DefaultValue) { h["pitch"] = PitchString; }
+            if (PitchNumber != PitchNumber_DefaultValue) { h["pitch"] = PitchNumber; }
             if (PlayDelay.IsDirty(highcharts)) { h.Add("playDelay", PlayDelay.ToHashtable(highcharts)); }
             // As with pitch, only one of the two time forms may add the "time" key.
             if (Time != Time_DefaultValue) { h.Add("time", Time); }
-            if (TimeNumber != TimeNumber_DefaultValue) { h.Add("time", TimeNumber); }
+            if (TimeNumber != TimeNumber_DefaultValue) { h["time"] = TimeNumber; }
             if (Tremolo.IsDirty(highcharts)) { h.Add("tremolo", Tremolo.ToHashtable(highcharts)); }
             if (Volume.IsDirty(highcharts)) { h.Add("volume", Volume.ToHashtable(highcharts)); }
 

@@ -98,7 +98,7 @@ namespace Highsoft.Web.Mvc.Charts
 			}
 
 			// Handle AnimationBool
-			if (!Nullable.Equals(AnimationBool, AnimationBool_DefaultValue)) h.Add("animation", AnimationBool);
+			if (!Nullable.Equals(AnimationBool, AnimationBool_DefaultValue)) h["animation"] = AnimationBool;
 
 			// Handle Enabled
 			if (!Nullable.Equals(Enabled, Enabled_DefaultValue)) h.Add("enabled", Enabled);

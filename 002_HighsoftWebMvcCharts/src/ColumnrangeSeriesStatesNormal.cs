@@ -70,7 +70,7 @@ namespace Highsoft.Web.Mvc.Charts
 			}
 
 			// Handle AnimationBool
-			if (!Nullable.Equals(AnimationBool, AnimationBool_DefaultValue)) h.Add("animation", AnimationBool);
+			if (!Nullable.Equals(AnimationBool, AnimationBool_DefaultValue)) h["animation"] = AnimationBool;
 
 
 			// Avoid displaying empty objects in configuration

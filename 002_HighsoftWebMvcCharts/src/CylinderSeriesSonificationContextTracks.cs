@@ -196,7 +196,7 @@ namespace Highsoft.Web.Mvc.Charts
                 if (Instrument != Instrument_DefaultValue) { h.Add("instrument", Instrument); }
                 // If both Instrument and InstrumentString are changed, Hashtable.Add throws
                 // ArgumentException on the second "instrument" key.
-                if (InstrumentString != InstrumentString_DefaultValue) { h.Add("instrument", InstrumentString); }
+                if (InstrumentString != InstrumentString_DefaultValue) { h["instrument"] = InstrumentString; }
                 if (Mapping.IsDirty(highcharts)) { h.Add("mapping", Mapping.ToHashtable(highcharts)); }
                 // MidiName is emitted for any value other than the empty string, including null.
                 if (MidiName != MidiName_DefaultValue) { h.Add("midiName", MidiName); }

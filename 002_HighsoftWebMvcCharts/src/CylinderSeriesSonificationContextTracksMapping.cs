@@ -177,14 +177,14 @@ namespace Highsoft.Web.Mvc.Charts
                 if (Pan.IsDirty(highcharts)) { h.Add("pan", Pan.ToHashtable(highcharts)); }
                 if (Pitch.IsDirty(highcharts)) { h.Add("pitch", Pitch.ToHashtable(highcharts)); }
                 // This throws ArgumentException if the Pitch object above already wrote "pitch".
-                if (PitchString != PitchString_DefaultValue) { h.Add("pitch", PitchString); }
+                if (PitchString != PitchString_DefaultValue) { h["pitch"] = PitchString; }
                 // Setting PitchNumber to 0 counts as changed, because its default is null.
-                if (PitchNumber != PitchNumber_DefaultValue) { h.Add("pitch", PitchNumber); }
+                if (PitchNumber != PitchNumber_DefaultValue) { h["pitch"] = PitchNumber; }
                 if (PlayDelay.IsDirty(highcharts)) { h.Add("playDelay", PlayDelay.ToHashtable(highcharts)); }
                 if (Time != Time_DefaultValue) { h.Add("time", Time); }
                 // This conflicts with Time on the "time" key whenever both differ from their
                 // defaults.
-                if (TimeNumber != TimeNumber_DefaultValue) { h.Add("time", TimeNumber); }
+                if (TimeNumber != TimeNumber_DefaultValue) { h["time"] = TimeNumber; }
                 if (Tremolo.IsDirty(highcharts)) { h.Add("tremolo", Tremolo.ToHashtable(highcharts)); }
                 if (Volume.IsDirty(highcharts)) { h.Add("volume", Volume.ToHashtable(highcharts)); }
                 // Custom fields never replace typed keys. For example, a custom "pitch" is dropped

@@ -79,7 +79,7 @@ namespace Highsoft.Web.Mvc.Charts
                         // and Hashtable.Add throws on the second. Set only one of them.
                         if (InstrumentString != InstrumentString_DefaultValue)
             {
-                h.Add("instrument", this.InstrumentString);
+                h["instrument"] = this.InstrumentString;
             }
                         if (Mapping.IsDirty(highcharts))
             {

@@ -168,7 +168,7 @@ namespace Highsoft.Web.Mvc.Charts
 
             if (this.AnimationBool != this.AnimationBool_DefaultValue)
             {
-                this.h.Add("animation", this.AnimationBool);
+                this.h["animation"] = this.AnimationBool;
             }
 
             if (this.BackgroundColor != this.BackgroundColor_DefaultValue)
@@ -250,7 +250,7 @@ namespace Highsoft.Web.Mvc.Charts
 
             if (this.NullFormatBool != this.NullFormatBool_DefaultValue)
             {
-                this.h.Add("nullFormat", this.NullFormatBool);
+                this.h["nullFormat"] = this.NullFormatBool;
             }
 
             if (this.NullFormatter != this.NullFormatter_DefaultValue)
@@ -289,7 +289,7 @@ namespace Highsoft.Web.Mvc.Charts
 
             if (this.ShadowBool != this.ShadowBool_DefaultValue)
             {
-                this.h.Add("shadow", this.ShadowBool);
+                this.h["shadow"] = this.ShadowBool;
             }
 
             if (this.Shape != this.Shape_DefaultValue)

@@ -77,14 +77,14 @@ namespace Highsoft.Web.Mvc.Charts
 			// Hashtable.Add throws ArgumentException on the duplicate.
 			if (this.Pitch.IsDirty(highcharts)) h.Add("pitch", this.Pitch.ToHashtable(highcharts));
 			// With the object form of Pitch also changed, this second "pitch" entry would throw.
-			if (this.PitchString != PitchString_DefaultValue) h.Add("pitch", this.PitchString);
+			if (this.PitchString != PitchString_DefaultValue) h["pitch"] = this.PitchString;
 			// The order is object, then string, then number; any two of them being active causes a
 			// duplicate-key exception.
-			if (this.PitchNumber != PitchNumber_DefaultValue) h.Add("pitch", this.PitchNumber);
+			if (this.PitchNumber != PitchNumber_DefaultValue) h["pitch"] = this.PitchNumber;
 			if (this.PlayDelay.IsDirty(highcharts)) h.Add("playDelay", this.PlayDelay.ToHashtable(highcharts));
 			// Time and TimeNumber share the "time" key, so setting both throws on the second Add.
 			if (this.Time != Time_DefaultValue) h.Add("time", this.Time);
-			if (this.TimeNumber != TimeNumber_DefaultValue) h.Add("time", this.TimeNumber);
+			if (this.TimeNumber != TimeNumber_DefaultValue) h["time"] = this.TimeNumber;
 			if (this.Tremolo.IsDirty(highcharts)) h.Add("tremolo", this.Tremolo.ToHashtable(highcharts));
 			if (this.Volume.IsDirty(highcharts)) h.Add("volume", this.Volume.ToHashtable(highcharts));
 			if (this.CustomFields.Count > 0)

@@ -104,7 +104,7 @@ namespace Highsoft.Web.Mvc.Charts
             }
 			if (AnimationBool != AnimationBool_DefaultValue)
 			{
-				h.Add("animation", AnimationBool);
+				h["animation"] = AnimationBool;
 			}
 			// The default is true, so false is written, and null is written as a JSON null.
 			if (Enabled != Enabled_DefaultValue)

@@ -89,7 +89,7 @@ namespace Highsoft.Web.Mvc.Charts
             if (Instrument != Instrument_DefaultValue) { h.Add("instrument", Instrument); }
             // Hashtable.Add throws ArgumentException on a duplicate key. If both Instrument and
             // InstrumentString differ from their defaults, this line throws.
-            if (InstrumentString != InstrumentString_DefaultValue) { h.Add("instrument", InstrumentString); }
+            if (InstrumentString != InstrumentString_DefaultValue) { h["instrument"] = InstrumentString; }
             if (Mapping.IsDirty(highcharts)) { h.Add("mapping", Mapping.ToHashtable(highcharts)); }
             // Strings compare by value here, and a null MidiName differs from the default, so it
             // is emitted as null.

@@ -211,14 +211,13 @@ namespace Highsoft.Web.Mvc.Charts
 			if (SourceWidth != SourceWidth_DefaultValue) {
 				h.Add ("sourceWidth", SourceWidth);
 			}
-			// TableCaption and TableCaptionBool both write the key "tableCaption". If both differ
-			// from their defaults, Hashtable.Add throws ArgumentException on the second, so set at
-			// most one of them.
+			// TableCaption and TableCaptionBool both write the key "tableCaption"; TableCaptionBool
+			// replaces TableCaption.
 			if (TableCaption != TableCaption_DefaultValue) {
 				h.Add ("tableCaption", TableCaption);
 			}
 			if (TableCaptionBool != TableCaptionBool_DefaultValue) {
-				h.Add ("tableCaption", TableCaptionBool);
+				h ["tableCaption"] = TableCaptionBool;
 			}
 			if (Type != Type_DefaultValue) {
 				h.Add ("type", Type);

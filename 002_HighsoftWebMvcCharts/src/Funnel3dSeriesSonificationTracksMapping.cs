@@ -129,12 +129,12 @@ namespace Highsoft.Web.Mvc.Charts
             // written.
             if (PitchString != PitchString_DefaultValue)
             {
-                h.Add("pitch", PitchString);
+                h["pitch"] = PitchString;
             }
             // Null equals null for double?, so only a set number is written, including 0.
             if (PitchNumber != PitchNumber_DefaultValue)
             {
-                h.Add("pitch", PitchNumber);
+                h["pitch"] = PitchNumber;
             }
             if (PlayDelay.IsDirty(highcharts) == true)
             {
@@ -147,7 +147,7 @@ namespace Highsoft.Web.Mvc.Charts
             // This is the number form of time. The string form above uses the same key.
             if (TimeNumber != TimeNumber_DefaultValue)
             {
-                h.Add("time", TimeNumber);
+                h["time"] = TimeNumber;
             }
             if (Tremolo.IsDirty(highcharts) == true)
             {

@@ -114,7 +114,7 @@ namespace Highsoft.Web.Mvc.Charts
             // should be set.
             if (this.AnimationBool != this.AnimationBool_DefaultValue)
             {
-                this.h.Add("animation", this.AnimationBool);
+                this.h["animation"] = this.AnimationBool;
             }
             // Enabled defaults to true, so only false or null is emitted.
             if (this.Enabled != this.Enabled_DefaultValue)

@@ -88,7 +88,7 @@ namespace Highsoft.Web.Mvc.Charts
             // should be set.
             if (this.AnimationBool != this.AnimationBool_DefaultValue)
             {
-                this.h.Add("animation", this.AnimationBool);
+                this.h["animation"] = this.AnimationBool;
             }
             if (this.Enabled != this.Enabled_DefaultValue)
             {

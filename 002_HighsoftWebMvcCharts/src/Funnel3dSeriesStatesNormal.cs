@@ -68,7 +68,7 @@ namespace Highsoft.Web.Mvc.Charts
             // should be set.
             if (this.AnimationBool != this.AnimationBool_DefaultValue)
             {
-                this.h.Add("animation", this.AnimationBool);
+                this.h["animation"] = this.AnimationBool;
             }
 
             //Adding in the Custom Fields

@@ -124,12 +124,12 @@ namespace Highsoft.Web.Mvc.Charts
             // Pitch, PitchString and PitchNumber all write the same "pitch" key. They are
             // alternative forms of one option.
             if(Pitch.IsDirty(highcharts)) h.Add("pitch", Pitch.ToHashtable(highcharts));
-            if(PitchString != PitchString_DefaultValue) h.Add("pitch", PitchString);
-            if(PitchNumber != PitchNumber_DefaultValue) h.Add("pitch", PitchNumber);
+            if(PitchString != PitchString_DefaultValue) h["pitch"] = PitchString;
+            if(PitchNumber != PitchNumber_DefaultValue) h["pitch"] = PitchNumber;
             if(PlayDelay.IsDirty(highcharts)) h.Add("playDelay", PlayDelay.ToHashtable(highcharts));
             // Time and TimeNumber share the "time" key as alternative forms of one option.
             if(Time != Time_DefaultValue) h.Add("time", Time);
-            if(TimeNumber != TimeNumber_DefaultValue) h.Add("time", TimeNumber);
+            if(TimeNumber != TimeNumber_DefaultValue) h["time"] = TimeNumber;
             if(Tremolo.IsDirty(highcharts)) h.Add("tremolo", Tremolo.ToHashtable(highcharts));
             if(Volume.IsDirty(highcharts)) h.Add("volume", Volume.ToHashtable(highcharts));
             // Custom fields never replace a key that was already written from a typed property.

@@ -168,7 +168,7 @@ namespace Highsoft.Web.Mvc.Charts
             // The object form and the string form share the key "instrument".
             if (InstrumentString != InstrumentString_DefaultValue)
             {
-                h.Add("instrument", InstrumentString);
+                h["instrument"] = InstrumentString;
             }
             
             if (Mapping.IsDirty(highcharts) == true)

@@ -219,13 +219,13 @@ namespace Highsoft.Web.Mvc.Charts
             // written.
             if (PitchString != PitchString_DefaultValue)
             {
-                h.Add("pitch", PitchString);
+                h["pitch"] = PitchString;
             }
             
             // A null number matches the default and is skipped.
             if (PitchNumber != PitchNumber_DefaultValue) 
             {
-                h.Add("pitch", PitchNumber);
+                h["pitch"] = PitchNumber;
             }
             
             if (PlayDelay.IsDirty(highcharts) == true)
@@ -241,7 +241,7 @@ namespace Highsoft.Web.Mvc.Charts
             
             if (TimeNumber != TimeNumber_DefaultValue) 
             {
-                h.Add("time", TimeNumber);
+                h["time"] = TimeNumber;
             }
             
             if (Tremolo.IsDirty(highcharts) == true)

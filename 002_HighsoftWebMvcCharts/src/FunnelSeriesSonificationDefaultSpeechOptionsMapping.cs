@@ -168,13 +168,13 @@ namespace Highsoft.Web.Mvc.Charts
             // PitchNumber is set, the second Add of "pitch" throws ArgumentException.
             if (PitchString != PitchString_DefaultValue)
             {
-                h.Add("pitch", PitchString);
+                h["pitch"] = PitchString;
             }
             // For example, with PitchNumber = 440 and PitchString left at "null", only this branch
             // adds "pitch", and the value is 440.
             if (PitchNumber != PitchNumber_DefaultValue)
             {
-                h.Add("pitch", PitchNumber);
+                h["pitch"] = PitchNumber;
             }
             if (PlayDelay.IsDirty(highcharts))
             {
@@ -188,7 +188,7 @@ namespace Highsoft.Web.Mvc.Charts
             // should differ from its default.
             if (TimeNumber != TimeNumber_DefaultValue)
             {
-                h.Add("time", TimeNumber);
+                h["time"] = TimeNumber;
             }
             if (Tremolo.IsDirty(highcharts))
             {

@@ -237,7 +237,7 @@ namespace Highsoft.Web.Mvc.Charts
             string vPitchString = PitchString;
             if (vPitchString != PitchString_DefaultValue)
             {
-                this.h.Add("pitch", PitchString);
+                this.h["pitch"] = PitchString;
             }
             System.Nullable<double> vPitchNumber = PitchNumber;
             var vPitchNumber_DefaultValue = PitchNumber_DefaultValue;
@@ -246,7 +246,7 @@ namespace Highsoft.Web.Mvc.Charts
             if (!(vPitchNumber.GetValueOrDefault() == vPitchNumber_DefaultValue.GetValueOrDefault() && 
                   vPitchNumber.HasValue == vPitchNumber_DefaultValue.HasValue))
             {
-                this.h.Add("pitch", PitchNumber);
+                this.h["pitch"] = PitchNumber;
             }
             if (PlayDelay.IsDirty(highcharts))
             {
@@ -262,7 +262,7 @@ namespace Highsoft.Web.Mvc.Charts
             if (!(vTimeNumber.GetValueOrDefault() == vTimeNumber_DefaultValue.GetValueOrDefault() && 
                   vTimeNumber.HasValue == vTimeNumber_DefaultValue.HasValue))
             {
-                this.h.Add("time", TimeNumber);
+                this.h["time"] = TimeNumber;
             }
             if (Tremolo.IsDirty(highcharts))
             {

@@ -77,10 +77,10 @@ namespace Highsoft.Web.Mvc.Charts
 				h.Add("instrument" , Instrument);
 			}
 			// This uses the same "instrument" key as Instrument. If both are changed,
-			// Hashtable.Add throws an ArgumentException.
+			// InstrumentString replaces Instrument.
 			if (InstrumentString != InstrumentString_DefaultValue) 
 			{
-				h.Add("instrument" , InstrumentString);
+				h["instrument"] = InstrumentString;
 			}
 			if (Mapping.IsDirty(highcharts)) 
 			{

@@ -108,18 +108,18 @@ namespace Highsoft.Web.Mvc.Charts
 			if (Pitch.IsDirty(highcharts)) 
 			{
 				// Pitch, PitchString and PitchNumber all write "pitch". If more than one is
-				// changed, the second Add throws an ArgumentException.
+				// changed, a later form replaces an earlier one.
 				h.Add("pitch" , Pitch.ToHashtable(highcharts));
 			}
 			if (PitchString != PitchString_DefaultValue) 
 			{
-				h.Add("pitch" , PitchString);
+				h["pitch"] = PitchString;
 			}
 			if (PitchNumber != PitchNumber_DefaultValue) 
 			{
 				// Comparison of double? values. Any number, including 0, differs from the null
 				// default and is written.
-				h.Add("pitch" , PitchNumber);
+				h["pitch"] = PitchNumber;
 			}
 			if (PlayDelay.IsDirty(highcharts)) 
 			{
@@ -127,13 +127,13 @@ namespace Highsoft.Web.Mvc.Charts
 			}
 			if (Time != Time_DefaultValue) 
 			{
-				// Time and TimeNumber share the "time" key. If both are changed, Hashtable.Add
-				// throws an ArgumentException.
+				// Time and TimeNumber share the "time" key. If both are changed, TimeNumber
+				// replaces Time.
 				h.Add("time" , Time);
 			}
 			if (TimeNumber != TimeNumber_DefaultValue) 
 			{
-				h.Add("time" , TimeNumber);
+				h["time"] = TimeNumber;
 			}
 			if (Tremolo.IsDirty(highcharts)) 
 			{

@@ -319,12 +319,12 @@ if (Frequency.IsDirty(highcharts))
             
 			if (this.PitchString != this.PitchString_DefaultValue)
             {
-                h.Add("pitch", PitchString);
+                h["pitch"] = PitchString;
             }
             
 			if (this.PitchNumber != this.PitchNumber_DefaultValue)
             {
-                h.Add("pitch", PitchNumber);
+                h["pitch"] = PitchNumber;
             }
             
 			if (PlayDelay.IsDirty(highcharts))
@@ -341,7 +341,7 @@ if (Frequency.IsDirty(highcharts))
             
 			if (this.TimeNumber != this.TimeNumber_DefaultValue)
             {
-                h.Add("time", TimeNumber);
+                h["time"] = TimeNumber;
             }
             
 			if (Tremolo.IsDirty(highcharts))

@@ -695,7 +695,7 @@ namespace Highsoft.Web.Mvc.Charts
             
             if (this.AnimationBool != this.AnimationBool_DefaultValue)
             {
-                this.h.Add("animation", this.AnimationBool);
+                this.h["animation"] = this.AnimationBool;
             }
             
             if (this.BackgroundColor != this.BackgroundColor_DefaultValue)
@@ -771,7 +771,7 @@ namespace Highsoft.Web.Mvc.Charts
             
             if (this.DistanceNumber != this.DistanceNumber_DefaultValue)
             {
-                this.h.Add("distance", this.DistanceNumber);
+                this.h["distance"] = this.DistanceNumber;
             }
             
             if (this.Enabled != this.Enabled_DefaultValue)
@@ -810,7 +810,7 @@ namespace Highsoft.Web.Mvc.Charts
             // NullFormat and NullFormatBool share the key "nullFormat".
             if (this.NullFormatBool != this.NullFormatBool_DefaultValue)
             {
-                this.h.Add("nullFormat", this.NullFormatBool);
+                this.h["nullFormat"] = this.NullFormatBool;
             }
             
             if (this.NullFormatter != this.NullFormatter_DefaultValue)
@@ -848,7 +848,7 @@ namespace Highsoft.Web.Mvc.Charts
             
             if (this.ShadowBool != this.ShadowBool_DefaultValue)
             {
-                this.h.Add("shadow", this.ShadowBool);
+                this.h["shadow"] = this.ShadowBool;
             }
             
             if (this.Shape != this.Shape_DefaultValue)

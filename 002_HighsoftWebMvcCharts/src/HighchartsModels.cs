@@ -282,7 +282,7 @@ Type = Type_DefaultValue = PlotOptionsBellcurveSonificationDefaultInstrumentOpti
 	        } 
             
             if(this.InstrumentString != this.InstrumentString_DefaultValue) {
-			     h.Add("instrument", this.InstrumentString);
+			     h["instrument"] = this.InstrumentString;
 	        } 
          
             if (Mapping.IsDirty(highcharts)) {
@@ -612,11 +612,11 @@ Volume = Volume_DefaultValue = new PlotOptionsBellcurveSonificationDefaultInstru
 			}
              
             if(this.PitchString != this.PitchString_DefaultValue) {
-			     h.Add("pitch", this.PitchString);
+			     h["pitch"] = this.PitchString;
 	        } 
             
             if(this.PitchNumber != this.PitchNumber_DefaultValue) {
-			     h.Add("pitch", this.PitchNumber);
+			     h["pitch"] = this.PitchNumber;
 	        } 
             
             if (PlayDelay.IsDirty(highcharts)) {
@@ -629,7 +629,7 @@ Volume = Volume_DefaultValue = new PlotOptionsBellcurveSonificationDefaultInstru
 	        } 
             
             if(this.TimeNumber != this.TimeNumber_DefaultValue) {
-			     h.Add("time", this.TimeNumber);
+			     h["time"] = this.TimeNumber;
 	        } 
             
             if (Tremolo.IsDirty(highcharts)) {

@@ -195,7 +195,7 @@ namespace Highsoft.Web.Mvc.Charts {
             // differ from their defaults, Hashtable.Add throws on the second one, so set only one
             // of them.
             if (this.InstrumentString != this.InstrumentString_DefaultValue) {
-                h.Add("instrument", this.InstrumentString);
+                h["instrument"] = this.InstrumentString;
             }
             if (this.Mapping.IsDirty(highcharts)) {
                 h.Add("mapping", this.Mapping.ToHashtable(highcharts));

@@ -158,7 +158,7 @@ namespace Highsoft.Web.Mvc.Charts
             // should differ from its default.
             if(InstrumentString != InstrumentString_DefaultValue)
             {
-                h.Add("instrument", InstrumentString);
+                h["instrument"] = InstrumentString;
             }
 
             if(Mapping.IsDirty(highcharts))
@@ -544,14 +544,14 @@ namespace Highsoft.Web.Mvc.Charts
             // assigning the text "null" again is not a change.
             if(PitchString != PitchString_DefaultValue)
             {
-                h.Add("pitch", PitchString);
+                h["pitch"] = PitchString;
             }
 
             // Nullable comparison: any number, including 0, differs from the null default and is
             // emitted as "pitch".
             if(PitchNumber != PitchNumber_DefaultValue)
             {
-                h.Add("pitch", PitchNumber);
+                h["pitch"] = PitchNumber;
             }
 
             if(PlayDelay.IsDirty(highcharts))
@@ -568,7 +568,7 @@ namespace Highsoft.Web.Mvc.Charts
             // changed.
             if(TimeNumber != TimeNumber_DefaultValue)
             {
-                h.Add("time", TimeNumber);
+                h["time"] = TimeNumber;
             }
 
             if(Tremolo.IsDirty(highcharts))

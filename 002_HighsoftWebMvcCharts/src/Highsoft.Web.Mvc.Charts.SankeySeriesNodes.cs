@@ -169,7 +169,7 @@ namespace Highsoft.Web.Mvc.Charts {
 			}
 
 			if (OffsetNumber != OffsetNumber_DefaultValue) {
-				h.Add("offset", OffsetNumber);
+				h["offset"] = OffsetNumber;
 			}
 
 			// OffsetHorizontal and OffsetHorizontalNumber share "offsetHorizontal" under the same
@@ -179,7 +179,7 @@ namespace Highsoft.Web.Mvc.Charts {
 			}
 
 			if (OffsetHorizontalNumber != OffsetHorizontalNumber_DefaultValue) {
-				h.Add("offsetHorizontal", OffsetHorizontalNumber);
+				h["offsetHorizontal"] = OffsetHorizontalNumber;
 			}
 
 			// OffsetVertical and OffsetVerticalNumber share "offsetVertical" under the same
@@ -189,7 +189,7 @@ namespace Highsoft.Web.Mvc.Charts {
 			}
 
 			if (OffsetVerticalNumber != OffsetVerticalNumber_DefaultValue) {
-				h.Add("offsetVertical", OffsetVerticalNumber);
+				h["offsetVertical"] = OffsetVerticalNumber;
 			}
 
 			if (CustomFields.Count > 0) {

@@ -101,7 +101,7 @@ namespace Highsoft.Web.Mvc.Charts
             // Both Instrument and InstrumentString write to "instrument". If both differ from
             // their defaults, Hashtable.Add throws on the duplicate key.
             if (InstrumentString != InstrumentString_DefaultValue)
-                h.Add("instrument", InstrumentString);
+                h["instrument"] = InstrumentString;
             // IsDirty builds the child table first, so the ToHashtable call here returns the
             // cached one.
             if (this.Mapping.IsDirty(highcharts))

@@ -65,7 +65,7 @@ namespace Highsoft.Web.Mvc.Charts
 			// the same key and throws.
 			if (this.AnimationBool != this.AnimationBool_DefaultValue)
 			{
-				this.h.Add("animation", this.AnimationBool);
+				this.h["animation"] = this.AnimationBool;
 			}
 			if (this.Enabled != this.Enabled_DefaultValue)
 			{

@@ -41,7 +41,7 @@ namespace Highsoft.Web.Mvc.Charts
 			}
 			if (this.AnimationBool != this.AnimationBool_DefaultValue)
 			{
-				this.h.Add("animation", this.AnimationBool);
+				this.h["animation"] = this.AnimationBool;
 			}
 			// Custom fields fill only keys that are not already written above.
 			if (this.CustomFields.Count > 0)

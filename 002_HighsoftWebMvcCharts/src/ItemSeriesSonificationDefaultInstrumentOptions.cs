@@ -65,7 +65,7 @@ namespace Highsoft.Web.Mvc.Charts
             // Both Instrument and InstrumentString write the "instrument" key; setting both makes
             // Hashtable.Add throw on the duplicate key.
             if (InstrumentString != InstrumentString_DefaultValue) {
-                h.Add("instrument", InstrumentString);
+                h["instrument"] = InstrumentString;
             }
             if(Mapping.IsDirty(highcharts)) {
                 h.Add("mapping", Mapping.ToHashtable(highcharts));

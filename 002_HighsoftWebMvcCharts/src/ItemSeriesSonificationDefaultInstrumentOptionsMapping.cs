@@ -178,16 +178,16 @@ namespace Highsoft.Web.Mvc.Charts
             if (Pitch.IsDirty(highcharts)) { h.Add("pitch", Pitch.ToHashtable(highcharts)); }
             // Compared with string equality against the literal default, so only another text
             // value is emitted.
-            if (PitchString != PitchString_DefaultValue) { h.Add("pitch", PitchString); }
+            if (PitchString != PitchString_DefaultValue) { h["pitch"] = PitchString; }
             // Nullable comparison. null against null is equal, and any value against null is
             // unequal, so only an assigned number is emitted.
-            if (PitchNumber != PitchNumber_DefaultValue) { h.Add("pitch", PitchNumber); }
+            if (PitchNumber != PitchNumber_DefaultValue) { h["pitch"] = PitchNumber; }
             if (PlayDelay.IsDirty(highcharts)) { h.Add("playDelay", PlayDelay.ToHashtable(highcharts)); }
             // Time and TimeNumber share the "time" key. Add throws if both differ from their
             // defaults.
             if (Time != Time_DefaultValue) { h.Add("time", Time); }
             // Example: TimeNumber = 500 with Time left at its default gives "time": 500.
-            if (TimeNumber != TimeNumber_DefaultValue) { h.Add("time", TimeNumber); }
+            if (TimeNumber != TimeNumber_DefaultValue) { h["time"] = TimeNumber; }
             if (Tremolo.IsDirty(highcharts)) { h.Add("tremolo", Tremolo.ToHashtable(highcharts)); }
             if (Volume.IsDirty(highcharts)) { h.Add("volume", Volume.ToHashtable(highcharts)); }
 

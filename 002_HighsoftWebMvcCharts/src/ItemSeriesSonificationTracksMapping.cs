@@ -158,11 +158,11 @@ namespace Highsoft.Web.Mvc.Charts
 			// share "time" in the same way.
 			if (PitchString != PitchString_DefaultValue)
 			{
-				this.h.Add("pitch", this.PitchString);
+				this.h["pitch"] = this.PitchString;
 			}
 			if (this.PitchNumber != PitchNumber_DefaultValue)
 			{
-				this.h.Add("pitch", this.PitchNumber);
+				this.h["pitch"] = this.PitchNumber;
 			}
 			if (this.PlayDelay.IsDirty(highcharts))
 			{
@@ -174,7 +174,7 @@ namespace Highsoft.Web.Mvc.Charts
 			}
 			if (this.TimeNumber != TimeNumber_DefaultValue)
 			{
-				this.h.Add("time", this.TimeNumber);
+				this.h["time"] = this.TimeNumber;
 			}
 			if (this.Tremolo.IsDirty(highcharts))
 			{

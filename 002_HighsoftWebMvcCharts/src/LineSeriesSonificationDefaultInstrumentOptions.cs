@@ -101,7 +101,7 @@ namespace Highsoft.Web.Mvc.Charts
             // the second Add throw an ArgumentException.
             if ((InstrumentString != InstrumentString_DefaultValue))
             {
-                h.Add("instrument", InstrumentString);
+                h["instrument"] = InstrumentString;
             }
             if (Mapping.IsDirty(highcharts))
             {

@@ -68,7 +68,7 @@ namespace Highsoft.Web.Mvc.Charts
             // The default is the four-letter text "null", not a null reference. Assigning C# null
             // therefore counts as a change and emits a null value.
             if(this.InstrumentString != this.InstrumentString_DefaultValue){
-                h.Add("instrument",this.InstrumentString );
+                h["instrument"] = this.InstrumentString ;
             }
             
             if(this.Mapping.IsDirty(highcharts)){

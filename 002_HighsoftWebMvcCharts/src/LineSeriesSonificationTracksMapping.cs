@@ -97,12 +97,12 @@ namespace Highsoft.Web.Mvc.Charts
             
             // The default here is the text "null". Assigning C# null counts as a change.
             if(this.PitchString != this.PitchString_DefaultValue){
-                h.Add("pitch",this.PitchString );
+                h["pitch"] = this.PitchString ;
             }
             
             // For example, a PitchNumber of 0 differs from the null default and is written.
             if(this.PitchNumber!=this.PitchNumber_DefaultValue){
-                h.Add("pitch",this.PitchNumber);
+                h["pitch"] = this.PitchNumber;
             }
             
             if(this.PlayDelay.IsDirty(highcharts)){
@@ -117,7 +117,7 @@ namespace Highsoft.Web.Mvc.Charts
             
             // Shares the "time" key with the string form above.
             if(this.TimeNumber!=this.TimeNumber_DefaultValue){
-                h.Add("time",this.TimeNumber);
+                h["time"] = this.TimeNumber;
             }
             
             if(this.Tremolo.IsDirty(highcharts)){

@@ -131,7 +131,7 @@ namespace Highsoft.Web.Mvc.Charts {
             // Animation and AnimationBool both write the "animation" key. Set only one of them,
             // because Hashtable.Add throws ArgumentException when the key is already present.
             if (AnimationBool != AnimationBool_DefaultValue) {
-                h.Add("animation", AnimationBool);
+                h["animation"] = AnimationBool;
             }
 
             // Enabled defaults to true, so only false or null is sent.

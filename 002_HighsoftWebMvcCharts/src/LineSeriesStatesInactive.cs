@@ -91,7 +91,7 @@ namespace Highsoft.Web.Mvc.Charts {
             // Both animation settings write "animation". Set only one, because a second
             // Hashtable.Add with that key throws ArgumentException.
             if (AnimationBool != AnimationBool_DefaultValue) {
-                h.Add("animation", AnimationBool);
+                h["animation"] = AnimationBool;
             }
 
             // Enabled defaults to true, so false or null is sent.

@@ -60,7 +60,7 @@ namespace Highsoft.Web.Mvc.Charts {
             // This writes the same "animation" key as the Animation branch. Setting both makes
             // Hashtable.Add throw ArgumentException.
             if (AnimationBool != AnimationBool_DefaultValue) {
-                h.Add("animation", AnimationBool);
+                h["animation"] = AnimationBool;
             }
 
             if (CustomFields.Count > 0)

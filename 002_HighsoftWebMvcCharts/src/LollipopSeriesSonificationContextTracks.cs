@@ -85,7 +85,7 @@ namespace Highsoft.Web.Mvc.Charts
             // This writes the same "instrument" key as Instrument. Hashtable.Add throws if both
             // properties differ from their defaults, so set only one of them.
             if (this.InstrumentString != InstrumentString_DefaultValue) {
-                h.Add("instrument", this.InstrumentString);
+                h["instrument"] = this.InstrumentString;
             }
             if (Mapping.IsDirty(highcharts)) {
                 h.Add("mapping", this.Mapping.ToHashtable(highcharts));

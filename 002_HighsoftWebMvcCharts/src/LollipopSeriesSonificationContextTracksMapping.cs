@@ -95,10 +95,10 @@ namespace Highsoft.Web.Mvc.Charts
                 h.Add("pitch", this.Pitch.ToHashtable(highcharts));
             }
             if (this.PitchString != PitchString_DefaultValue) {
-                h.Add("pitch", this.PitchString);
+                h["pitch"] = this.PitchString;
             }
             if (this.PitchNumber != PitchNumber_DefaultValue) {
-                h.Add("pitch", this.PitchNumber);
+                h["pitch"] = this.PitchNumber;
             }
             if (PlayDelay.IsDirty(highcharts)) {
                 h.Add("playDelay", this.PlayDelay.ToHashtable(highcharts));
@@ -109,7 +109,7 @@ namespace Highsoft.Web.Mvc.Charts
                 h.Add("time", this.Time);
             }
             if (this.TimeNumber != TimeNumber_DefaultValue) {
-                h.Add("time", this.TimeNumber);
+                h["time"] = this.TimeNumber;
             }
             if (Tremolo.IsDirty(highcharts)) {
                 h.Add("tremolo", this.Tremolo.ToHashtable(highcharts));

@@ -126,11 +126,11 @@ namespace Highsoft.Web.Mvc.Charts
             // PitchString differs from the default whenever it is set to anything other than the
             // text null. It then competes for the "pitch" key.
             if (PitchString != PitchString_DefaultValue) {
-                h.Add("pitch", PitchString);
+                h["pitch"] = PitchString;
             }
 
             if (PitchNumber != PitchNumber_DefaultValue) {
-                h.Add("pitch", PitchNumber);
+                h["pitch"] = PitchNumber;
             }
 
             if (PlayDelay.IsDirty(highcharts)) {
@@ -144,7 +144,7 @@ namespace Highsoft.Web.Mvc.Charts
             }
 
             if (TimeNumber != TimeNumber_DefaultValue) {
-                h.Add("time", TimeNumber);
+                h["time"] = TimeNumber;
             }
 
             if (Tremolo.IsDirty(highcharts)) {

@@ -175,15 +175,15 @@ namespace Highsoft.Web.Mvc.Charts
             // both differ from their defaults, for example Offset = "10" with OffsetNumber = 10,
             // the second Hashtable.Add throws ArgumentException.
             if (this.Offset != this.Offset_DefaultValue) { h.Add("offset", this.Offset); }
-            if (this.OffsetNumber != this.OffsetNumber_DefaultValue) { h.Add("offset", this.OffsetNumber); }
+            if (this.OffsetNumber != this.OffsetNumber_DefaultValue) { h["offset"] = this.OffsetNumber; }
             // Same pairing for "offsetHorizontal". The string default is empty, so any non-empty
             // string counts as set, and setting both forms throws.
             if (this.OffsetHorizontal != this.OffsetHorizontal_DefaultValue) { h.Add("offsetHorizontal", this.OffsetHorizontal); }
-            if (this.OffsetHorizontalNumber != this.OffsetHorizontalNumber_DefaultValue) { h.Add("offsetHorizontal", this.OffsetHorizontalNumber); }
+            if (this.OffsetHorizontalNumber != this.OffsetHorizontalNumber_DefaultValue) { h["offsetHorizontal"] = this.OffsetHorizontalNumber; }
             // Same pairing for "offsetVertical": only one of the string and number forms may
             // differ from its default.
             if (this.OffsetVertical != this.OffsetVertical_DefaultValue) { h.Add("offsetVertical", this.OffsetVertical); }
-            if (this.OffsetVerticalNumber != this.OffsetVerticalNumber_DefaultValue) { h.Add("offsetVertical", this.OffsetVerticalNumber); }
+            if (this.OffsetVerticalNumber != this.OffsetVerticalNumber_DefaultValue) { h["offsetVertical"] = this.OffsetVerticalNumber; }
             if (this.Title != this.Title_DefaultValue) { h.Add("title", this.Title); }
             // Runs after the named options. A custom "offset" or "id" key is skipped if a property
             // already emitted it, and CustomFields must not be null.

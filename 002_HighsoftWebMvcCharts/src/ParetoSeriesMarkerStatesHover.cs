@@ -141,7 +141,7 @@ namespace Highsoft.Web.Mvc.Charts
             // second Add of "animation" throws ArgumentException for the duplicate key.
             if (this.AnimationBool != this.AnimationBool_DefaultValue)
             {
-                h.Add("animation", this.AnimationBool);
+                h["animation"] = this.AnimationBool;
             }
             if (this.Enabled != this.Enabled_DefaultValue)
             {

@@ -113,7 +113,7 @@ namespace Highsoft.Web.Mvc.Charts
             // Instrument and InstrumentString both write the "instrument" key. They are
             // alternative forms of the same option.
             if (Instrument != Instrument_DefaultValue) { h.Add("instrument", Instrument); }
-            if (InstrumentString != InstrumentString_DefaultValue) { h.Add("instrument", InstrumentString); }
+            if (InstrumentString != InstrumentString_DefaultValue) { h["instrument"] = InstrumentString; }
             if (Mapping.IsDirty(highcharts)) { h.Add("mapping", Mapping.ToHashtable(highcharts)); }
             if (MidiName != MidiName_DefaultValue) { h.Add("midiName", MidiName); }
             if (PointGrouping.IsDirty(highcharts)) { h.Add("pointGrouping", PointGrouping.ToHashtable(highcharts)); }

@@ -149,11 +149,11 @@ namespace Highsoft.Web.Mvc.Charts
             if (NoteDuration.IsDirty(highcharts)) { h.Add("noteDuration", NoteDuration.ToHashtable(highcharts)); }
             if (Pan.IsDirty(highcharts)) { h.Add("pan", Pan.ToHashtable(highcharts)); }
             if (Pitch.IsDirty(highcharts)) { h.Add("pitch", Pitch.ToHashtable(highcharts)); }
-            if (PitchString != PitchString_DefaultValue) { h.Add("pitch", PitchString); }
-            if (PitchNumber != PitchNumber_DefaultValue) { h.Add("pitch", PitchNumber); }
+            if (PitchString != PitchString_DefaultValue) { h["pitch"] = PitchString; }
+            if (PitchNumber != PitchNumber_DefaultValue) { h["pitch"] = PitchNumber; }
             if (PlayDelay.IsDirty(highcharts)) { h.Add("playDelay", PlayDelay.ToHashtable(highcharts)); }
             if (Time != Time_DefaultValue) { h.Add("time", Time); }
-            if (TimeNumber != TimeNumber_DefaultValue) { h.Add("time", TimeNumber); }
+            if (TimeNumber != TimeNumber_DefaultValue) { h["time"] = TimeNumber; }
             if (Tremolo.IsDirty(highcharts)) { h.Add("tremolo", Tremolo.ToHashtable(highcharts)); }
             if (Volume.IsDirty(highcharts)) { h.Add("volume", Volume.ToHashtable(highcharts)); }
 

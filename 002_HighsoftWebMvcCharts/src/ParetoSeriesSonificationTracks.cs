@@ -227,7 +227,7 @@ namespace Highsoft.Web.Mvc.Charts
             // and Hashtable.Add throws if a key is added twice.
             if (InstrumentString != InstrumentString_DefaultValue)
             {
-                this.h.Add("instrument", InstrumentString);
+                this.h["instrument"] = InstrumentString;
             }
 
             if (Mapping.IsDirty(highcharts))

@@ -341,13 +341,13 @@ namespace Highsoft.Web.Mvc.Charts
             // the "pitch" key, and Hashtable.Add throws when a second one is added.
             if (PitchString != PitchString_DefaultValue)
             {
-                this.h.Add("pitch", PitchString);
+                this.h["pitch"] = PitchString;
             }
 
             // Any non-null number, including 0, differs from the null default.
             if (PitchNumber != PitchNumber_DefaultValue)
             {
-                this.h.Add("pitch", PitchNumber);
+                this.h["pitch"] = PitchNumber;
             }
 
             if (PlayDelay.IsDirty(highcharts))
@@ -364,7 +364,7 @@ namespace Highsoft.Web.Mvc.Charts
 
             if (TimeNumber != TimeNumber_DefaultValue)
             {
-                this.h.Add("time", TimeNumber);
+                this.h["time"] = TimeNumber;
             }
 
             if (Tremolo.IsDirty(highcharts))

@@ -173,7 +173,7 @@ namespace Highsoft.Web.Mvc.Charts
 			}
 			//Add bool
 			if (this.AnimationBool != this.AnimationBool_DefaultValue) {
-				h.Add("animation", this.AnimationBool);
+				h["animation"] = this.AnimationBool;
 			}
 			if (this.BackgroundColor != this.BackgroundColor_DefaultValue) {
 				h.Add("backgroundColor", this.BackgroundColor);
@@ -222,7 +222,7 @@ namespace Highsoft.Web.Mvc.Charts
 				h.Add("nullFormat", this.NullFormat);
 			}
 			if (this.NullFormatBool != this.NullFormatBool_DefaultValue) {
-				h.Add("nullFormat", this.NullFormatBool);
+				h["nullFormat"] = this.NullFormatBool;
 			}
 			if (this.NullFormatter != this.NullFormatter_DefaultValue) {
 				h.Add("nullFormatter", this.NullFormatter);
@@ -246,7 +246,7 @@ namespace Highsoft.Web.Mvc.Charts
 			}
 			//Add bool
 			if (this.ShadowBool != this.ShadowBool_DefaultValue) {
-				h.Add("shadow", this.ShadowBool);
+				h["shadow"] = this.ShadowBool;
 			}
 			if (this.Shape != this.Shape_DefaultValue) {
 				h.Add("shape", this.Shape);

@@ -78,7 +78,7 @@ namespace Highsoft.Web.Mvc.Charts
             }
             if (this.InstrumentString != this.InstrumentString_DefaultValue)
             {
-                this.h.Add("instrument", this.InstrumentString);
+                this.h["instrument"] = this.InstrumentString;
             }
             // Mapping, ActiveWhen and PointGrouping are nested only when they have entries, so
             // untouched children add no empty objects.

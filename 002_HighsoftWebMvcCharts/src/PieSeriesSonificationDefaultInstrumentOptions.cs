@@ -131,7 +131,7 @@ namespace Highsoft.Web.Mvc.Charts
             }
             if (this.InstrumentString != this.InstrumentString_DefaultValue)
             {
-                this.h.Add("instrument", this.InstrumentString);
+                this.h["instrument"] = this.InstrumentString;
             }
             if (this.Mapping.IsDirty(highcharts))
             {

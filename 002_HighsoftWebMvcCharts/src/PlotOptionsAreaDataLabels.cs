@@ -408,7 +408,7 @@ namespace Highsoft.Web.Mvc.Charts
             // defaults, Hashtable.Add throws ArgumentException for the duplicate key.
             if (this.AnimationBool != this.AnimationBool_DefaultValue)
             {
-                this.h.Add("animation", this.AnimationBool);
+                this.h["animation"] = this.AnimationBool;
             }
 
             if (this.BackgroundColor != this.BackgroundColor_DefaultValue)
@@ -490,7 +490,7 @@ namespace Highsoft.Web.Mvc.Charts
             // makes the second Add throw on the duplicate key.
             if (this.NullFormatBool != this.NullFormatBool_DefaultValue)
             {
-                this.h.Add("nullFormat", this.NullFormatBool);
+                this.h["nullFormat"] = this.NullFormatBool;
             }
 
             if (this.NullFormatter != this.NullFormatter_DefaultValue)
@@ -528,7 +528,7 @@ namespace Highsoft.Web.Mvc.Charts
             // throws on the duplicate key.
             if (this.ShadowBool != this.ShadowBool_DefaultValue)
             {
-                this.h.Add("shadow", this.ShadowBool);
+                this.h["shadow"] = this.ShadowBool;
             }
 
             if (this.Shape != this.Shape_DefaultValue)

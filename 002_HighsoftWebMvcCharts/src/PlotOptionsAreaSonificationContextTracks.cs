@@ -111,7 +111,7 @@ namespace Highsoft.Web.Mvc.Charts
             if (Instrument != Instrument_DefaultValue)
                 this.h.Add("instrument",Instrument);
             if (InstrumentString != InstrumentString_DefaultValue)
-                this.h.Add("instrument",InstrumentString);
+                this.h["instrument"] = InstrumentString;
             if (Mapping.IsDirty(highcharts))
                 this.h.Add("mapping",Mapping.ToHashtable(highcharts));
             if (MidiName != MidiName_DefaultValue)

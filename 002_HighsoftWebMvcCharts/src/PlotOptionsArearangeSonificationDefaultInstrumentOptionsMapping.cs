@@ -153,13 +153,13 @@ namespace Highsoft.Web.Mvc.Charts
             // emitted as the value of "pitch".
             if (PitchString != PitchString_DefaultValue)
             {
-                h.Add("pitch", PitchString);
+                h["pitch"] = PitchString;
             }
             // A null default means only an assigned number is emitted. For example, PitchNumber =
             // 3 adds "pitch": 3.
             if (PitchNumber != PitchNumber_DefaultValue)
             {
-                h.Add("pitch", PitchNumber);
+                h["pitch"] = PitchNumber;
             }
             if (PlayDelay.IsDirty(highcharts))
             {
@@ -175,7 +175,7 @@ namespace Highsoft.Web.Mvc.Charts
             // number.
             if (TimeNumber != TimeNumber_DefaultValue)
             {
-                h.Add("time", TimeNumber);
+                h["time"] = TimeNumber;
             }
             if (Tremolo.IsDirty(highcharts))
             {

@@ -139,7 +139,7 @@ namespace Highsoft.Web.Mvc.Charts
     		} 
     		// The value is compared against the string "null". Only other values are emitted.
     		if (InstrumentString != InstrumentString_DefaultValue) {
-    			h.Add("instrument", InstrumentString);
+    			h["instrument"] = InstrumentString;
     		} 
     		// The child's hashtable is nested under "mapping". The Mapping class determines what
     		// it contains.

@@ -163,7 +163,7 @@ namespace Highsoft.Web.Mvc.Charts
                 h.Add("animation", Animation.ToHashtable(highcharts));
             }
             if (AnimationBool != AnimationBool_DefaultValue) {
-                h.Add("animation", AnimationBool);
+                h["animation"] = AnimationBool;
             }
             if (Enabled != Enabled_DefaultValue) {
                 h.Add("enabled", Enabled);

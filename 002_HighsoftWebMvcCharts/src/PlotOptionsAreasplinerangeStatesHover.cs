@@ -161,7 +161,7 @@ namespace Highsoft.Web.Mvc.Charts
 			// throws, because Hashtable rejects duplicate keys.
 			if (this.AnimationBool != this.AnimationBool_DefaultValue)
 			{
-				this.h.Add("animation", this.AnimationBool);
+				this.h["animation"] = this.AnimationBool;
 			}
 			if (this.Enabled != this.Enabled_DefaultValue)
 			{

@@ -215,14 +215,14 @@ namespace Highsoft.Web.Mvc.Charts
             // default is not a change.
             if(PitchString != PitchString_DefaultValue)
             {
-                properties.Add("pitch", PitchString);
+                properties["pitch"] = PitchString;
             }
 
             // Nullable comparison: null against null is equal, and any number against the null
             // default is not.
             if(PitchNumber != PitchNumber_DefaultValue)
             {
-                properties.Add("pitch", PitchNumber);
+                properties["pitch"] = PitchNumber;
             }
 
             if(PlayDelay.IsDirty(highcharts))
@@ -238,7 +238,7 @@ namespace Highsoft.Web.Mvc.Charts
 
             if(TimeNumber != TimeNumber_DefaultValue)
             {
-                properties.Add("time", TimeNumber);
+                properties["time"] = TimeNumber;
             }
 
             if(Tremolo.IsDirty(highcharts))

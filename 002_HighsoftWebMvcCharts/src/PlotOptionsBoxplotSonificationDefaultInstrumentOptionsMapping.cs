@@ -167,11 +167,11 @@ namespace Highsoft.Web.Mvc.Charts
                 h.Add("pitch", Pitch.ToHashtable(highcharts));
             // The string form is compared with the "null" default by value.
             if (PitchString != PitchString_DefaultValue)
-                h.Add("pitch", PitchString);
+                h["pitch"] = PitchString;
             // Adding this when the object Pitch or PitchString was already emitted throws
             // ArgumentException.
             if (PitchNumber != PitchNumber_DefaultValue)
-                h.Add("pitch", PitchNumber);
+                h["pitch"] = PitchNumber;
             if (PlayDelay.IsDirty(highcharts))
                 h.Add("playDelay", PlayDelay.ToHashtable(highcharts));
             // Time and TimeNumber must not both differ from their defaults, because both use the
@@ -179,7 +179,7 @@ namespace Highsoft.Web.Mvc.Charts
             if (Time != Time_DefaultValue)
                 h.Add("time", Time);
             if (TimeNumber != TimeNumber_DefaultValue)
-                h.Add("time", TimeNumber);
+                h["time"] = TimeNumber;
             if (Tremolo.IsDirty(highcharts))
                 h.Add("tremolo", Tremolo.ToHashtable(highcharts));
             if (Volume.IsDirty(highcharts))

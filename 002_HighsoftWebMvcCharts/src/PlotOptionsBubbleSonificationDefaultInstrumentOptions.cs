@@ -140,7 +140,7 @@ namespace Highsoft.Web.Mvc.Charts
 
             if (this.InstrumentString != InstrumentString_DefaultValue)
             {
-                this.h.Add("instrument", this.InstrumentString);
+                this.h["instrument"] = this.InstrumentString;
             }
 
             if (this.Mapping.IsDirty(highcharts))

@@ -120,7 +120,7 @@ namespace Highsoft.Web.Mvc.Charts
             // Both Instrument and InstrumentString write the "instrument" key.
             if (InstrumentString != InstrumentString_DefaultValue)
             {
-                this.h.Add("instrument", InstrumentString);
+                this.h["instrument"] = InstrumentString;
             }
             if (Mapping.IsDirty(highcharts))
             {

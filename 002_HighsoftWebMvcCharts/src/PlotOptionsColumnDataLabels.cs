@@ -468,7 +468,7 @@ namespace Highsoft.Web.Mvc.Charts
             // Comes after the object form, so it is the second Add when both are set.
             if (this.AnimationBool != this.AnimationBool_DefaultValue)
             {
-                this.h.Add("animation", this.AnimationBool);
+                this.h["animation"] = this.AnimationBool;
             }
             if (this.BackgroundColor != this.BackgroundColor_DefaultValue)
             {
@@ -534,7 +534,7 @@ namespace Highsoft.Web.Mvc.Charts
             }
             if (this.NullFormatBool != this.NullFormatBool_DefaultValue)
             {
-                this.h.Add("nullFormat", this.NullFormatBool);
+                this.h["nullFormat"] = this.NullFormatBool;
             }
             if (this.NullFormatter != this.NullFormatter_DefaultValue)
             {
@@ -566,7 +566,7 @@ namespace Highsoft.Web.Mvc.Charts
             }
             if (this.ShadowBool != this.ShadowBool_DefaultValue)
             {
-                this.h.Add("shadow", this.ShadowBool);
+                this.h["shadow"] = this.ShadowBool;
             }
             if (this.Shape != this.Shape_DefaultValue)
             {

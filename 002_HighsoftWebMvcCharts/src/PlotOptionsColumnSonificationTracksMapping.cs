@@ -302,13 +302,13 @@ namespace Highsoft.Web.Mvc.Charts
             // "pitch" as the text "c4".
             if (PitchString != PitchString_DefaultValue)
             {
-                h.Add("pitch", this.PitchString);
+                h["pitch"] = this.PitchString;
             }
             // Nullable comparison. For example, 3.0 against the default null emits pitch 3.
             // Setting it back to null omits it.
             if (PitchNumber != PitchNumber_DefaultValue)
             {
-                h.Add("pitch", this.PitchNumber);
+                h["pitch"] = this.PitchNumber;
             }
             if (this.PlayDelay.IsDirty(highcharts))
             {
@@ -320,7 +320,7 @@ namespace Highsoft.Web.Mvc.Charts
             }
             if (TimeNumber != TimeNumber_DefaultValue)
             {
-                h.Add("time", this.TimeNumber);
+                h["time"] = this.TimeNumber;
             }
             if (this.Tremolo.IsDirty(highcharts))
             {

@@ -496,7 +496,7 @@ namespace Highsoft.Web.Mvc.Charts
 			// second Add of "instrument" throws ArgumentException.
 			if (this.InstrumentString != InstrumentString_DefaultValue)
 			{
-				h.Add("instrument", this.InstrumentString);
+				h["instrument"] = this.InstrumentString;
 			}
 			
 			if (this.Mapping.IsDirty(highcharts))

@@ -163,12 +163,12 @@ namespace Highsoft.Web.Mvc.Charts
                 h.Add("pitch", Pitch.ToHashtable(highcharts));
             }
 			if (PitchString != PitchString_DefaultValue) {
-				h.Add("pitch", PitchString);
+				h["pitch"] = PitchString;
 			}
 			// Compared as double?, so null equals null, and any number, including 0, counts as a
 			// change.
 			if (PitchNumber != PitchNumber_DefaultValue) {
-				h.Add("pitch", PitchNumber);
+				h["pitch"] = PitchNumber;
 			}
 			if (PlayDelay.IsDirty(highcharts)) {
                 h.Add("playDelay", PlayDelay.ToHashtable(highcharts));
@@ -177,7 +177,7 @@ namespace Highsoft.Web.Mvc.Charts
 				h.Add("time", Time);
 			}
 			if (TimeNumber != TimeNumber_DefaultValue) {
-				h.Add("time", TimeNumber);
+				h["time"] = TimeNumber;
 			}
 			if (Tremolo.IsDirty(highcharts)) {
                 h.Add("tremolo", Tremolo.ToHashtable(highcharts));

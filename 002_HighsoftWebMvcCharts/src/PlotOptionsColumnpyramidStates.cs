@@ -191,7 +191,7 @@ namespace Highsoft.Web.Mvc.Charts
 
             if (AnimationBool != AnimationBool_DefaultValue)
             {
-                h.Add("animation", AnimationBool);
+                h["animation"] = AnimationBool;
             }
             // Null differs from the default true, so clearing Enabled emits "enabled" with a null
             // value.

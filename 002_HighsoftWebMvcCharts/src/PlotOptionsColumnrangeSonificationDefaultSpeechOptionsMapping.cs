@@ -159,11 +159,11 @@ namespace Highsoft.Web.Mvc.Charts
             }
             if (this.PitchString != PitchString_DefaultValue)
             {
-                this.h.Add("pitch", this.PitchString);
+                this.h["pitch"] = this.PitchString;
             }
             if (this.PitchNumber != PitchNumber_DefaultValue)
             {
-                this.h.Add("pitch", this.PitchNumber);
+                this.h["pitch"] = this.PitchNumber;
             }
             if (this.PlayDelay.IsDirty(highcharts))
             {
@@ -177,7 +177,7 @@ namespace Highsoft.Web.Mvc.Charts
             }
             if (this.TimeNumber != TimeNumber_DefaultValue)
             {
-                this.h.Add("time", this.TimeNumber);
+                this.h["time"] = this.TimeNumber;
             }
             if (this.Tremolo.IsDirty(highcharts))
             {

@@ -358,12 +358,12 @@ namespace Highsoft.Web.Mvc.Charts
             // This writes a string pitch, for example PitchString = "c5" gives "pitch": "c5".
             if (PitchString != PitchString_DefaultValue)
             {
-                h.Add("pitch", PitchString);
+                h["pitch"] = PitchString;
             }
             // This writes a numeric pitch, for example PitchNumber = 440 gives "pitch": 440.
             if (PitchNumber != PitchNumber_DefaultValue)
             {
-                h.Add("pitch", PitchNumber);
+                h["pitch"] = PitchNumber;
             }
             if (PlayDelay.IsDirty(highcharts))
             {
@@ -377,7 +377,7 @@ namespace Highsoft.Web.Mvc.Charts
             }
             if (TimeNumber != TimeNumber_DefaultValue)
             {
-                h.Add("time", TimeNumber);
+                h["time"] = TimeNumber;
             }
             if (Tremolo.IsDirty(highcharts))
             {

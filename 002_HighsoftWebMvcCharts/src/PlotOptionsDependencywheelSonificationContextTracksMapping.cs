@@ -194,12 +194,12 @@ namespace Highsoft.Web.Mvc.Charts
 
             if (this.PitchString != this.PitchString_DefaultValue)
             {
-                h.Add("pitch", this.PitchString);
+                h["pitch"] = this.PitchString;
             }
 
             if (this.PitchNumber != this.PitchNumber_DefaultValue)
             {
-                h.Add("pitch", this.PitchNumber);
+                h["pitch"] = this.PitchNumber;
             }
 
             if (this.PlayDelay.IsDirty(highcharts)) {
@@ -214,7 +214,7 @@ namespace Highsoft.Web.Mvc.Charts
 
             if (this.TimeNumber != this.TimeNumber_DefaultValue)
             {
-                h.Add("time", this.TimeNumber);
+                h["time"] = this.TimeNumber;
             }
 
             if (this.Tremolo.IsDirty(highcharts)) {

@@ -131,7 +131,7 @@ public class PlotOptionsDependencywheelSonificationDefaultInstrumentOptions : Ba
       // second Hashtable.Add throws ArgumentException because the key already exists.
       if (InstrumentString != InstrumentString_DefaultValue)
       {
-        h.Add("instrument", InstrumentString);
+        h["instrument"] = InstrumentString;
       }
       // Nested objects appear only when their own ToHashtable produced entries.
       if (Mapping.IsDirty(highcharts))

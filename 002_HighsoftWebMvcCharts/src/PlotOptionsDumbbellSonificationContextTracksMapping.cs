@@ -298,10 +298,10 @@ namespace Highsoft.Web.Mvc.Charts
                 this.h.Add("pitch", Pitch.ToHashtable(highcharts));
             }
             if (PitchString != PitchString_DefaultValue) {
-                this.h.Add("pitch", PitchString);
+                this.h["pitch"] = PitchString;
             }
             if (PitchNumber != PitchNumber_DefaultValue) {
-                this.h.Add("pitch", PitchNumber);
+                this.h["pitch"] = PitchNumber;
             }
             if (PlayDelay.IsDirty(highcharts)) {
                 this.h.Add("playDelay", PlayDelay.ToHashtable(highcharts));
@@ -312,7 +312,7 @@ namespace Highsoft.Web.Mvc.Charts
                 this.h.Add("time", Time);
             }
             if (TimeNumber != TimeNumber_DefaultValue) {
-                this.h.Add("time", TimeNumber);
+                this.h["time"] = TimeNumber;
             }
             if (Tremolo.IsDirty(highcharts)) {
                 this.h.Add("tremolo", Tremolo.ToHashtable(highcharts));

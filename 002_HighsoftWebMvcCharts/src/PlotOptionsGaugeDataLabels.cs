@@ -414,7 +414,7 @@ namespace Highsoft.Web.Mvc.Charts
 			// both forms throws a duplicate-key ArgumentException.
 			if (!(animationBool == animationBool_Def))
 			{
-				h.Add("animation", this.AnimationBool);
+				h["animation"] = this.AnimationBool;
 			}
 			if (this.BackgroundColor != this.BackgroundColor_DefaultValue)
 			{
@@ -495,7 +495,7 @@ namespace Highsoft.Web.Mvc.Charts
 			{
 				// Shares the "nullFormat" key with the string form above, so only one of the two
 				// may be set.
-				h.Add("nullFormat", this.NullFormatBool);
+				h["nullFormat"] = this.NullFormatBool;
 			}
 			if (this.NullFormatter != this.NullFormatter_DefaultValue)
 			{
@@ -531,7 +531,7 @@ namespace Highsoft.Web.Mvc.Charts
 			if (!(shadowBool == shadowBool_Def))
 			{
 				// Shares the "shadow" key with the Shadow object, so setting both throws on Add.
-				h.Add("shadow", this.ShadowBool);
+				h["shadow"] = this.ShadowBool;
 			}
 			if (this.Shape != this.Shape_DefaultValue)
 			{

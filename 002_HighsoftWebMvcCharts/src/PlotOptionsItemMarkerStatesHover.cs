@@ -87,7 +87,7 @@ namespace Highsoft.Web.Mvc.Charts
             // animation
             if (this.AnimationBool != this.AnimationBool_DefaultValue) {
                 // The flag form of "animation". Hashtable.Add throws when the key already exists.
-                this.h.Add("animation", this.AnimationBool);
+                this.h["animation"] = this.AnimationBool;
             }
 
             // enabled

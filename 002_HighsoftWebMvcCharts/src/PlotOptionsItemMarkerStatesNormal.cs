@@ -53,7 +53,7 @@ namespace Highsoft.Web.Mvc.Charts
 
             // animation
             if (this.AnimationBool != this.AnimationBool_DefaultValue) {
-                this.h.Add("animation", this.AnimationBool);
+                this.h["animation"] = this.AnimationBool;
             }
 
             // Custom Fields

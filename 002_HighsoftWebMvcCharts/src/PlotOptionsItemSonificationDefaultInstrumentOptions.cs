@@ -152,7 +152,7 @@ namespace Highsoft.Web.Mvc.Charts
 
             // Setting both Instrument and InstrumentString makes Hashtable.Add throw on the
             // duplicate "instrument" key, so set only one of them.
-            if (InstrumentString != InstrumentString_DefaultValue) h.Add("instrument", InstrumentString);
+            if (InstrumentString != InstrumentString_DefaultValue) h["instrument"] = InstrumentString;
 
 
             // An untouched mapping adds no key.

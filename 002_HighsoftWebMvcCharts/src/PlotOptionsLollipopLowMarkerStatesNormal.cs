@@ -75,7 +75,7 @@ namespace Highsoft.Web.Mvc.Charts
 			// Only false or null is emitted here, under the same "animation" key as the Animation
 			// object.
 			if (this.AnimationBool != this.AnimationBool_DefaultValue) {
-				h.Add("animation", this.AnimationBool);
+				h["animation"] = this.AnimationBool;
 			}
 
             if (CustomFields.Count > 0)

@@ -110,11 +110,11 @@ namespace Highsoft.Web.Mvc.Charts
             // String inequality here compares by value.
             if (this.PitchString != PitchString_DefaultValue)
             {
-                h.Add("pitch", this.PitchString);
+                h["pitch"] = this.PitchString;
             }
             if (this.PitchNumber != this.PitchNumber_DefaultValue)
             {
-                h.Add("pitch", this.PitchNumber);
+                h["pitch"] = this.PitchNumber;
             }
             if (this.PlayDelay.IsDirty(highcharts))
             {
@@ -127,7 +127,7 @@ namespace Highsoft.Web.Mvc.Charts
             }
             if (this.TimeNumber != this.TimeNumber_DefaultValue)
             {
-                h.Add("time", this.TimeNumber);
+                h["time"] = this.TimeNumber;
             }
             if (this.Tremolo.IsDirty(highcharts))
             {

@@ -144,14 +144,14 @@ namespace Highsoft.Web.Mvc.Charts
 						// them differ from their defaults, the second Hashtable.Add throws
 						// ArgumentException for the duplicate key.
 						if (this.Pitch.IsDirty(highcharts)) { this.h.Add("pitch", this.Pitch.ToHashtable(highcharts)); }
-						if (this.PitchString != this.PitchString_DefaultValue) { this.h.Add("pitch", this.PitchString); }
-						if (this.PitchNumber != this.PitchNumber_DefaultValue) { this.h.Add("pitch", this.PitchNumber); }
+						if (this.PitchString != this.PitchString_DefaultValue) { this.h["pitch"] = this.PitchString; }
+						if (this.PitchNumber != this.PitchNumber_DefaultValue) { this.h["pitch"] = this.PitchNumber; }
 
 						if (this.PlayDelay.IsDirty(highcharts)) { this.h.Add("playDelay", this.PlayDelay.ToHashtable(highcharts)); }
 						// Time and TimeNumber share the key "time", so setting both throws on the
 						// second Add.
 						if (this.Time != this.Time_DefaultValue) { this.h.Add("time", this.Time); }
-						if (this.TimeNumber != this.TimeNumber_DefaultValue) { this.h.Add("time", this.TimeNumber); }
+						if (this.TimeNumber != this.TimeNumber_DefaultValue) { this.h["time"] = this.TimeNumber; }
 
 						if (this.Tremolo.IsDirty(highcharts)) { this.h.Add("tremolo", this.Tremolo.ToHashtable(highcharts)); }
 

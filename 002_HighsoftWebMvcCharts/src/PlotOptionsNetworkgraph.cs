@@ -481,7 +481,7 @@ namespace Highsoft.Web.Mvc.Charts
 
 			if (ShadowBool != ShadowBool_DefaultValue)
 			{
-				h.Add("shadow", ShadowBool);
+				h["shadow"] = ShadowBool;
 			}
 
 

@@ -218,7 +218,7 @@ namespace Highsoft.Web.Mvc.Charts
             // Writes to the same "instrument" key as Instrument. Hashtable.Add throws on a key
             // that is already present, so only one of the two may be changed.
             if(InstrumentString != InstrumentString_DefaultValue) {
-                h.Add("instrument", InstrumentString);
+                h["instrument"] = InstrumentString;
             }
             if(Mapping.IsDirty(highcharts)) {
                 h.Add("mapping", Mapping.ToHashtable(highcharts));

@@ -149,13 +149,13 @@ namespace Highsoft.Web.Mvc.Charts
             // The comparison is by string value, so only a change from "null" writes the string.
             if (PitchString != PitchString_DefaultValue)
             {
-                h.Add("pitch", PitchString);
+                h["pitch"] = PitchString;
             }
             
             // The default is null, so any assigned number, including 0, is written out.
             if (PitchNumber != PitchNumber_DefaultValue) 
             {
-                h.Add("pitch", PitchNumber);
+                h["pitch"] = PitchNumber;
             }
             
             if (PlayDelay.IsDirty(highcharts)) 
@@ -171,7 +171,7 @@ namespace Highsoft.Web.Mvc.Charts
             
             if (TimeNumber != TimeNumber_DefaultValue) 
             {
-                h.Add("time", TimeNumber);
+                h["time"] = TimeNumber;
             }
             
             if (Tremolo.IsDirty(highcharts)) 

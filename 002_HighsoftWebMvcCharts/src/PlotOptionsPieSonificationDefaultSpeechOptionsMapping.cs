@@ -113,12 +113,12 @@ namespace Highsoft.Web.Mvc.Charts
             // Compared by value against "null". Only a different text reaches the "pitch" key.
             if(PitchString != PitchString_DefaultValue)
             {
-                h.Add("pitch", PitchString);
+                h["pitch"] = PitchString;
             }
             // Compared against null. Any number, including 0, reaches the "pitch" key.
             if(PitchNumber != PitchNumber_DefaultValue)
             {
-                h.Add("pitch", PitchNumber);
+                h["pitch"] = PitchNumber;
             }
             if(PlayDelay.IsDirty(highcharts))
             {
@@ -132,7 +132,7 @@ namespace Highsoft.Web.Mvc.Charts
             // Compared against null. Any number reaches the "time" key.
             if(TimeNumber != TimeNumber_DefaultValue)
             {
-                h.Add("time", TimeNumber);
+                h["time"] = TimeNumber;
             }
             if(Tremolo.IsDirty(highcharts))
             {

@@ -95,7 +95,7 @@ namespace Highsoft.Web.Mvc.Charts
             // The boolean form uses the same "animation" key as the object form above.
             if (this.AnimationBool != this.PlotOptionsPieStatesHover_AnimationBool_DefaultValue)
             {
-                h.Add("animation", this.AnimationBool);
+                h["animation"] = this.AnimationBool;
             }
             if (this.Brightness != this.PlotOptionsPieStatesHover_Brightness_DefaultValue)
             {

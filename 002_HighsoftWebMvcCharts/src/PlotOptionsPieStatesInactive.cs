@@ -82,7 +82,7 @@ namespace Highsoft.Web.Mvc.Charts
             // The boolean form uses the same "animation" key as the object form above.
             if (this.AnimationBool != this.PlotOptionsPieStatesInactive_AnimationBool_DefaultValue)
             {
-                h.Add("animation", this.AnimationBool);
+                h["animation"] = this.AnimationBool;
             }
             if (this.Enabled != this.PlotOptionsPieStatesInactive_Enabled_DefaultValue)
             {

@@ -58,7 +58,7 @@ namespace Highsoft.Web.Mvc.Charts
             // The boolean form uses the same "animation" key as the object form above.
             if (this.AnimationBool != this.PlotOptionsPieStatesNormal_AnimationBool_DefaultValue)
             {
-                h.Add("animation", this.AnimationBool);
+                h["animation"] = this.AnimationBool;
             }
 
             // Custom fields cannot override "animation" once it is set.

@@ -70,7 +70,7 @@ namespace Highsoft.Web.Mvc.Charts
             // The flag is written under the same "animation" key as the object form.
             if (AnimationBool != AnimationBool_DefaultValue)
             {
-                h.Add("animation", AnimationBool);
+                h["animation"] = AnimationBool;
             }
             if (Enabled != Enabled_DefaultValue)
             {

@@ -270,7 +270,7 @@ namespace Highsoft.Web.Mvc.Charts
 			}
 			if (this.AnimationBool != AnimationBool_DefaultValue)
 			{
-				this.attributes.Add("animation", this.AnimationBool);
+				this.attributes["animation"] = this.AnimationBool;
 			}
 			// String != compares by value, so assigning an equal string such as "#ffffff" emits
 			// nothing.
@@ -286,11 +286,11 @@ namespace Highsoft.Web.Mvc.Charts
 			}
 			if (this.BorderRadiusString != BorderRadiusString_DefaultValue)
 			{
-				this.attributes.Add("borderRadius", this.BorderRadiusString);
+				this.attributes["borderRadius"] = this.BorderRadiusString;
 			}
 			if (this.BorderRadiusNumber != BorderRadiusNumber_DefaultValue)
 			{
-				this.attributes.Add("borderRadius", this.BorderRadiusNumber);
+				this.attributes["borderRadius"] = this.BorderRadiusNumber;
 			}
 			if (this.BorderWidth != BorderWidth_DefaultValue)
 			{
@@ -318,11 +318,11 @@ namespace Highsoft.Web.Mvc.Charts
 			}
 			if (this.ColorAxisNumber != ColorAxisNumber_DefaultValue)
 			{
-				this.attributes.Add("colorAxis", this.ColorAxisNumber);
+				this.attributes["colorAxis"] = this.ColorAxisNumber;
 			}
 			if (this.ColorAxisBool != ColorAxisBool_DefaultValue)
 			{
-				this.attributes.Add("colorAxis", this.ColorAxisBool);
+				this.attributes["colorAxis"] = this.ColorAxisBool;
 			}
 			if (this.ColorIndex != ColorIndex_DefaultValue)
 			{
@@ -390,7 +390,7 @@ namespace Highsoft.Web.Mvc.Charts
 			}
 			if (this.HeightNumber != HeightNumber_DefaultValue)
 			{
-				this.attributes.Add("height", this.HeightNumber);
+				this.attributes["height"] = this.HeightNumber;
 			}
 			if (this.IgnoreHiddenPoint != IgnoreHiddenPoint_DefaultValue)
 			{
@@ -422,7 +422,7 @@ namespace Highsoft.Web.Mvc.Charts
 			}
 			if (this.MinSizeNumber != MinSizeNumber_DefaultValue)
 			{
-				this.attributes.Add("minSize", this.MinSizeNumber);
+				this.attributes["minSize"] = this.MinSizeNumber;
 			}
 			if (this.NeckHeight != NeckHeight_DefaultValue)
 			{
@@ -430,7 +430,7 @@ namespace Highsoft.Web.Mvc.Charts
 			}
 			if (this.NeckHeightNumber != NeckHeightNumber_DefaultValue)
 			{
-				this.attributes.Add("neckHeight", this.NeckHeightNumber);
+				this.attributes["neckHeight"] = this.NeckHeightNumber;
 			}
 			if (this.NeckWidth != NeckWidth_DefaultValue)
 			{
@@ -438,7 +438,7 @@ namespace Highsoft.Web.Mvc.Charts
 			}
 			if (this.NeckWidthNumber != NeckWidthNumber_DefaultValue)
 			{
-				this.attributes.Add("neckWidth", this.NeckWidthNumber);
+				this.attributes["neckWidth"] = this.NeckWidthNumber;
 			}
 			if (this.OnPoint.IsDirty(highcharts))
 			{
@@ -483,7 +483,7 @@ namespace Highsoft.Web.Mvc.Charts
 			}
 			if (this.ShadowBool != ShadowBool_DefaultValue)
 			{
-				this.attributes.Add("shadow", this.ShadowBool);
+				this.attributes["shadow"] = this.ShadowBool;
 			}
 			if (this.ShowCheckbox != ShowCheckbox_DefaultValue)
 			{
@@ -539,7 +539,7 @@ namespace Highsoft.Web.Mvc.Charts
 			}
 			if (this.WidthNumber != WidthNumber_DefaultValue)
 			{
-				this.attributes.Add("width", this.WidthNumber);
+				this.attributes["width"] = this.WidthNumber;
 			}
 
 			// Custom fields are added after all built-in options and are skipped when their key is

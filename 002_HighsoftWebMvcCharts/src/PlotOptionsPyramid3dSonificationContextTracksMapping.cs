@@ -161,12 +161,12 @@ namespace Highsoft.Web.Mvc.Charts
                 // differ from its default.
                 if (this.PitchString != PitchString_DefaultValue)
                 {
-                    this.h.Add("pitch", this.PitchString);
+                    this.h["pitch"] = this.PitchString;
                 }
                 
                 if (this.PitchNumber != PitchNumber_DefaultValue)
                 {
-                    this.h.Add("pitch", this.PitchNumber);
+                    this.h["pitch"] = this.PitchNumber;
                 }
 
                 if (PlayDelay.IsDirty(highcharts))
@@ -183,7 +183,7 @@ namespace Highsoft.Web.Mvc.Charts
                 
                 if (this.TimeNumber != TimeNumber_DefaultValue)
                 {
-                    this.h.Add("time", this.TimeNumber);
+                    this.h["time"] = this.TimeNumber;
                 }
 
                 if (Tremolo.IsDirty(highcharts))

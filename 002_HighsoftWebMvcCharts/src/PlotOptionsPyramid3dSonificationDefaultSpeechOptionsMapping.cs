@@ -137,13 +137,13 @@ namespace Highsoft.Web.Mvc.Charts
 			// Comparison is by string value, since string equality in C# compares contents.
 			if (PitchString != PitchString_DefaultValue)
 			{
-				h.Add("pitch", PitchString);
+				h["pitch"] = PitchString;
 			}
 			// Nullable comparison: a value of 0 differs from the null default and is therefore
 			// written out.
 			if (PitchNumber != PitchNumber_DefaultValue)
 			{
-				h.Add("pitch", PitchNumber);
+				h["pitch"] = PitchNumber;
 			}
 			if (PlayDelay.IsDirty(highcharts))
 			{
@@ -155,7 +155,7 @@ namespace Highsoft.Web.Mvc.Charts
 			}
 			if (TimeNumber != TimeNumber_DefaultValue)
 			{
-				h.Add("time", TimeNumber);
+				h["time"] = TimeNumber;
 			}
 			if (Tremolo.IsDirty(highcharts))
 			{

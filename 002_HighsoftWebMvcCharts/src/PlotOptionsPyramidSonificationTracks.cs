@@ -79,7 +79,7 @@ namespace Highsoft.Web.Mvc.Charts
             // one of them.
             if (InstrumentString != InstrumentString_DefaultValue)
             {
-                h.Add("instrument", InstrumentString);
+                h["instrument"] = InstrumentString;
             }
             
             if (Mapping.IsDirty(highcharts))

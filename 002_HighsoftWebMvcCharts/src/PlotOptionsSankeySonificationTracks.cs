@@ -136,7 +136,7 @@ namespace Highsoft.Web.Mvc.Charts
 			}
 			if (this.InstrumentString != this.InstrumentString_DefaultValue)
 			{
-				this.h.Add("instrument", InstrumentString);
+				this.h["instrument"] = InstrumentString;
 			}
 			if (this.Mapping.IsDirty(highcharts))
 			{

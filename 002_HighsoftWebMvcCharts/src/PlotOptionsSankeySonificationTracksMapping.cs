@@ -128,13 +128,13 @@ namespace Highsoft.Web.Mvc.Charts
             // String comparison here is by value.
             if (this.PitchString != this.PitchString_DefaultValue)
             {
-                this.h.Add("pitch", this.PitchString);
+                this.h["pitch"] = this.PitchString;
             }
             // Nullable comparison: null equals the null default, and any number, including 0,
             // counts as a change.
             if (this.PitchNumber != this.PitchNumber_DefaultValue)
             {
-                this.h.Add("pitch", this.PitchNumber);
+                this.h["pitch"] = this.PitchNumber;
             }
             if (this.PlayDelay.IsDirty(highcharts))
             {
@@ -147,7 +147,7 @@ namespace Highsoft.Web.Mvc.Charts
             }
             if (this.TimeNumber != this.TimeNumber_DefaultValue)
             {
-                this.h.Add("time", this.TimeNumber);
+                this.h["time"] = this.TimeNumber;
             }
             if (this.Tremolo.IsDirty(highcharts))
             {

@@ -340,12 +340,12 @@ namespace Highsoft.Web.Mvc.Charts
             
             if (ColorAxisNumber != ColorAxisNumber_DefaultValue) 
             {
-                h.Add("colorAxis", ColorAxisNumber);
+                h["colorAxis"] = ColorAxisNumber;
             }
             
             if (ColorAxisBool != ColorAxisBool_DefaultValue)
             {
-                h.Add("colorAxis", ColorAxisBool);
+                h["colorAxis"] = ColorAxisBool;
             }
             
             if (ColorIndex != ColorIndex_DefaultValue) 

@@ -187,7 +187,7 @@ namespace Highsoft.Web.Mvc.Charts
             }
 			// InstrumentString
             if (InstrumentString != InstrumentString_DefaultValue) {
-                this.h.Add("instrument", InstrumentString);
+                this.h["instrument"] = InstrumentString;
             }
 			// Mapping
             if (Mapping.IsDirty(highcharts)) {

@@ -377,7 +377,7 @@ namespace Highsoft.Web.Mvc.Charts
             // AnimationBool is non-null, this Add throws ArgumentException.
             if (AnimationBool != AnimationBool_DefaultValue)
             {
-                h.Add("animation", AnimationBool);
+                h["animation"] = AnimationBool;
             }
             if (BackgroundColor != BackgroundColor_DefaultValue)
             {
@@ -442,7 +442,7 @@ namespace Highsoft.Web.Mvc.Charts
             // non-default values makes this Add throw ArgumentException.
             if (NullFormatBool != NullFormatBool_DefaultValue)
             {
-                h.Add("nullFormat", NullFormatBool);
+                h["nullFormat"] = NullFormatBool;
             }
             if (NullFormatter != NullFormatter_DefaultValue)
             {
@@ -474,7 +474,7 @@ namespace Highsoft.Web.Mvc.Charts
             // is not false, this Add throws ArgumentException.
             if (ShadowBool != ShadowBool_DefaultValue)
             {
-                h.Add("shadow", ShadowBool);
+                h["shadow"] = ShadowBool;
             }
             if (Shape != Shape_DefaultValue)
             {

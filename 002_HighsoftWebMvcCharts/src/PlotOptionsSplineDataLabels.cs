@@ -411,7 +411,7 @@ namespace Highsoft.Web.Mvc.Charts
 			{
 				// Adding the same key twice throws ArgumentException, so this line fails when the
 				// Animation object was already added.
-				h.Add("animation", AnimationBool);
+				h["animation"] = AnimationBool;
 			}
 			/* string */
 			if (BackgroundColor != BackgroundColor_DefaultValue)
@@ -488,7 +488,7 @@ namespace Highsoft.Web.Mvc.Charts
 			if (NullFormatBool != NullFormatBool_DefaultValue)
 			{
 				// Throws on the duplicate "nullFormat" key when NullFormat was also changed.
-				h.Add("nullFormat", NullFormatBool);
+				h["nullFormat"] = NullFormatBool;
 			}
 			/* string - function */
 			if (NullFormatter != NullFormatter_DefaultValue)
@@ -524,7 +524,7 @@ namespace Highsoft.Web.Mvc.Charts
 			if (ShadowBool != ShadowBool_DefaultValue)
 			{
 				// Throws on the duplicate "shadow" key when the Shadow object was also added.
-				h.Add("shadow", ShadowBool);
+				h["shadow"] = ShadowBool;
 			}
 			/* string */
 			if (Shape != Shape_DefaultValue)

@@ -196,7 +196,7 @@ namespace Highsoft.Web.Mvc.Charts
             // uses the same "instrument" key, and Hashtable.Add throws on a duplicate key.
             if(this.InstrumentString != this.InstrumentString_DefaultValue)
             {
-                h.Add("instrument", this.InstrumentString);
+                h["instrument"] = this.InstrumentString;
             }
             if(this.Mapping.IsDirty(highcharts))
             {

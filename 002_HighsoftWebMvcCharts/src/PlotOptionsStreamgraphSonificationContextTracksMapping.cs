@@ -148,12 +148,12 @@ namespace Highsoft.Web.Mvc.Charts
 
             if (PitchString != PitchString_DefaultValue)
             {
-                h.Add("pitch", PitchString);
+                h["pitch"] = PitchString;
             }
 
             if (PitchNumber != PitchNumber_DefaultValue)
             {
-                h.Add("pitch", PitchNumber);
+                h["pitch"] = PitchNumber;
             }
 
             if (PlayDelay.IsDirty(highcharts))
@@ -169,7 +169,7 @@ namespace Highsoft.Web.Mvc.Charts
 
             if (TimeNumber != TimeNumber_DefaultValue)
             {
-                h.Add("time", TimeNumber);
+                h["time"] = TimeNumber;
             }
 
             if (Tremolo.IsDirty(highcharts))

@@ -112,13 +112,13 @@ namespace Highsoft.Web.Mvc.Charts
             {
                 if (this.PitchString != this.PitchString_DefaultValue)
                 {
-                    h.Add("pitch", this.PitchString);
+                    h["pitch"] = this.PitchString;
                 }
             }
 
             if(this.PitchNumber != this.PitchNumber_DefaultValue)
             {
-                h.Add("pitch", this.PitchNumber);
+                h["pitch"] = this.PitchNumber;
             }
 
             {
@@ -137,7 +137,7 @@ namespace Highsoft.Web.Mvc.Charts
 
             if(this.TimeNumber != this.TimeNumber_DefaultValue)
             {
-                h.Add("time", this.TimeNumber);
+                h["time"] = this.TimeNumber;
             }
 
             {

@@ -72,7 +72,7 @@ namespace Highsoft.Web.Mvc.Charts
       // key, so only one of the two may differ from its default.
       if (AnimationBool != AnimationBool_DefaultValue)
       {
-        h.Add("animation", AnimationBool);
+        h["animation"] = AnimationBool;
       }
       if (Enabled != Enabled_DefaultValue)
       {

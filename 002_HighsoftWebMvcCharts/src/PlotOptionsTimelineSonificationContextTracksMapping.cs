@@ -157,14 +157,14 @@ namespace Highsoft.Web.Mvc.Charts
             // add "pitch" and throw here.
             if (this.PitchString != this.PitchString_DefaultValue)
             {
-                this.h.Add("pitch", this.PitchString);
+                this.h["pitch"] = this.PitchString;
             }
 
             // A third form of "pitch"; any non-null number conflicts with the two above if either
             // was added.
             if (this.PitchNumber != this.PitchNumber_DefaultValue)
             {
-                this.h.Add("pitch", this.PitchNumber);
+                this.h["pitch"] = this.PitchNumber;
             }
 
             if (this.PlayDelay.IsDirty(highcharts))
@@ -180,7 +180,7 @@ namespace Highsoft.Web.Mvc.Charts
             // Setting both Time and TimeNumber adds "time" twice, which throws.
             if (this.TimeNumber != this.TimeNumber_DefaultValue)
             {
-                this.h.Add("time", this.TimeNumber);
+                this.h["time"] = this.TimeNumber;
             }
 
             if (this.Tremolo.IsDirty(highcharts))

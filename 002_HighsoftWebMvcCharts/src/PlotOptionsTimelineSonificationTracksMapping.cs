@@ -272,14 +272,14 @@ namespace Highsoft.Web.Mvc.Charts
 			// String != compares by value, so assigning a new "null" string does not count as a
 			// change.
 			if (PitchString != PitchString_DefaultValue) {
-			h.Add("pitch", PitchString);
+			h["pitch"] = PitchString;
 			}
 
 
 			// Nullable comparison: null against null is equal. Any number, including 0, differs
 			// from the null default and is emitted.
 			if (PitchNumber != PitchNumber_DefaultValue) {
-			h.Add("pitch", PitchNumber);
+			h["pitch"] = PitchNumber;
 			}
 
 
@@ -295,7 +295,7 @@ namespace Highsoft.Web.Mvc.Charts
 
 
 			if (TimeNumber != TimeNumber_DefaultValue) {
-			h.Add("time", TimeNumber);
+			h["time"] = TimeNumber;
 			}
 
 

@@ -131,7 +131,7 @@ namespace Highsoft.Web.Mvc.Charts
             
             if (this.InstrumentString != InstrumentString_DefaultValue)
             {
-                h.Add("instrument", this.InstrumentString);
+                h["instrument"] = this.InstrumentString;
             }
             
             if (this.Mapping.IsDirty(highcharts))

@@ -216,14 +216,14 @@ namespace Highsoft.Web.Mvc.Charts
             // some other string, or null.
             if (this.PitchString != PitchString_DefaultValue)
             {
-                h.Add("pitch", this.PitchString);
+                h["pitch"] = this.PitchString;
             }
             
             if (this.PitchNumber != PitchNumber_DefaultValue)
             {
                 // PitchNumber is a nullable double; any number, zero included, differs from the
                 // null default.
-                h.Add("pitch", this.PitchNumber);
+                h["pitch"] = this.PitchNumber;
             }
             
             if (this.PlayDelay.IsDirty(highcharts))
@@ -239,7 +239,7 @@ namespace Highsoft.Web.Mvc.Charts
             
             if (this.TimeNumber != TimeNumber_DefaultValue)
             {
-                h.Add("time", this.TimeNumber);
+                h["time"] = this.TimeNumber;
             }
             
             if (this.Tremolo.IsDirty(highcharts))

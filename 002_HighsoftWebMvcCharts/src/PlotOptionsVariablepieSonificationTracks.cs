@@ -83,7 +83,7 @@ namespace Highsoft.Web.Mvc.Charts
             }
             if (InstrumentString != InstrumentString_DefaultValue)
             {
-                this.h.Add("instrument", InstrumentString);
+                this.h["instrument"] = InstrumentString;
             }
             if (Mapping.IsDirty(highcharts))
             {

@@ -127,11 +127,11 @@ namespace Highsoft.Web.Mvc.Charts
             }
             if (PitchString != PitchString_DefaultValue)
             {
-                this.h.Add("pitch", PitchString);
+                this.h["pitch"] = PitchString;
             }
             if (PitchNumber != PitchNumber_DefaultValue)
             {
-                this.h.Add("pitch", PitchNumber);
+                this.h["pitch"] = PitchNumber;
             }
             if (PlayDelay.IsDirty(highcharts))
             {
@@ -145,7 +145,7 @@ namespace Highsoft.Web.Mvc.Charts
             }
             if (TimeNumber != TimeNumber_DefaultValue)
             {
-                this.h.Add("time", TimeNumber);
+                this.h["time"] = TimeNumber;
             }
             if (Tremolo.IsDirty(highcharts))
             {

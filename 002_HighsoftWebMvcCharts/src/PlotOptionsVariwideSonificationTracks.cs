@@ -108,7 +108,7 @@ namespace Highsoft.Web.Mvc.Charts
             }
             if (ActiveWhen.IsDirty(highcharts)) h.Add("activeWhen", ActiveWhen.ToHashtable(highcharts));
             if (Instrument != Instrument_DefaultValue) h.Add("instrument", Instrument);
-            if (InstrumentString != InstrumentString_DefaultValue) h.Add("instrument", InstrumentString);
+            if (InstrumentString != InstrumentString_DefaultValue) h["instrument"] = InstrumentString;
             if (Mapping.IsDirty(highcharts)) h.Add("mapping", Mapping.ToHashtable(highcharts));
             if (MidiName != MidiName_DefaultValue) h.Add("midiName", MidiName);
             if (PointGrouping.IsDirty(highcharts)) h.Add("pointGrouping", PointGrouping.ToHashtable(highcharts));

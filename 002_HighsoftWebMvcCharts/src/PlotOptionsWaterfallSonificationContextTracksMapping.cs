@@ -180,11 +180,11 @@ namespace Highsoft.Web.Mvc.Charts
             
             // The strings are compared by value, because == on string compares contents.
             if (this.PitchString != PitchString_DefaultValue) {
-                 this.h.Add("pitch", this.PitchString);
+                 this.h["pitch"] = this.PitchString;
             }
             
             if (this.PitchNumber != PitchNumber_DefaultValue) {
-                 this.h.Add("pitch", this.PitchNumber);
+                 this.h["pitch"] = this.PitchNumber;
             }
             
             if (PlayDelay.IsDirty(highcharts)) {
@@ -198,7 +198,7 @@ namespace Highsoft.Web.Mvc.Charts
             }
             
             if (this.TimeNumber != TimeNumber_DefaultValue) {
-                 this.h.Add("time", this.TimeNumber);
+                 this.h["time"] = this.TimeNumber;
             }
             
             if (Tremolo.IsDirty(highcharts)) {

@@ -213,7 +213,7 @@ internal override System.Collections.Hashtable ToHashtable(Highcharts highcharts
     if (this.Animation.IsDirty(highcharts))
         h.Add("animation", this.Animation.ToHashtable(highcharts));
     // AnimationBool defaults to null, so both true and false are sent.
-    if (this.AnimationBool != this.AnimationBool_DefaultValue) h.Add("animation", this.AnimationBool);
+    if (this.AnimationBool != this.AnimationBool_DefaultValue) h["animation"] = this.AnimationBool;
     if (this.BackgroundColor != this.BackgroundColor_DefaultValue) h.Add("backgroundColor", this.BackgroundColor);
     if (this.BorderColor != this.BorderColor_DefaultValue) h.Add("borderColor", this.BorderColor);
     if (this.BorderRadius != this.BorderRadius_DefaultValue) h.Add("borderRadius", this.BorderRadius);
@@ -240,7 +240,7 @@ internal override System.Collections.Hashtable ToHashtable(Highcharts highcharts
     if (this.NullFormat != this.NullFormat_DefaultValue) h.Add("nullFormat", this.NullFormat);
     // NullFormat and NullFormatBool share the "nullFormat" key, so only one of the two may be
     // changed from its default.
-    if (this.NullFormatBool != this.NullFormatBool_DefaultValue) h.Add("nullFormat", this.NullFormatBool);
+    if (this.NullFormatBool != this.NullFormatBool_DefaultValue) h["nullFormat"] = this.NullFormatBool;
     if (this.NullFormatter != this.NullFormatter_DefaultValue)
     {
         h.Add("nullFormatter", this.NullFormatter);
@@ -254,7 +254,7 @@ internal override System.Collections.Hashtable ToHashtable(Highcharts highcharts
         h.Add("shadow", this.Shadow.ToHashtable(highcharts));
     // Shadow and ShadowBool share the "shadow" key, so only one may be changed. ShadowBool
     // defaults to false, so true or null is sent.
-    if (this.ShadowBool != this.ShadowBool_DefaultValue) h.Add("shadow", this.ShadowBool);
+    if (this.ShadowBool != this.ShadowBool_DefaultValue) h["shadow"] = this.ShadowBool;
     if (this.Shape != this.Shape_DefaultValue) h.Add("shape", this.Shape);
     // Style and Style_DefaultValue are the same instance and compare by reference. Adding entries
     // to that table keeps them equal, so nothing is sent. Assigning a new Hashtable, even an empty

@@ -51,7 +51,7 @@ namespace Highsoft.Web.Mvc.Charts
             if (this.Animation.IsDirty(highcharts)) { h.Add("animation", this.Animation.ToHashtable(highcharts)); }
             // When Animation is dirty and AnimationBool is non-null, Add throws on the duplicate
             // "animation" key.
-            if (this.AnimationBool != this.AnimationBool_DefaultValue) {  h.Add("animation", this.AnimationBool); }
+            if (this.AnimationBool != this.AnimationBool_DefaultValue) {  h["animation"] = this.AnimationBool; }
             if (this.Enabled != this.Enabled_DefaultValue) { h.Add("enabled", this.Enabled);  }
             if (this.Opacity != this.Opacity_DefaultValue) { h.Add("opacity", this.Opacity);  }
               // Custom keys are added only where no typed key exists.

@@ -44,7 +44,7 @@ namespace Highsoft.Web.Mvc.Charts
             if (this.Animation.IsDirty(highcharts)) { h.Add("animation", this.Animation.ToHashtable(highcharts)); }
             // With a dirty Animation object and a non-true AnimationBool, Add throws on the
             // duplicate "animation" key.
-            if (this.AnimationBool != this.AnimationBool_DefaultValue) {  h.Add("animation", this.AnimationBool); }
+            if (this.AnimationBool != this.AnimationBool_DefaultValue) {  h["animation"] = this.AnimationBool; }
               if (CustomFields.Count > 0)
               {
                   foreach (object key in CustomFields.Keys)

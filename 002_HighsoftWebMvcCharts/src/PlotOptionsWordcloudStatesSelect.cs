@@ -62,7 +62,7 @@ namespace Highsoft.Web.Mvc.Charts
             
             if (this.Animation.IsDirty(highcharts)) { h.Add("animation", this.Animation.ToHashtable(highcharts)); }
             // If Animation is dirty as well, Add throws because "animation" is already present.
-            if (this.AnimationBool != this.AnimationBool_DefaultValue) {  h.Add("animation", this.AnimationBool); }
+            if (this.AnimationBool != this.AnimationBool_DefaultValue) {  h["animation"] = this.AnimationBool; }
             if (this.Enabled != this.Enabled_DefaultValue) { h.Add("enabled", this.Enabled);  }
             // IsDirty fills the halo's cache, and ToHashtable then returns that same table.
             if (this.Halo.IsDirty(highcharts)) { h.Add("halo", this.Halo.ToHashtable(highcharts)); }

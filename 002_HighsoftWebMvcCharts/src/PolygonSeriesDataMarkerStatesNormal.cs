@@ -46,7 +46,7 @@ namespace Highsoft.Web.Mvc.Charts
             }
             if (AnimationBool != AnimationBool_DefaultValue)
             {
-                h.Add("animation", AnimationBool);
+                h["animation"] = AnimationBool;
             }
             // Custom fields do not override an "animation" entry added above.
             if (CustomFields.Count > 0)

@@ -84,7 +84,7 @@ namespace Highsoft.Web.Mvc.Charts
             // "instrument" is already present. Set only one of the two.
             if (InstrumentString != InstrumentString_DefaultValue)
             {
-                h.Add("instrument", InstrumentString);
+                h["instrument"] = InstrumentString;
             }
 
             if (Mapping.IsDirty(highcharts))

@@ -129,14 +129,14 @@ namespace Highsoft.Web.Mvc.Charts
             // Hashtable.Add throw ArgumentException, so set only one pitch form.
             if (PitchString != PitchString_DefaultValue)
             {
-                h.Add("pitch", PitchString);
+                h["pitch"] = PitchString;
             }
 
             // PitchNumber also writes "pitch". Any non-null number, 0 included, is emitted and
             // collides with the other two pitch forms.
             if (PitchNumber != PitchNumber_DefaultValue)
             {
-                h.Add("pitch", PitchNumber);
+                h["pitch"] = PitchNumber;
             }
 
             if (PlayDelay.IsDirty(highcharts))
@@ -153,7 +153,7 @@ namespace Highsoft.Web.Mvc.Charts
             // the second Add.
             if (TimeNumber != TimeNumber_DefaultValue)
             {
-                h.Add("time", TimeNumber);
+                h["time"] = TimeNumber;
             }
 
             if (Tremolo.IsDirty(highcharts))

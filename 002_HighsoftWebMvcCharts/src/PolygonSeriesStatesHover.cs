@@ -118,7 +118,7 @@ namespace Highsoft.Web.Mvc.Charts
             // true.
             if (AnimationBool != AnimationBool_DefaultValue)
             {
-                h.Add("animation", AnimationBool);
+                h["animation"] = AnimationBool;
             }
 
             if (Enabled != Enabled_DefaultValue)

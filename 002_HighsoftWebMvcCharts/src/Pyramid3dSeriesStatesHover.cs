@@ -135,7 +135,7 @@ namespace Highsoft.Web.Mvc.Charts
             // as the object form.
             if (!(bnAnimation == bnAnimationDefault))
             {
-                this.h.Add("animation", this.AnimationBool);
+                this.h["animation"] = this.AnimationBool;
             }
 
             bool? bEnabled = this.Enabled;

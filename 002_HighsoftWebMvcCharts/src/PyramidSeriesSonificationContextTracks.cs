@@ -189,7 +189,7 @@ namespace Highsoft.Web.Mvc.Charts
             // throws ArgumentException, so set only one of them.
             if (this.InstrumentString != this.InstrumentString_DefaultValue)
             {
-                h.Add("instrument", this.InstrumentString);
+                h["instrument"] = this.InstrumentString;
             }
 
             if (this.Mapping.IsDirty(highcharts))

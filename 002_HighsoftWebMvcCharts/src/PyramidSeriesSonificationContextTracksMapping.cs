@@ -187,12 +187,12 @@ namespace Highsoft.Web.Mvc.Charts
         			// String and nullable comparisons here are by value. PitchString differs as
         			// soon as it is given any text other than the default text.
         			if(this.PitchString != this.PitchString_DefaultValue) {
-                this.h.Add("pitch", this.PitchString);
+                this.h["pitch"] = this.PitchString;
             }
             // A nullable double is emitted once it is given any value. Setting it back to null
             // matches the default and emits nothing.
             if(this.PitchNumber != this.PitchNumber_DefaultValue) {
-                this.h.Add("pitch", this.PitchNumber);
+                this.h["pitch"] = this.PitchNumber;
             }
             if(this.PlayDelay.IsDirty(highcharts)) {
                 this.h.Add("playDelay", this.PlayDelay.ToHashtable(highcharts));
@@ -201,7 +201,7 @@ namespace Highsoft.Web.Mvc.Charts
                 this.h.Add("time", this.Time);
             }
             if(this.TimeNumber != this.TimeNumber_DefaultValue) {
-                this.h.Add("time", this.TimeNumber);
+                this.h["time"] = this.TimeNumber;
             }
             if(this.Tremolo.IsDirty(highcharts)) {
                 this.h.Add("tremolo", this.Tremolo.ToHashtable(highcharts));

@@ -107,7 +107,7 @@ namespace Highsoft.Web.Mvc.Charts
             // "animation" key.
             if (this.AnimationBool != this.AnimationBool_DefaultValue)
             {
-                this.hashtable.Add("animation", this.AnimationBool);
+                this.hashtable["animation"] = this.AnimationBool;
             }
             if (this.Enabled != this.Enabled_DefaultValue)
             {

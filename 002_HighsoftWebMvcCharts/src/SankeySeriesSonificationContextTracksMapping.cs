@@ -150,13 +150,13 @@ namespace Highsoft.Web.Mvc.Charts
             // same key.
             if (this.PitchString != this.PitchString_DefaultValue)
             {
-                this.h.Add("pitch", this.PitchString);
+                this.h["pitch"] = this.PitchString;
             }
 
             // This numeric form is compared by value, so any number, including 0, counts as set.
             if (this.PitchNumber != this.PitchNumber_DefaultValue)
             {
-                this.h.Add("pitch", this.PitchNumber);
+                this.h["pitch"] = this.PitchNumber;
             }
 
             //Check if property is Dirty
@@ -173,7 +173,7 @@ namespace Highsoft.Web.Mvc.Charts
 
             if (this.TimeNumber != this.TimeNumber_DefaultValue)
             {
-                this.h.Add("time", this.TimeNumber);
+                this.h["time"] = this.TimeNumber;
             }
 
             //Check if property is Dirty

@@ -156,13 +156,13 @@ namespace Highsoft.Web.Mvc.Charts
             // Comparison is by string value, so only a string other than the default is exported.
             if (PitchString != PitchString_DefaultValue)
             {
-                h.Add("pitch", PitchString);
+                h["pitch"] = PitchString;
             }
 
             // A PitchNumber of null matches the default and adds nothing.
             if (PitchNumber != PitchNumber_DefaultValue)
             {
-                h.Add("pitch", PitchNumber);
+                h["pitch"] = PitchNumber;
             }
             if (PlayDelay.IsDirty(highcharts))
             {
@@ -176,7 +176,7 @@ namespace Highsoft.Web.Mvc.Charts
 
             if (TimeNumber != TimeNumber_DefaultValue)
             {
-                h.Add("time", TimeNumber);
+                h["time"] = TimeNumber;
             }
             if (Tremolo.IsDirty(highcharts))
             {

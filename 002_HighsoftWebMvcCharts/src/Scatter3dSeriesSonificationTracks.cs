@@ -123,7 +123,7 @@ namespace Highsoft.Web.Mvc.Charts
             // Must stay after the Instrument check. If both checks pass, this Add hits an existing
             // key and throws.
             if (this.InstrumentString != InstrumentString_DefaultValue)
-                h.Add("instrument", this.InstrumentString);
+                h["instrument"] = this.InstrumentString;
             if (this.Mapping.IsDirty(highcharts))
                 h.Add("mapping", this.Mapping.ToHashtable(highcharts));
             // Setting MidiName to null differs from the "" default and is sent as null.

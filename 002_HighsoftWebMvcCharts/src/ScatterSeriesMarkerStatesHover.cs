@@ -111,7 +111,7 @@ namespace Highsoft.Web.Mvc.Charts
 			// The nested object is emitted only when its own table has entries. IsDirty renders
 			// and caches that child's table, and the same table instance is then nested here.
 			if(this.Animation.IsDirty(highcharts)) h.Add("animation", this.Animation.ToHashtable(highcharts));
-			if(AnimationBool != AnimationBool_DefaultValue) h.Add("animation", AnimationBool);
+			if(AnimationBool != AnimationBool_DefaultValue) h["animation"] = AnimationBool;
 			if(Enabled != Enabled_DefaultValue) h.Add("enabled", Enabled);
 			// FillColor is typed as object, so this is a reference comparison. Any non-null value
 			// counts as changed.

@@ -55,7 +55,7 @@ namespace Highsoft.Web.Mvc.Charts
 			// The nested Animation object is included only if it reports changes of its own. Its
 			// table is cached inside that object.
 			if(this.Animation.IsDirty(highcharts)) h.Add("animation", this.Animation.ToHashtable(highcharts));
-			if(AnimationBool != AnimationBool_DefaultValue) h.Add("animation", AnimationBool);
+			if(AnimationBool != AnimationBool_DefaultValue) h["animation"] = AnimationBool;
 			// Typed keys win over custom keys with the same name.
 			if(CustomFields.Count > 0)
 			{

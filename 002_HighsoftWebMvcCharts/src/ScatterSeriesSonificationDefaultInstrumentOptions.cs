@@ -84,7 +84,7 @@ namespace Highsoft.Web.Mvc.Charts
             // real null therefore writes "instrument" with a null value.
             if (this.InstrumentString != this.InstrumentString_DefaultValue)
             {
-                this.h.Add("instrument", InstrumentString);
+                this.h["instrument"] = InstrumentString;
             }
 
             if (this.Mapping.IsDirty(highcharts))

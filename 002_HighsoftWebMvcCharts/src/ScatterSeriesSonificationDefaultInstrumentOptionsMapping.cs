@@ -134,13 +134,13 @@ namespace Highsoft.Web.Mvc.Charts
             // PitchString is compared by value against the text "null".
             if (this.PitchString != this.PitchString_DefaultValue)
             {
-                this.h.Add("pitch", PitchString);
+                this.h["pitch"] = PitchString;
             }
 
             // Any non-null PitchNumber, 0 included, is written under "pitch".
             if (this.PitchNumber != this.PitchNumber_DefaultValue)
             {
-                this.h.Add("pitch", PitchNumber);
+                this.h["pitch"] = PitchNumber;
             }
 
             if (this.PlayDelay.IsDirty(highcharts))
@@ -156,7 +156,7 @@ namespace Highsoft.Web.Mvc.Charts
 
             if (this.TimeNumber != this.TimeNumber_DefaultValue)
             {
-                this.h.Add("time", TimeNumber);
+                this.h["time"] = TimeNumber;
             }
 
             if (this.Tremolo.IsDirty(highcharts))

@@ -133,7 +133,7 @@ namespace Highsoft.Web.Mvc.Charts
 
             if (StackNumber != StackNumber_DefaultValue)
             {
-                h.Add("stack", StackNumber);
+                h["stack"] = StackNumber;
             }
             // This is added unconditionally, so the table is never empty after the first call. As
             // a result, the cache check at the top always hits afterwards and IsDirty always
@@ -151,7 +151,7 @@ namespace Highsoft.Web.Mvc.Charts
             
             if (XAxisNumber != XAxisNumber_DefaultValue)
             {
-                h.Add("xAxis", XAxisNumber);
+                h["xAxis"] = XAxisNumber;
             }
 
             // The same single-key rule applies to YAxis and YAxisNumber under "yAxis".
@@ -162,7 +162,7 @@ namespace Highsoft.Web.Mvc.Charts
             
             if (YAxisNumber != YAxisNumber_DefaultValue)
             {
-                h.Add("yAxis", YAxisNumber);
+                h["yAxis"] = YAxisNumber;
             }
 
             if (ZIndex != ZIndex_DefaultValue)

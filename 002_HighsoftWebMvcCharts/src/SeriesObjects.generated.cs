@@ -453,7 +453,7 @@ namespace Highsoft.Web.Mvc.Charts
 			}
 			if (this.AnimationBool != this.AnimationBool_DefaultValue)
 			{
-				this.h.Add("animation", this.AnimationBool);
+				this.h["animation"] = this.AnimationBool;
 			}
 			if (this.BackgroundColor != this.BackgroundColor_DefaultValue)
 			{
@@ -518,7 +518,7 @@ namespace Highsoft.Web.Mvc.Charts
 			}
 			if (this.NullFormatBool != this.NullFormatBool_DefaultValue)
 			{
-				this.h.Add("nullFormat", this.NullFormatBool);
+				this.h["nullFormat"] = this.NullFormatBool;
 			}
 			// NullFormatter is registered as a script function in the same way as Formatter.
 			if (this.NullFormatter != this.NullFormatter_DefaultValue)
@@ -550,7 +550,7 @@ namespace Highsoft.Web.Mvc.Charts
 			}
 			if (this.ShadowBool != this.ShadowBool_DefaultValue)
 			{
-				this.h.Add("shadow", this.ShadowBool);
+				this.h["shadow"] = this.ShadowBool;
 			}
 			if (this.Shape != this.Shape_DefaultValue)
 			{

@@ -73,7 +73,7 @@ namespace Highsoft.Web.Mvc.Charts
             // changed.
             if (this.Instrument != this.Instrument_DefaultValue) h.Add("instrument", this.Instrument);
             // String != compares by value, so only text other than "null" is emitted.
-            if (this.InstrumentString != this.InstrumentString_DefaultValue) h.Add("instrument", this.InstrumentString);
+            if (this.InstrumentString != this.InstrumentString_DefaultValue) h["instrument"] = this.InstrumentString;
             if (this.Mapping.IsDirty(highcharts)) h.Add("mapping", this.Mapping.ToHashtable(highcharts));
             if (this.MidiName != this.MidiName_DefaultValue) h.Add("midiName", this.MidiName);
             if (this.PointGrouping.IsDirty(highcharts)) h.Add("pointGrouping", this.PointGrouping.ToHashtable(highcharts));
@@ -309,12 +309,12 @@ namespace Highsoft.Web.Mvc.Charts
             if (this.NoteDuration.IsDirty(highcharts)) h.Add("noteDuration", this.NoteDuration.ToHashtable(highcharts));
             if (this.Pan.IsDirty(highcharts)) h.Add("pan", this.Pan.ToHashtable(highcharts));
             if (this.Pitch.IsDirty(highcharts)) h.Add("pitch", this.Pitch.ToHashtable(highcharts));
-            if (this.PitchString != this.PitchString_DefaultValue) h.Add("pitch", this.PitchString);
+            if (this.PitchString != this.PitchString_DefaultValue) h["pitch"] = this.PitchString;
             // Comparing against a null default means PitchNumber = 0 is still emitted.
-            if (this.PitchNumber != this.PitchNumber_DefaultValue) h.Add("pitch", this.PitchNumber);
+            if (this.PitchNumber != this.PitchNumber_DefaultValue) h["pitch"] = this.PitchNumber;
             if (this.PlayDelay.IsDirty(highcharts)) h.Add("playDelay", this.PlayDelay.ToHashtable(highcharts));
             if (this.Time != this.Time_DefaultValue) h.Add("time", this.Time);
-            if (this.TimeNumber != this.TimeNumber_DefaultValue) h.Add("time", this.TimeNumber);
+            if (this.TimeNumber != this.TimeNumber_DefaultValue) h["time"] = this.TimeNumber;
             if (this.Tremolo.IsDirty(highcharts)) h.Add("tremolo", this.Tremolo.ToHashtable(highcharts));
             if (this.Volume.IsDirty(highcharts)) h.Add("volume", this.Volume.ToHashtable(highcharts));
 

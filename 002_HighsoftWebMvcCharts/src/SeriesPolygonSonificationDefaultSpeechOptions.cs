@@ -60,11 +60,11 @@ namespace Highsoft.Web.Mvc.Charts
             // ArgumentException if the key is already present, so set at most one of the three to
             // a non-default value.
             if (this.PitchString != this.PitchString_DefaultValue) {
-                this.h.Add("pitch", this.PitchString);
+                this.h["pitch"] = this.PitchString;
             }
             
             if (this.PitchNumber != this.PitchNumber_DefaultValue) {
-                this.h.Add("pitch", this.PitchNumber);
+                this.h["pitch"] = this.PitchNumber;
             }
 
             if (this.PlayDelay.IsDirty(highcharts))
@@ -79,7 +79,7 @@ namespace Highsoft.Web.Mvc.Charts
             }
             
             if (this.TimeNumber != this.TimeNumber_DefaultValue) {
-                this.h.Add("time", this.TimeNumber);
+                this.h["time"] = this.TimeNumber;
             }
 
             if (this.Tremolo.IsDirty(highcharts))

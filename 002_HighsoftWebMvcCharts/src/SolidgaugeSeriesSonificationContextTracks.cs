@@ -145,7 +145,7 @@ namespace Highsoft.Web.Mvc.Charts
             // throws ArgumentException on a duplicate key. Set at most one of them to a
             // non-default value.
             if (InstrumentString != InstrumentString_DefaultValue) {
-                h.Add("instrument", InstrumentString);
+                h["instrument"] = InstrumentString;
             }
             if (Mapping.IsDirty(highcharts)) {
                 h.Add("mapping", Mapping.ToHashtable(highcharts));
@@ -482,11 +482,11 @@ namespace Highsoft.Web.Mvc.Charts
             }
             // Compared by value against the text "null".
             if (PitchString != PitchString_DefaultValue) {
-                h.Add("pitch", PitchString);
+                h["pitch"] = PitchString;
             }
             // Any number, including 0, counts as set.
             if (PitchNumber != PitchNumber_DefaultValue) {
-                h.Add("pitch", PitchNumber);
+                h["pitch"] = PitchNumber;
             }
             if (PlayDelay.IsDirty(highcharts)) {
                 h.Add("playDelay", PlayDelay.ToHashtable(highcharts));
@@ -498,7 +498,7 @@ namespace Highsoft.Web.Mvc.Charts
             }
             // Any number counts as set. For example, a TimeNumber of 0 is still sent as "time": 0.
             if (TimeNumber != TimeNumber_DefaultValue) {
-                h.Add("time", TimeNumber);
+                h["time"] = TimeNumber;
             }
             if (Tremolo.IsDirty(highcharts)) {
                 h.Add("tremolo", Tremolo.ToHashtable(highcharts));

@@ -175,7 +175,7 @@ namespace Highsoft.Web.Mvc.Charts
             // "pitch" if the object was also dirty.
             if (PitchString != PitchString_DefaultValue)
             {
-                h.Add("pitch", this.PitchString);
+                h["pitch"] = this.PitchString;
             }
             
             double? pitchNumberDefaultVal = this.PitchNumber_DefaultValue;
@@ -185,7 +185,7 @@ namespace Highsoft.Web.Mvc.Charts
                 (pitchNumberDefaultVal.GetValueOrDefault() == pitchNumberVal.GetValueOrDefault()) 
                 && (pitchNumberDefaultVal.HasValue == pitchNumberVal.HasValue))))
             {
-                h.Add("pitch", this.PitchNumber);
+                h["pitch"] = this.PitchNumber;
             }
             
             if (PlayDelay.IsDirty(highcharts))
@@ -206,7 +206,7 @@ namespace Highsoft.Web.Mvc.Charts
                 (timeNumberDefaultVal.GetValueOrDefault() == timeNumberVal.GetValueOrDefault()) 
                 && (timeNumberDefaultVal.HasValue == timeNumberVal.HasValue))))
             {
-                h.Add("time", this.TimeNumber);
+                h["time"] = this.TimeNumber;
             }
             
             if (Tremolo.IsDirty(highcharts))

@@ -126,7 +126,7 @@ namespace Highsoft.Web.Mvc.Charts {
 			// Instrument and InstrumentString both write the "instrument" key, so they are
 			// alternative ways to give the same option.
 			if(this.InstrumentString != this.InstrumentString_DefaultValue){
-				h.Add("instrument", this.InstrumentString);
+				h["instrument"] = this.InstrumentString;
 			}
 
 			if (this.Mapping.IsDirty(highcharts)) {

@@ -157,10 +157,10 @@ namespace Highsoft.Web.Mvc.Charts {
 				h.Add("pitch", this.Pitch.ToHashtable(highcharts));
 			}
 			if(this.PitchString != this.PitchString_DefaultValue){
-				h.Add("pitch", this.PitchString);
+				h["pitch"] = this.PitchString;
 			}
 			if(this.PitchNumber != this.PitchNumber_DefaultValue){
-				h.Add("pitch", this.PitchNumber);
+				h["pitch"] = this.PitchNumber;
 			}
 
 			if (this.PlayDelay.IsDirty(highcharts)) {
@@ -171,7 +171,7 @@ namespace Highsoft.Web.Mvc.Charts {
 				h.Add("time", this.Time);
 			}
 			if(this.TimeNumber != this.TimeNumber_DefaultValue){
-				h.Add("time", this.TimeNumber);
+				h["time"] = this.TimeNumber;
 			}
 
 			if (this.Tremolo.IsDirty(highcharts)) {

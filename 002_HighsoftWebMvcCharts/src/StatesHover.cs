@@ -67,7 +67,7 @@ namespace Highsoft.Web.Mvc.Charts
             // Nullable comparison: null equals null. Any true or false here differs from the null
             // default and is written.
             if (this.AnimationBool != this.AnimationBool_DefaultValue)
-                this.h.Add("animation", this.AnimationBool);
+                this.h["animation"] = this.AnimationBool;
 
             if (this.Enabled != this.Enabled_DefaultValue)
                 this.h.Add("enabled", this.Enabled);
@@ -192,7 +192,7 @@ namespace Highsoft.Web.Mvc.Charts
                 this.h.Add("animation", this.Animation.ToHashtable(highcharts));
 
             if (this.AnimationBool != this.AnimationBool_DefaultValue)
-                this.h.Add("animation", this.AnimationBool);
+                this.h["animation"] = this.AnimationBool;
 
             if (this.CustomFields.Count > 0)
                 foreach (object key in this.CustomFields.Keys)
@@ -275,7 +275,7 @@ namespace Highsoft.Web.Mvc.Charts
                 this.h.Add("animation", this.Animation.ToHashtable(highcharts));
 
             if (this.AnimationBool != this.AnimationBool_DefaultValue)
-                this.h.Add("animation", this.AnimationBool);
+                this.h["animation"] = this.AnimationBool;
 
             if (this.Enabled != this.Enabled_DefaultValue)
                 this.h.Add("enabled", this.Enabled);

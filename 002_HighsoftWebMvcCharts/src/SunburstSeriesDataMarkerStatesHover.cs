@@ -205,7 +205,7 @@ namespace Highsoft.Web.Mvc.Charts
             if ((this.Animation.IsDirty(highcharts))) {
                 h.Add("animation", this.Animation.ToHashtable(highcharts)); }
             if (this.AnimationBool != this.AnimationBool_DefaultValue) {
-                h.Add("animation", this.AnimationBool); }
+                h["animation"] = this.AnimationBool; }
             if (this.Enabled != this.Enabled_DefaultValue) {
                 h.Add("enabled", this.Enabled); }
             // FillColor is typed object, so != compares references. Any non-null value differs

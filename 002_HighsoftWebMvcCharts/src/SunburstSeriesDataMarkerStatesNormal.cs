@@ -83,7 +83,7 @@ namespace Highsoft.Web.Mvc.Charts
             if ((this.Animation.IsDirty(highcharts))) {
                 h.Add("animation", this.Animation.ToHashtable(highcharts)); }
             if (this.AnimationBool != this.AnimationBool_DefaultValue) {
-                h.Add("animation", this.AnimationBool); }
+                h["animation"] = this.AnimationBool; }
             
             // Custom fields never replace a built-in key. A custom "animation" entry is dropped
             // whenever either animation property is written.

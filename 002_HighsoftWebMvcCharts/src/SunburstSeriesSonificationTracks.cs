@@ -73,7 +73,7 @@ private SunburstSeriesSonificationTracksType Type_DefaultValue { get; set; }
 			// Instrument
 			if(InstrumentString != InstrumentString_DefaultValue)
 			{
-			   h.Add("instrument", InstrumentString);
+			   h["instrument"] = InstrumentString;
 			}
 			// Mapping
 			if(Mapping.IsDirty(highcharts))

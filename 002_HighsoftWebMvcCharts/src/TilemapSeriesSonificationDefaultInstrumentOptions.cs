@@ -64,7 +64,7 @@ namespace Highsoft.Web.Mvc.Charts
             if (Instrument != Instrument_DefaultValue) h.Add("instrument", Instrument);
             // This line runs after the Instrument check, so setting both properties throws here
             // rather than choosing one of them.
-            if (InstrumentString != InstrumentString_DefaultValue) h.Add("instrument", InstrumentString);
+            if (InstrumentString != InstrumentString_DefaultValue) h["instrument"] = InstrumentString;
             if (Mapping.IsDirty(highcharts)) h.Add("mapping", Mapping.ToHashtable(highcharts));
             if (MidiName != MidiName_DefaultValue) h.Add("midiName", MidiName);
             if (PointGrouping.IsDirty(highcharts)) h.Add("pointGrouping", PointGrouping.ToHashtable(highcharts));

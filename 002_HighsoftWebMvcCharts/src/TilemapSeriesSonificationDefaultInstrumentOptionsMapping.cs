@@ -83,13 +83,13 @@ namespace Highsoft.Web.Mvc.Charts
             // Pitch, PitchString and PitchNumber all write to the "pitch" key. If more than one of
             // them is active, Add throws an ArgumentException for the duplicate key.
             if (Pitch.IsDirty(highcharts)) h.Add("pitch", Pitch.ToHashtable(highcharts));
-            if (PitchString != PitchString_DefaultValue) h.Add("pitch", PitchString);
-            if (PitchNumber != PitchNumber_DefaultValue) h.Add("pitch", PitchNumber);
+            if (PitchString != PitchString_DefaultValue) h["pitch"] = PitchString;
+            if (PitchNumber != PitchNumber_DefaultValue) h["pitch"] = PitchNumber;
             if (PlayDelay.IsDirty(highcharts)) h.Add("playDelay", PlayDelay.ToHashtable(highcharts));
             // Time and TimeNumber both write to the "time" key. Setting both makes Add throw for
             // the duplicate key.
             if (Time != Time_DefaultValue) h.Add("time", Time);
-            if (TimeNumber != TimeNumber_DefaultValue) h.Add("time", TimeNumber);
+            if (TimeNumber != TimeNumber_DefaultValue) h["time"] = TimeNumber;
             if (Tremolo.IsDirty(highcharts)) h.Add("tremolo", Tremolo.ToHashtable(highcharts));
             if (Volume.IsDirty(highcharts)) h.Add("volume", Volume.ToHashtable(highcharts));
             // Custom fields fill only the keys that are still unused after the named properties

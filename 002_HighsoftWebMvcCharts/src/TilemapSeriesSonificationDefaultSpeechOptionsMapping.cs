@@ -206,14 +206,14 @@ namespace Highsoft.Web.Mvc.Charts
 
             if (PitchString != PitchString_DefaultValue)
             {
-                h.Add("pitch", PitchString);
+                h["pitch"] = PitchString;
             }
 
             // Nullable comparison. Any value set here, including 0, differs from the null default
             // and is written.
             if (PitchNumber != PitchNumber_DefaultValue)
             {
-                h.Add("pitch", PitchNumber);
+                h["pitch"] = PitchNumber;
             }
 
             if (PlayDelay.IsDirty(highcharts))
@@ -229,7 +229,7 @@ namespace Highsoft.Web.Mvc.Charts
             // Shares the key "time" with Time. Setting both throws on the second Add.
             if (TimeNumber != TimeNumber_DefaultValue)
             {
-                h.Add("time", TimeNumber);
+                h["time"] = TimeNumber;
             }
 
             if (Tremolo.IsDirty(highcharts))

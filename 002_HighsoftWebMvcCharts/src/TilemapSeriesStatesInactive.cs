@@ -64,7 +64,7 @@ namespace Highsoft.Web.Mvc.Charts
 			// Both animation forms use the "animation" key; if the object and the bool are both
 			// set, the second Add throws on the duplicate key.
 			if (this.AnimationBool != this.AnimationBool_DefaultValue) {
-				this.h.Add("animation", this.AnimationBool);
+				this.h["animation"] = this.AnimationBool;
 			}
 			if (this.Enabled != this.Enabled_DefaultValue) {
 				this.h.Add("enabled", this.Enabled);

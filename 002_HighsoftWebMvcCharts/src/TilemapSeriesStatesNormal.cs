@@ -44,7 +44,7 @@ namespace Highsoft.Web.Mvc.Charts
 				this.h.Add("animation", this.Animation.ToHashtable(highcharts));
 			}
 			if (this.AnimationBool != this.AnimationBool_DefaultValue) {
-				this.h.Add("animation", this.AnimationBool);
+				this.h["animation"] = this.AnimationBool;
 			}
 			// Existing keys win over custom fields with the same name.
 			if (this.CustomFields.Count > 0) {

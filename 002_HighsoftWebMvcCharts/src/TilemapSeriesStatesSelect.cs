@@ -74,7 +74,7 @@ namespace Highsoft.Web.Mvc.Charts
 			// Shares the "animation" key with the object form above, so both being set throws on
 			// the duplicate Add.
 			if (this.AnimationBool != this.AnimationBool_DefaultValue) {
-				this.h.Add("animation", this.AnimationBool);
+				this.h["animation"] = this.AnimationBool;
 			}
 			if (this.Enabled != this.Enabled_DefaultValue) {
 				this.h.Add("enabled", this.Enabled);

@@ -190,7 +190,7 @@ namespace Highsoft.Web.Mvc.Charts
             // ArgumentException.
             if (this.InstrumentString != InstrumentString_DefaultValue)
             {
-                h.Add("instrument", InstrumentString);
+                h["instrument"] = InstrumentString;
             }
 
             if (Mapping.IsDirty(highcharts))

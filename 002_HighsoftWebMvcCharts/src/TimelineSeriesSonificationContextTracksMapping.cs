@@ -207,14 +207,14 @@ namespace Highsoft.Web.Mvc.Charts
             // Throws if the Pitch object was already emitted under "pitch".
             if (this.PitchString != PitchString_DefaultValue)
             {
-                h.Add("pitch", PitchString);
+                h["pitch"] = PitchString;
             }
 
             // Throws if either of the previous pitch forms was emitted. Setting 0 counts as a
             // change because the default is null.
             if (this.PitchNumber != PitchNumber_DefaultValue)
             {
-                h.Add("pitch", PitchNumber);
+                h["pitch"] = PitchNumber;
             }
 
             if (PlayDelay.IsDirty(highcharts))
@@ -230,7 +230,7 @@ namespace Highsoft.Web.Mvc.Charts
             // Adds "time" a second time if Time was also changed, which throws.
             if (this.TimeNumber != TimeNumber_DefaultValue)
             {
-                h.Add("time", TimeNumber);
+                h["time"] = TimeNumber;
             }
 
             if (Tremolo.IsDirty(highcharts))

@@ -246,7 +246,7 @@ namespace Highsoft.Web.Mvc.Charts
             // their defaults, Hashtable.Add throws on this duplicate key. Set only one of them.
             if (this.InstrumentString != this.InstrumentString_DefaultValue)
             {            
-                this.h.Add("instrument", this.InstrumentString);
+                this.h["instrument"] = this.InstrumentString;
             }
 
             if (this.Mapping.IsDirty(highcharts))

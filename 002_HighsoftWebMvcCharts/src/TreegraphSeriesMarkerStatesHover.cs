@@ -104,7 +104,7 @@ namespace Highsoft.Web.Mvc.Charts
             if (Animation.IsDirty(highcharts))
                 h.Add("animation", Animation.ToHashtable(highcharts));
             if (AnimationBool != AnimationBool_DefaultValue)
-                h.Add("animation", this.AnimationBool);
+                h["animation"] = this.AnimationBool;
             if (this.Enabled != this.Enabled_DefaultValue)
                 h.Add("enabled", this.Enabled);
             if (FillColor != FillColor_DefaultValue)

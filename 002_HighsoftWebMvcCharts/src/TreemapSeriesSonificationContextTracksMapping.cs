@@ -226,11 +226,11 @@ namespace Highsoft.Web.Mvc.Charts {
             }
 
             if(this.PitchString != this.PitchString_DefaultValue) {
-                this.h.Add("pitch", this.PitchString);
+                this.h["pitch"] = this.PitchString;
             }
 
             if(this.PitchNumber != this.PitchNumber_DefaultValue) {
-                this.h.Add("pitch", this.PitchNumber);
+                this.h["pitch"] = this.PitchNumber;
             }
 
             if(this.PlayDelay.IsDirty(highcharts)) {
@@ -242,7 +242,7 @@ namespace Highsoft.Web.Mvc.Charts {
             }
 
             if(this.TimeNumber != this.TimeNumber_DefaultValue) {
-                this.h.Add("time", this.TimeNumber);
+                this.h["time"] = this.TimeNumber;
             }
 
             if(this.Tremolo.IsDirty(highcharts)) {

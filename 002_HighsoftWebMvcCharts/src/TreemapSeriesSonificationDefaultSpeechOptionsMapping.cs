@@ -77,12 +77,12 @@ namespace Highsoft.Web.Mvc.Charts
             // Pitch, PitchString and PitchNumber all add the "pitch" key. Hashtable.Add throws on
             // a duplicate key, so at most one of them may differ from its default.
             if (Pitch.IsDirty(highcharts)) { h.Add("pitch", Pitch.ToHashtable(highcharts)); }
-            if (PitchString != PitchString_DefaultValue) { h.Add("pitch", PitchString); }
-            if (PitchNumber != PitchNumber_DefaultValue) { h.Add("pitch", PitchNumber); }
+            if (PitchString != PitchString_DefaultValue) { h["pitch"] = PitchString; }
+            if (PitchNumber != PitchNumber_DefaultValue) { h["pitch"] = PitchNumber; }
             if (PlayDelay.IsDirty(highcharts)) { h.Add("playDelay", PlayDelay.ToHashtable(highcharts)); }
             if (Time != Time_DefaultValue) { h.Add("time", Time); }
             // Time and TimeNumber share the "time" key, so setting both makes Add throw.
-            if (TimeNumber != TimeNumber_DefaultValue) { h.Add("time", TimeNumber); }
+            if (TimeNumber != TimeNumber_DefaultValue) { h["time"] = TimeNumber; }
             if (Tremolo.IsDirty(highcharts)) { h.Add("tremolo", Tremolo.ToHashtable(highcharts)); }
             if (Volume.IsDirty(highcharts)) { h.Add("volume", Volume.ToHashtable(highcharts)); }
             // Custom fields are skipped for any key already present, including "pitch" and "time".

@@ -182,7 +182,7 @@ namespace Highsoft.Web.Mvc.Charts
 			// Both animation forms use the "animation" key; if Animation is dirty and
 			// AnimationBool is also set, this Add throws ArgumentException for the duplicate key.
 			if(!this.AnimationBool.Equals(this.AnimationBool_DefaultValue))
-				this.h.Add("animation", this.AnimationBool);
+				this.h["animation"] = this.AnimationBool;
 
 			if(!this.Enabled.Equals(this.Enabled_DefaultValue))
 				this.h.Add("enabled", this.Enabled);
@@ -581,7 +581,7 @@ namespace Highsoft.Web.Mvc.Charts
 			// Writes to the same "animation" key; when Animation is also dirty, Add throws
 			// ArgumentException.
 			if(!this.AnimationBool.Equals(this.AnimationBool_DefaultValue))
-				this.h.Add("animation", this.AnimationBool);
+				this.h["animation"] = this.AnimationBool;
 
 			if(!this.Enabled.Equals(this.Enabled_DefaultValue))
 				this.h.Add("enabled", this.Enabled);
@@ -737,7 +737,7 @@ namespace Highsoft.Web.Mvc.Charts
 			// Nullable comparison: null differs from true, so clearing AnimationBool writes
 			// "animation": null.
 			if(!this.AnimationBool.Equals(this.AnimationBool_DefaultValue))
-				this.h.Add("animation", this.AnimationBool);
+				this.h["animation"] = this.AnimationBool;
 
 			if (CustomFields.Count > 0) {
 				foreach (string key in CustomFields.Keys) {

@@ -497,7 +497,7 @@ namespace Highsoft.Web.Mvc.Charts
                 h.Add("animation", this.Animation.ToHashtable(highcharts));
             }
             if (AnimationBool != AnimationBool_DefaultValue) {
-                h.Add("animation", AnimationBool);
+                h["animation"] = AnimationBool;
             }
             if (AnimationLimit != AnimationLimit_DefaultValue) {
                 h.Add("animationLimit", AnimationLimit);
@@ -511,10 +511,10 @@ namespace Highsoft.Web.Mvc.Charts
                 h.Add("borderRadius", BorderRadius);
             }
             if (BorderRadiusString != BorderRadiusString_DefaultValue) {
-                h.Add("borderRadius", BorderRadiusString);
+                h["borderRadius"] = BorderRadiusString;
             }
             if (BorderRadiusNumber != BorderRadiusNumber_DefaultValue) {
-                h.Add("borderRadius", BorderRadiusNumber);
+                h["borderRadius"] = BorderRadiusNumber;
             }
             if (BorderWidth != BorderWidth_DefaultValue) {
                 h.Add("borderWidth", BorderWidth);
@@ -537,10 +537,10 @@ namespace Highsoft.Web.Mvc.Charts
                 h.Add("colorAxis", this.ColorAxis);
             }
             if (ColorAxisNumber != ColorAxisNumber_DefaultValue) {
-                h.Add("colorAxis", ColorAxisNumber);
+                h["colorAxis"] = ColorAxisNumber;
             }
             if (ColorAxisBool != ColorAxisBool_DefaultValue) {
-                h.Add("colorAxis", ColorAxisBool);
+                h["colorAxis"] = ColorAxisBool;
             }
             if (ColorByPoint != ColorByPoint_DefaultValue) {
                 h.Add("colorByPoint", ColorByPoint);
@@ -682,7 +682,7 @@ namespace Highsoft.Web.Mvc.Charts
                 if (this.PointPlacement.Value != null) {
                     h.Add("pointPlacement", this.PointPlacement.Value);
                 } else {
-                    h.Add("pointPlacement", this.PointPlacement.ToJSON(highcharts));
+                    h["pointPlacement"] = this.PointPlacement.ToJSON(highcharts);
                 }
             }
             if (PointRange != PointRange_DefaultValue) {
@@ -705,7 +705,7 @@ namespace Highsoft.Web.Mvc.Charts
                 h.Add("shadow", this.Shadow.ToHashtable(highcharts));
             }
             if (ShadowBool != ShadowBool_DefaultValue) {
-                h.Add("shadow", ShadowBool);
+                h["shadow"] = ShadowBool;
             }
             if (ShowCheckbox != ShowCheckbox_DefaultValue) {
                 h.Add("showCheckbox", ShowCheckbox);
@@ -727,7 +727,7 @@ namespace Highsoft.Web.Mvc.Charts
                 h.Add("stack", Stack);
             }
             if (StackNumber != StackNumber_DefaultValue) {
-                h.Add("stack", StackNumber);
+                h["stack"] = StackNumber;
             }
             if (Stacking != Stacking_DefaultValue) {
                 h.Add("stacking", highcharts.FirstCharacterToLower(Stacking.ToString()));
@@ -759,13 +759,13 @@ namespace Highsoft.Web.Mvc.Charts
                 h.Add("xAxis", this.XAxis);
             }
             if (XAxisNumber != XAxisNumber_DefaultValue) {
-                h.Add("xAxis", XAxisNumber);
+                h["xAxis"] = XAxisNumber;
             }
             if (this.YAxis != YAxis_DefaultValue) {
                 h.Add("yAxis", this.YAxis);
             }
             if (YAxisNumber != YAxisNumber_DefaultValue) {
-                h.Add("yAxis", YAxisNumber);
+                h["yAxis"] = YAxisNumber;
             }
             if (ZIndex != ZIndex_DefaultValue) {
                 h.Add("zIndex", ZIndex);

@@ -93,7 +93,7 @@ namespace Highsoft.Web.Mvc.Charts
             // "piano".
             if (this.InstrumentString != this.InstrumentString_DefaultValue)
             {
-                h.Add("instrument", InstrumentString);
+                h["instrument"] = InstrumentString;
             }
 
             if (this.Mapping.IsDirty(highcharts))

@@ -123,12 +123,12 @@ namespace Highsoft.Web.Mvc.Charts
             // Compared against the literal "null", not against a null reference.
             if (this.PitchString != this.PitchString_DefaultValue)
             {
-                h.Add("pitch", PitchString);
+                h["pitch"] = PitchString;
             }
             // Nullable comparison: a value such as 60 against null differs and is added.
             if (this.PitchNumber != this.PitchNumber_DefaultValue)
             {
-                h.Add("pitch", PitchNumber);
+                h["pitch"] = PitchNumber;
             }
 
             if (this.PlayDelay.IsDirty(highcharts))
@@ -143,7 +143,7 @@ namespace Highsoft.Web.Mvc.Charts
             }
             if (this.TimeNumber != this.TimeNumber_DefaultValue)
             {
-                h.Add("time", TimeNumber);
+                h["time"] = TimeNumber;
             }
 
             if (this.Tremolo.IsDirty(highcharts))

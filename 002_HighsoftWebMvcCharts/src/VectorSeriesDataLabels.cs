@@ -48,8 +48,8 @@ namespace Highsoft.Web.Mvc.Charts
             this.Shadow = this.Shadow_DefaultValue = new Shadow();
             this.ShadowBool = this.ShadowBool_DefaultValue = false;
             this.Shape = this.Shape_DefaultValue = "square";
-            // Style is compared by reference, so adding entries to this same Hashtable does not
-            // count as a change; only assigning a different Hashtable emits "style".
+            // Adding entries to this same Hashtable, or assigning a different Hashtable, emits
+            // "style".
             this.Style = this.Style_DefaultValue = new Hashtable();
             this.TextPath = this.TextPath_DefaultValue = new VectorSeriesDataLabelsTextPath();
             this.UseHTML = this.UseHTML_DefaultValue = false;
@@ -176,13 +176,13 @@ namespace Highsoft.Web.Mvc.Charts
             if (AllowOverlap != AllowOverlap_DefaultValue) {
                 h.Add ("allowOverlap", AllowOverlap);
             }
-            // Animation and AnimationBool both write the "animation" key. If both are set, the
-            // second Hashtable.Add throws on the duplicate key.
+            // Animation and AnimationBool both write the "animation" key. If both are set,
+            // AnimationBool replaces Animation.
             if ( this.Animation.IsDirty (highcharts) ) {
                 h.Add ("animation", this.Animation.ToHashtable (highcharts));
             }
             if (AnimationBool != AnimationBool_DefaultValue) {
-                h.Add ("animation", AnimationBool);
+                h ["animation"] = AnimationBool;
             }
             // Strings use != and so compare by value. Setting a string back to its default value,
             // such as "" here, emits nothing.
@@ -231,13 +231,13 @@ namespace Highsoft.Web.Mvc.Charts
             if (Inside != Inside_DefaultValue) {
                 h.Add ("inside", Inside);
             }
-            // NullFormat and NullFormatBool share the key "nullFormat", so setting both throws on
-            // the second Add.
+            // NullFormat and NullFormatBool share the key "nullFormat"; NullFormatBool replaces
+            // NullFormat.
             if (NullFormat != NullFormat_DefaultValue) {
                 h.Add ("nullFormat", NullFormat);
             }
             if (NullFormatBool != NullFormatBool_DefaultValue) {
-                h.Add ("nullFormat", NullFormatBool);
+                h ["nullFormat"] = NullFormatBool;
             }
             if (NullFormatter != NullFormatter_DefaultValue) {
                 h.Add ("nullFormatter", NullFormatter);
@@ -255,13 +255,12 @@ namespace Highsoft.Web.Mvc.Charts
             if (Rotation != Rotation_DefaultValue) {
                 h.Add ("rotation", Rotation);
             }
-            // Shadow and ShadowBool share the key "shadow", so setting both throws on the second
-            // Add.
+            // Shadow and ShadowBool share the key "shadow"; ShadowBool replaces Shadow.
             if ( this.Shadow.IsDirty (highcharts) ) {
                 h.Add ("shadow", this.Shadow.ToHashtable (highcharts));
             }
             if (ShadowBool != ShadowBool_DefaultValue) {
-                h.Add ("shadow", ShadowBool);
+                h ["shadow"] = ShadowBool;
             }
             if (Shape != Shape_DefaultValue) {
                 h.Add ("shape", Shape);

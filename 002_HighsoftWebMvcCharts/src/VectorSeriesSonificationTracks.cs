@@ -87,7 +87,7 @@ namespace Highsoft.Web.Mvc.Charts
             // Both Instrument and InstrumentString use the key "instrument"; setting both makes
             // Hashtable.Add throw for the duplicate key.
             if (InstrumentString != InstrumentString_DefaultValue) {
-                h.Add("instrument", InstrumentString);
+                h["instrument"] = InstrumentString;
             }
 
             if (Mapping.IsDirty(highcharts)) {

@@ -310,14 +310,14 @@ namespace Highsoft.Web.Mvc.Charts
             // empty string.
             if (PitchString != PitchString_DefaultValue)
             {
-                h.Add("pitch", PitchString);
+                h["pitch"] = PitchString;
             }
             
             // Nullable comparison: assigning any number emits it. Assigning null again matches the
             // default and emits nothing.
             if (PitchNumber != PitchNumber_DefaultValue)
             {
-                h.Add("pitch", PitchNumber);
+                h["pitch"] = PitchNumber;
             }
             
             if (PlayDelay.IsDirty(highcharts))
@@ -333,7 +333,7 @@ namespace Highsoft.Web.Mvc.Charts
             
             if (TimeNumber != TimeNumber_DefaultValue)
             {
-                h.Add("time", TimeNumber);
+                h["time"] = TimeNumber;
             }
             
             if (Tremolo.IsDirty(highcharts))

@@ -122,14 +122,14 @@ namespace Highsoft.Web.Mvc.Charts
             // key, so only one pitch form may differ from its default.
             if (PitchString != PitchString_DefaultValue)
             {
-                h.Add("pitch", PitchString);
+                h["pitch"] = PitchString;
             }
 
             // Setting both PitchString and PitchNumber, or either one with a changed Pitch object,
             // makes this Add throw.
             if (PitchNumber != PitchNumber_DefaultValue)
             {
-                h.Add("pitch", PitchNumber);
+                h["pitch"] = PitchNumber;
             }
 
             if (PlayDelay.IsDirty(highcharts))
@@ -145,7 +145,7 @@ namespace Highsoft.Web.Mvc.Charts
             // Time and TimeNumber share the "time" key, so changing both throws here.
             if (TimeNumber != TimeNumber_DefaultValue)
             {
-                h.Add("time", TimeNumber);
+                h["time"] = TimeNumber;
             }
 
             if (Tremolo.IsDirty(highcharts))

@@ -179,7 +179,7 @@ namespace Highsoft.Web.Mvc.Charts
             // may differ from its default.
             if (InstrumentString != InstrumentString_DefaultValue)
             {
-                h.Add("instrument", InstrumentString);
+                h["instrument"] = InstrumentString;
             }
 
             if ((Mapping.IsDirty(highcharts)))

@@ -207,13 +207,13 @@ namespace Highsoft.Web.Mvc.Charts
             // emitted as a JSON null under "pitch".
             if (PitchString != PitchString_DefaultValue)
             {
-                h.Add("pitch", PitchString);
+                h["pitch"] = PitchString;
             }
 
             // Any number, 0 included, differs from the null default and is emitted.
             if (PitchNumber != PitchNumber_DefaultValue)
             {
-                h.Add("pitch", PitchNumber);
+                h["pitch"] = PitchNumber;
             }
 
             if ((PlayDelay.IsDirty(highcharts)))
@@ -230,7 +230,7 @@ namespace Highsoft.Web.Mvc.Charts
 
             if (TimeNumber != TimeNumber_DefaultValue)
             {
-                h.Add("time", TimeNumber);
+                h["time"] = TimeNumber;
             }
 
             if ((Tremolo.IsDirty(highcharts)))

@@ -106,7 +106,7 @@ namespace Highsoft.Web.Mvc.Charts
             if (Instrument != Instrument_DefaultValue) { h.Add("instrument", Instrument); }
             // Hashtable.Add throws on a duplicate key, so setting both Instrument and
             // InstrumentString fails here.
-            if (InstrumentString != InstrumentString_DefaultValue) { h.Add("instrument", InstrumentString); }
+            if (InstrumentString != InstrumentString_DefaultValue) { h["instrument"] = InstrumentString; }
             if (Mapping.IsDirty(highcharts)) { h.Add("mapping", Mapping.ToHashtable(highcharts)); }
             if (MidiName != MidiName_DefaultValue) { h.Add("midiName", MidiName); }
             // IsDirty caches the child's table, so the child table used here is the one IsDirty

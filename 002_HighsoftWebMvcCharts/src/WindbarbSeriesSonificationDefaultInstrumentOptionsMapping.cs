@@ -130,13 +130,13 @@ namespace Highsoft.Web.Mvc.Charts
             // Only the first of the three "pitch" writers that is set may add; a second one throws
             // on the duplicate key.
             if (Pitch.IsDirty(highcharts)) { h.Add("pitch", Pitch.ToHashtable(highcharts)); }
-            if (PitchString != PitchString_DefaultValue) { h.Add("pitch", PitchString); }
+            if (PitchString != PitchString_DefaultValue) { h["pitch"] = PitchString; }
             // Any number, 0 included, differs from the null default.
-            if (PitchNumber != PitchNumber_DefaultValue) { h.Add("pitch", PitchNumber); }
+            if (PitchNumber != PitchNumber_DefaultValue) { h["pitch"] = PitchNumber; }
             if (PlayDelay.IsDirty(highcharts)) { h.Add("playDelay", PlayDelay.ToHashtable(highcharts)); }
             // Hashtable.Add throws if both Time and TimeNumber are set.
             if (Time != Time_DefaultValue) { h.Add("time", Time); }
-            if (TimeNumber != TimeNumber_DefaultValue) { h.Add("time", TimeNumber); }
+            if (TimeNumber != TimeNumber_DefaultValue) { h["time"] = TimeNumber; }
             if (Tremolo.IsDirty(highcharts)) { h.Add("tremolo", Tremolo.ToHashtable(highcharts)); }
             if (Volume.IsDirty(highcharts)) { h.Add("volume", Volume.ToHashtable(highcharts)); }
             if (this.CustomFields.Count > 0)

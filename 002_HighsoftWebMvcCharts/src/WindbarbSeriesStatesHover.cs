@@ -63,7 +63,7 @@ namespace Highsoft.Web.Mvc.Charts
     
             if (AnimationBool != AnimationBool_DefaultValue)
             {
-                h.Add("animation", AnimationBool);
+                h["animation"] = AnimationBool;
             }
     
             // Enabled is nullable, so setting it to null differs from the true default and is sent

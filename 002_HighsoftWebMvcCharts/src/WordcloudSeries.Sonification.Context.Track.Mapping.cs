@@ -158,14 +158,14 @@ namespace Highsoft.Web.Mvc.Charts
             // Written only when the text differs from "null".
             if (this.PitchString != this.PitchString_DefaultValue) 
             {
-                this.h.Add("pitch", this.PitchString);
+                this.h["pitch"] = this.PitchString;
             }
             
             // Written only when a number is set. Two nulls compare equal, so the default is
             // skipped.
             if (this.PitchNumber != this.PitchNumber_DefaultValue) 
             {
-                this.h.Add("pitch", this.PitchNumber);
+                this.h["pitch"] = this.PitchNumber;
             }
             
             if (this.PlayDelay.IsDirty(highcharts)) 
@@ -180,7 +180,7 @@ namespace Highsoft.Web.Mvc.Charts
             
             if (this.TimeNumber != this.TimeNumber_DefaultValue) 
             {
-                this.h.Add("time", this.TimeNumber);
+                this.h["time"] = this.TimeNumber;
             }
             
             if (this.Tremolo.IsDirty(highcharts)) 

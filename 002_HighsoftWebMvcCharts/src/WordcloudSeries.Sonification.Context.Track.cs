@@ -157,7 +157,7 @@ namespace Highsoft.Web.Mvc.Charts
             // String != compares by value, so only text other than "null" is written.
             if (this.InstrumentString != this.InstrumentString_DefaultValue) 
             {
-                this.h.Add("instrument", this.InstrumentString);
+                this.h["instrument"] = this.InstrumentString;
             }
             
             if (this.Mapping.IsDirty(highcharts)) 

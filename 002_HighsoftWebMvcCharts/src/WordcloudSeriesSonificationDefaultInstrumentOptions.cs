@@ -117,7 +117,7 @@ namespace Highsoft.Web.Mvc.Charts
             // Default is the text "null", not a null reference. Assigning null here differs from
             // it and emits a null value.
             if (InstrumentString != InstrumentString_DefaultValue)
-                this.h.Add("instrument", InstrumentString);
+                this.h["instrument"] = InstrumentString;
             // Nested options go in only when their own table is non-empty.
             if (Mapping.IsDirty(highcharts))
                 this.h.Add("mapping", Mapping.ToHashtable(highcharts));

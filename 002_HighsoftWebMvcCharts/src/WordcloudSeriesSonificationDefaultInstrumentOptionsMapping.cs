@@ -131,10 +131,10 @@ namespace Highsoft.Web.Mvc.Charts
             // Default is the text "null"; only a different string, or a null reference, is
             // emitted.
             if (PitchString != PitchString_DefaultValue)
-                this.h.Add("pitch", PitchString);
+                this.h["pitch"] = PitchString;
             // A nullable double compares by value: 0 is not null and is emitted.
             if (PitchNumber != PitchNumber_DefaultValue)
-                this.h.Add("pitch", PitchNumber);
+                this.h["pitch"] = PitchNumber;
             if (PlayDelay.IsDirty(highcharts))
                 this.h.Add("playDelay", PlayDelay.ToHashtable(highcharts));
             // Default is the text 'x' with the quotes included; Time and TimeNumber both write
@@ -142,7 +142,7 @@ namespace Highsoft.Web.Mvc.Charts
             if (Time != Time_DefaultValue)
                 this.h.Add("time", Time);
             if (TimeNumber != TimeNumber_DefaultValue)
-                this.h.Add("time", TimeNumber);
+                this.h["time"] = TimeNumber;
             if (Tremolo.IsDirty(highcharts))
                 this.h.Add("tremolo", Tremolo.ToHashtable(highcharts));
             if (Volume.IsDirty(highcharts))

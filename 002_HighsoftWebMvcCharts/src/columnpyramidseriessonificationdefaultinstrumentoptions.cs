@@ -193,7 +193,7 @@ namespace Highsoft.Web.Mvc.Charts
             // Hashtable.Add throw on the duplicate key, so set only one of them.
             if (this.InstrumentString != this.InstrumentString_DefaultValue)
             {
-                this.h.Add("instrument", this.InstrumentString);
+                this.h["instrument"] = this.InstrumentString;
             }
 
             if (this.Mapping.IsDirty(highcharts))

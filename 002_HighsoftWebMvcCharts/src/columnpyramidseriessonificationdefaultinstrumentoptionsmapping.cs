@@ -313,14 +313,14 @@ namespace Highsoft.Web.Mvc.Charts
             // "y".
             if (this.PitchString != this.PitchString_DefaultValue)
             {
-                this.h.Add("pitch", this.PitchString);
+                this.h["pitch"] = this.PitchString;
             }
 
             // A PitchNumber of null is omitted. A value such as 440 is emitted as a number under
             // "pitch".
             if (this.PitchNumber != this.PitchNumber_DefaultValue)
             {
-                this.h.Add("pitch", this.PitchNumber);
+                this.h["pitch"] = this.PitchNumber;
             }
 
             if (this.PlayDelay.IsDirty(highcharts))
@@ -338,7 +338,7 @@ namespace Highsoft.Web.Mvc.Charts
             // TimeNumber is emitted only when non-null. A value of 0 is sent.
             if (this.TimeNumber != this.TimeNumber_DefaultValue)
             {
-                this.h.Add("time", this.TimeNumber);
+                this.h["time"] = this.TimeNumber;
             }
 
             if (this.Tremolo.IsDirty(highcharts))
