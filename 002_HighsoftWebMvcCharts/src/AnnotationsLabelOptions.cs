@@ -351,7 +351,7 @@ namespace Highsoft.Web.Mvc.Charts
                 h.Add("shape", Shape);
             }
             // Reference comparison, as set up in the constructor.
-            if (Style != Style_DefaultValue)
+            if (Style != Style_DefaultValue || Style.Count > 0)
             {
                 h.Add("style", Style);
             }

@@ -370,7 +370,7 @@ namespace Highsoft.Web.Mvc.Charts
             {
                 h.Add("shape", Shape);
             }
-            if (Style != Style_DefaultValue)
+            if (Style != Style_DefaultValue || Style.Count > 0)
             {
                 h.Add("style", Style);
             }

@@ -206,7 +206,7 @@ namespace Highsoft.Web.Mvc.Charts
             }
             // As with BoxesToAvoid, entries added to the constructor's Hashtable are not written;
             // only a different Hashtable instance is.
-            if (this.Style != this.Style_DefaultValue)
+            if (this.Style != this.Style_DefaultValue || this.Style.Count > 0)
             {
                 h.Add("style", this.Style);
             }

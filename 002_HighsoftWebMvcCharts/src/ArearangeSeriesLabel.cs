@@ -129,7 +129,7 @@ namespace Highsoft.Web.Mvc.Charts
             }
 
             // Style is a raw Hashtable and is added as the same instance rather than a copy.
-            if (Style != Style_DefaultValue)
+            if (Style != Style_DefaultValue || Style.Count > 0)
             {
                 h.Add("style", this.Style);
             }

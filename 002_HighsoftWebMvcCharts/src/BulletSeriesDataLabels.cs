@@ -368,7 +368,7 @@ namespace Highsoft.Web.Mvc.Charts
 			}
 
 			// Reference inequality against the default Hashtable decides whether Style is written.
-			if (this.Style != this.Style_DefaultValue) {
+			if (this.Style != this.Style_DefaultValue || this.Style.Count > 0) {
 				this.h.Add("style", this.Style);
 			}
 

@@ -129,7 +129,7 @@ namespace Highsoft.Web.Mvc.Charts
             {
                 h.Add("onArea", this.OnArea);
             }
-            if (this.Style != this.Style_DefaultValue)
+            if (this.Style != this.Style_DefaultValue || this.Style.Count > 0)
             {
                 h.Add("style", this.Style);
             }

@@ -300,7 +300,7 @@ namespace Highsoft.Web.Mvc.Charts
             // Hashtable != compares references. The default instance is never written, even after
             // entries are added to it, while any other assigned Hashtable is written, even an
             // empty one.
-            if (this.Style  != this.Style_DefaultValue)
+            if (this.Style  != this.Style_DefaultValue || this.Style.Count > 0)
             {
                 this.h.Add("style", this.Style);
             }

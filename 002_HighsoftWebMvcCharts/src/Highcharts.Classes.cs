@@ -862,7 +862,7 @@ namespace Highsoft.Web.Mvc.Charts
             }
             
             // This is a reference comparison, so see the rule on the Style default.
-            if (this.Style != this.Style_DefaultValue)
+            if (this.Style != this.Style_DefaultValue || this.Style.Count > 0)
             {
                 this.h.Add("style", this.Style);
             }

@@ -65,7 +65,7 @@ namespace Highsoft.Web.Mvc.Charts
             
             // As with BoxesToAvoid, only assigning a different Hashtable instance emits "style".
             // Filling the default table in place does not.
-            if (this.Style != Style_DefaultValue) {
+            if (this.Style != Style_DefaultValue || this.Style.Count > 0) {
                 h.Add("style", this.Style);
             }
             

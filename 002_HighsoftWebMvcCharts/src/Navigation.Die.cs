@@ -55,7 +55,7 @@ namespace Highsoft.Web.Mvc.Charts
             // Compared by reference, not by content. Entries added to the default Style table
             // leave this false and are not emitted, while assigning any other Hashtable, even an
             // empty one, emits "style".
-            if (this.Style != this.Style_DefaultValue)
+            if (this.Style != this.Style_DefaultValue || this.Style.Count > 0)
             {
                 h.Add("style", this.Style);
             }
@@ -468,7 +468,7 @@ namespace Highsoft.Web.Mvc.Charts
 
             // Same reference rule as the button theme: only a newly assigned Hashtable is emitted,
             // and edits to the default instance are not.
-            if (this.Style != this.Style_DefaultValue)
+            if (this.Style != this.Style_DefaultValue || this.Style.Count > 0)
             {
                 h.Add("style", this.Style);
             }

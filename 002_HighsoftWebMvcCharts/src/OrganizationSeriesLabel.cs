@@ -151,7 +151,7 @@ namespace Highsoft.Web.Mvc.Charts
             if (this.OnArea != this.OnArea_DefaultValue) { h.Add("onArea", this.OnArea); }
             // The table is compared by reference, like BoxesToAvoid, so a newly assigned empty
             // table is still emitted.
-            if (this.Style != this.Style_DefaultValue) { h.Add("style", this.Style); }
+            if (this.Style != this.Style_DefaultValue || this.Style.Count > 0) { h.Add("style", this.Style); }
             if (this.UseHTML != this.UseHTML_DefaultValue) { h.Add("useHTML", this.UseHTML); }
             // Runs after the named options, so a custom key equal to an emitted option is skipped
             // rather than added twice, which Hashtable.Add would reject. CustomFields must not be

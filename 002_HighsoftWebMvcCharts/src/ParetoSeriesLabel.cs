@@ -236,7 +236,7 @@ namespace Highsoft.Web.Mvc.Charts
             }
             // This is a reference comparison, so Style is written only when a different Hashtable
             // object has been assigned.
-            if (this.Style != this.Style_DefaultValue)
+            if (this.Style != this.Style_DefaultValue || this.Style.Count > 0)
             {
                 h.Add("style", this.Style);
             }

@@ -251,7 +251,7 @@ namespace Highsoft.Web.Mvc.Charts
 			if (this.Shape != this.Shape_DefaultValue) {
 				h.Add("shape", this.Shape);
 			}
-			if (this.Style != this.Style_DefaultValue) {
+			if (this.Style != this.Style_DefaultValue || this.Style.Count > 0) {
 				h.Add("style", this.Style);
 			}
 			//Add object

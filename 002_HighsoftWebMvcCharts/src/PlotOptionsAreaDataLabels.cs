@@ -538,7 +538,7 @@ namespace Highsoft.Web.Mvc.Charts
 
             // Reference comparison: true only when Style was replaced with another Hashtable, even
             // one with identical contents.
-            if (this.Style != this.Style_DefaultValue)
+            if (this.Style != this.Style_DefaultValue || this.Style.Count > 0)
             {
                 this.h.Add("style", this.Style);
             }

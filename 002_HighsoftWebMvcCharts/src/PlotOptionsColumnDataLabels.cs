@@ -574,7 +574,7 @@ namespace Highsoft.Web.Mvc.Charts
             }
             // Compared by reference, so only a different Hashtable instance is seen as a change;
             // the table is then written as a whole.
-            if (this.Style != this.Style_DefaultValue)
+            if (this.Style != this.Style_DefaultValue || this.Style.Count > 0)
             {
                 this.h.Add("style", this.Style);
             }

@@ -538,7 +538,7 @@ namespace Highsoft.Web.Mvc.Charts
 				h.Add("shape", this.Shape);
 			}
 			// This is a reference comparison, not a comparison of contents.
-			if (this.Style != this.Style_DefaultValue)
+			if (this.Style != this.Style_DefaultValue || this.Style.Count > 0)
 			{
 				h.Add("style", this.Style);
 			}

@@ -482,7 +482,7 @@ namespace Highsoft.Web.Mvc.Charts
             }
             // Comparison is by reference. Style is emitted whenever a different Hashtable instance
             // is assigned, even an empty one. Entries added to the initial table are not sent.
-            if (Style != Style_DefaultValue)
+            if (Style != Style_DefaultValue || Style.Count > 0)
             {
                 h.Add("style", Style);
             }

@@ -101,7 +101,7 @@ namespace Highsoft.Web.Mvc.Charts
             if (this.MaxFontSize != this.MaxFontSize_DefaultValue) { h.Add("maxFontSize", this.MaxFontSize); }
             if (this.MinFontSize != this.MinFontSize_DefaultValue) { h.Add("minFontSize", this.MinFontSize); }
             if (this.OnArea != this.OnArea_DefaultValue) { h.Add("onArea", this.OnArea); }
-            if (this.Style != this.Style_DefaultValue) { h.Add("style", this.Style); }
+            if (this.Style != this.Style_DefaultValue || this.Style.Count > 0) { h.Add("style", this.Style); }
             if (this.UseHTML != this.UseHTML_DefaultValue) { h.Add("useHTML", this.UseHTML); }
             if (this.CustomFields.Count > 0)
             {

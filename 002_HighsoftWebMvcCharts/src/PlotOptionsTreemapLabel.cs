@@ -128,7 +128,7 @@ namespace Highsoft.Web.Mvc.Charts
 				this.h.Add("onArea", this.OnArea);
 			}
 			
-			if (this.Style != this.Style_DefaultValue) {
+			if (this.Style != this.Style_DefaultValue || this.Style.Count > 0) {
 				this.h.Add("style", this.Style);
 			}
 			

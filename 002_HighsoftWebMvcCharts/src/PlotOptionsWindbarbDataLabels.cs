@@ -259,7 +259,7 @@ internal override System.Collections.Hashtable ToHashtable(Highcharts highcharts
     // Style and Style_DefaultValue are the same instance and compare by reference. Adding entries
     // to that table keeps them equal, so nothing is sent. Assigning a new Hashtable, even an empty
     // one, sends it.
-    if (this.Style != this.Style_DefaultValue) h.Add("style", this.Style);
+    if (this.Style != this.Style_DefaultValue || this.Style.Count > 0) h.Add("style", this.Style);
     if (this.TextPath.IsDirty(highcharts))
         h.Add("textPath", this.TextPath.ToHashtable(highcharts));
     if (this.UseHTML != this.UseHTML_DefaultValue) h.Add("useHTML", this.UseHTML);

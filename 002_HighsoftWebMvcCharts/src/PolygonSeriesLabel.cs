@@ -172,7 +172,7 @@ namespace Highsoft.Web.Mvc.Charts
 
             // Also compared by reference. Entries added to the default Style table are dropped,
             // and a newly assigned table is written even if empty.
-            if (Style != Style_DefaultValue)
+            if (Style != Style_DefaultValue || Style.Count > 0)
             {
                 this.h.Add("style", Style);
             }

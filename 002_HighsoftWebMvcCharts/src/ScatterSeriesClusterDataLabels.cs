@@ -89,7 +89,7 @@ namespace Highsoft.Web.Mvc.Charts
 
             // Compared by reference: assigning any other table, even an empty one, writes it,
             // while entries added to the default table in place leave this check false.
-            if (Style != Style_DefaultValue) {
+            if (Style != Style_DefaultValue || Style.Count > 0) {
                 h.Add("style", Style);
             }
 

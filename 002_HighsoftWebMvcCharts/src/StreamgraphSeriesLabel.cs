@@ -119,7 +119,7 @@ namespace Highsoft.Web.Mvc.Charts
             if (this.OnArea != this.OnArea_DefaultValue) {
                 this.h.Add("onArea", this.OnArea);
             }
-            if (this.Style != this.Style_DefaultValue) {
+            if (this.Style != this.Style_DefaultValue || this.Style.Count > 0) {
                 this.h.Add("style", this.Style);
             }
             if (this.UseHTML != this.UseHTML_DefaultValue) {

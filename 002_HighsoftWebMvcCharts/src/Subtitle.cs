@@ -88,7 +88,7 @@ namespace Highsoft.Web.Mvc.Charts
             
             // This is a reference compare: any newly assigned table is emitted even if it is
             // empty, while keys added to the default table in place are not.
-            if ((object)this.Style != (object)this.Style_DefaultValue)
+            if ((object)this.Style != (object)this.Style_DefaultValue || this.Style.Count > 0)
             {
                 h.Add("style", this.Style);
             }                        

@@ -265,7 +265,7 @@ namespace Highsoft.Web.Mvc.Charts
             }
             // Style is a raw Hashtable compared by reference, so changes made inside the default
             // table are never emitted.
-            if (this.Style != this.Style_DefaultValue)
+            if (this.Style != this.Style_DefaultValue || this.Style.Count > 0)
             {
                 this.h.Add("style", this.Style);
             }

@@ -168,7 +168,7 @@ namespace Highsoft.Web.Mvc.Charts
 
 			// Style must be replaced with a new table to be emitted. Entries added to the default
 			// table are lost.
-			if((object)this.Style != (object)this.Style_DefaultValue) {
+			if((object)this.Style != (object)this.Style_DefaultValue || this.Style.Count > 0) {
 				h.Add("style", this.Style);
 			}
 

@@ -265,7 +265,7 @@ namespace Highsoft.Web.Mvc.Charts
             if (Shape != Shape_DefaultValue) {
                 h.Add ("shape", Shape);
             }
-            if (Style != Style_DefaultValue) {
+            if (Style != Style_DefaultValue || Style.Count > 0) {
                 h.Add ("style", Style);
             }
             if ( this.TextPath.IsDirty (highcharts) ) {
