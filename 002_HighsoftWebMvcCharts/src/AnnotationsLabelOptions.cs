@@ -43,9 +43,8 @@ namespace Highsoft.Web.Mvc.Charts
             Shadow = Shadow_DefaultValue = new Shadow();
             ShadowBool = ShadowBool_DefaultValue = (Boolean?)false;
             Shape = Shape_DefaultValue = (String)"callout";
-            // Style and its default twin start as the same empty table, and ToHashtable compares
-            // them by reference. Entries added in place to this instance are therefore not
-            // exported. Assigning any other Hashtable, even an empty one, is exported.
+            // Style and its default twin start as the same empty table. Entries added in place to
+            // this instance are exported, and so is any other assigned Hashtable, even empty.
             Style = Style_DefaultValue = new Hashtable();
             Text = Text_DefaultValue = (String)"";
             UseHTML = UseHTML_DefaultValue = (Boolean?)false;
@@ -335,9 +334,8 @@ namespace Highsoft.Web.Mvc.Charts
             {
                 h.Add("padding", Padding);
             }
-            // Hashtable.Add throws ArgumentException on a repeated key. If Shadow has entries and
-            // ShadowBool also differs from false, the ShadowBool step below throws, so only one of
-            // the two may be changed.
+            // If Shadow has entries and ShadowBool also differs from false, the ShadowBool step
+            // below replaces the Shadow entry.
             if (Shadow.IsDirty(highcharts))
             {
                 h.Add("shadow", Shadow.ToHashtable(highcharts));
@@ -350,7 +348,7 @@ namespace Highsoft.Web.Mvc.Charts
             {
                 h.Add("shape", Shape);
             }
-            // Reference comparison, as set up in the constructor.
+            // A new table, or entries added to the default one, is exported.
             if (Style != Style_DefaultValue || Style.Count > 0)
             {
                 h.Add("style", Style);

@@ -45,9 +45,8 @@ namespace Highsoft.Web.Mvc.Charts
             Shadow = Shadow_DefaultValue = new Shadow();
             ShadowBool = ShadowBool_DefaultValue = (Boolean?)false;
             Shape = Shape_DefaultValue = (String)"callout";
-            // Style and its default twin start as the same empty table, and ToHashtable compares
-            // them by reference. Entries added in place are not exported, while any other assigned
-            // Hashtable is.
+            // Style and its default twin start as the same empty table. Entries added in place are
+            // exported, and so is any other assigned Hashtable.
             Style = Style_DefaultValue = new Hashtable();
             Text = Text_DefaultValue = (String)"";
             UseHTML = UseHTML_DefaultValue = (Boolean?)false;
@@ -350,14 +349,14 @@ namespace Highsoft.Web.Mvc.Charts
                 h.Add("point", Point);
             }
             // PointString compares by string value. The text "null" counts as the default and is
-            // not exported, while an actual null is. If Point was exported too, this Add throws
-            // ArgumentException for the repeated "point" key.
+            // not exported, while an actual null is. If Point was exported too, this replaces its
+            // "point" entry.
             if (PointString != PointString_DefaultValue)
             {
                 h["point"] = PointString;
             }
             // If Shadow has entries and ShadowBool also differs from false, the ShadowBool step
-            // throws ArgumentException for the repeated "shadow" key.
+            // replaces the "shadow" entry.
             if (Shadow.IsDirty(highcharts))
             {
                 h.Add("shadow", Shadow.ToHashtable(highcharts));

@@ -17,8 +17,8 @@ namespace Highsoft.Web.Mvc.Charts
         private Hashtable h = new Hashtable();
     public ArcdiagramSeriesLabel()
         {
-            // List and Hashtable defaults are compared by reference. Items added to these default
-            // instances are never output, while assigning any new instance, even an empty one, is.
+            // List and Hashtable defaults are compared by reference. Items added to the default
+            // list are not output, but Style entries are, and so is any new instance, even empty.
             this.BoxesToAvoid = this.BoxesToAvoid_DefaultValue = new List<object>();
             this.ConnectorAllowed = this.ConnectorAllowed_DefaultValue = false;
             this.ConnectorNeighbourDistance = this.ConnectorNeighbourDistance_DefaultValue = 24;

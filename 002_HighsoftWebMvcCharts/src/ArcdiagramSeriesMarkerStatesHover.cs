@@ -11,8 +11,8 @@ namespace Highsoft.Web.Mvc.Charts
         private Hashtable h = new Hashtable();
     public ArcdiagramSeriesMarkerStatesHover()
         {
-            // Animation and AnimationBool both use the "animation" key. Set at most one of them,
-            // because Hashtable.Add throws ArgumentException when the key is already there.
+            // Animation and AnimationBool both use the "animation" key; a later form replaces an
+            // earlier one.
             this.Animation = this.Animation_DefaultValue = new Animation();
             this.AnimationBool = this.AnimationBool_DefaultValue = null;
             this.Enabled = this.Enabled_DefaultValue = true;
@@ -79,8 +79,7 @@ namespace Highsoft.Web.Mvc.Charts
                 return this.h;
             }
 
-            // Animation is checked first. If both are set, the AnimationBool Add below is the one
-            // that throws.
+            // Animation is checked first. If both are set, AnimationBool below replaces it.
             if (this.Animation.IsDirty(highcharts))
             {
                 this.h.Add("animation", this.Animation.ToHashtable(highcharts));

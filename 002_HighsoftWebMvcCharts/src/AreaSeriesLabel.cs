@@ -27,7 +27,7 @@ namespace Highsoft.Web.Mvc.Charts
         public AreaSeriesLabel()
         {
             // BoxesToAvoid and Style start as the very instances stored as their defaults, and
-            // both are compared by reference.
+            // both are compared by reference; Style is also written once it has entries.
             this.BoxesToAvoid = this.BoxesToAvoid_DefaultValue = new List<object>();
             this.ConnectorAllowed = this.ConnectorAllowed_DefaultValue = false;
             this.ConnectorNeighbourDistance = this.ConnectorNeighbourDistance_DefaultValue = 24;
@@ -204,8 +204,8 @@ namespace Highsoft.Web.Mvc.Charts
             {
                 h.Add("onArea", this.OnArea);
             }
-            // As with BoxesToAvoid, entries added to the constructor's Hashtable are not written;
-            // only a different Hashtable instance is.
+            // Unlike BoxesToAvoid, entries added to the constructor's Hashtable are written, as is
+            // a different Hashtable instance.
             if (this.Style != this.Style_DefaultValue || this.Style.Count > 0)
             {
                 h.Add("style", this.Style);

@@ -142,8 +142,7 @@ namespace Highsoft.Web.Mvc.Charts
                 return h;
             }
             // Animation and AnimationBool both write the "animation" key. If both differ from
-            // their defaults, the second Hashtable.Add throws ArgumentException, so change only
-            // one of them.
+            // their defaults, AnimationBool replaces Animation.
             if (this.Animation.IsDirty(highcharts))
             {
                 h.Add("animation", this.Animation.ToHashtable(highcharts));

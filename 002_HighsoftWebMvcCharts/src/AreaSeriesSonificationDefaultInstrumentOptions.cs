@@ -168,8 +168,8 @@ namespace Highsoft.Web.Mvc.Charts
         /// </summary>
         public Hashtable CustomFields { get; set; }
         /// <summary>
-        /// Keys are added in a fixed order, and custom fields come last. Hashtable.Add throws when
-        /// a key is already present, so each typed key may be added at most once.
+        /// Keys are added in a fixed order, and custom fields come last. If Instrument and
+        /// InstrumentString are both set, InstrumentString replaces Instrument.
         /// </summary>
         internal override Hashtable ToHashtable(Highcharts highcharts)
         {

@@ -108,15 +108,14 @@ namespace Highsoft.Web.Mvc.Charts
             // The PitchString default is the text "null", not a null reference, so assigning a
             // null reference counts as a change.
             this.PitchString = this.PitchString_DefaultValue = "null";
-            // Pitch, PitchString and PitchNumber share the "pitch" key. Set at most one of them
-            // away from its default.
+            // Pitch, PitchString and PitchNumber share the "pitch" key; a later form replaces an
+            // earlier one.
             this.PitchNumber = this.PitchNumber_DefaultValue = null;
             this.PlayDelay = this.PlayDelay_DefaultValue = new AreaSeriesSonificationDefaultInstrumentOptionsMappingPlayDelay();
             // The Time default includes the single quotes, so assigning x without quotes counts as
             // a change and is emitted.
             this.Time = this.Time_DefaultValue = "'x'";
-            // Time and TimeNumber share the "time" key. Set at most one of them away from its
-            // default.
+            // Time and TimeNumber share the "time" key; TimeNumber replaces Time.
             this.TimeNumber = this.TimeNumber_DefaultValue = null;
             this.Tremolo = this.Tremolo_DefaultValue = new AreaSeriesSonificationDefaultInstrumentOptionsMappingTremolo();
             this.Volume = this.Volume_DefaultValue = new AreaSeriesSonificationDefaultInstrumentOptionsMappingVolume();
@@ -202,7 +201,7 @@ namespace Highsoft.Web.Mvc.Charts
         public Hashtable CustomFields { get; set; }
         /// <summary>
         /// Nested objects are emitted as sub-tables when dirty, and typed alternatives write to the
-        /// same key. Hashtable.Add throws if a second writer reaches "pitch" or "time".
+        /// same key. A later writer of "pitch" or "time" replaces an earlier one.
         /// </summary>
         internal override Hashtable ToHashtable(Highcharts highcharts)
         {

@@ -72,7 +72,7 @@ namespace Highsoft.Web.Mvc.Charts
                 return h;
             }
 			// Animation and AnimationBool share the "animation" key, so setting both makes
-			// Hashtable.Add throw on the duplicate key.
+			// AnimationBool replace Animation.
 			if(this.Animation.IsDirty(highcharts)) {
 				h.Add("animation", this.Animation.ToHashtable(highcharts));
 			}

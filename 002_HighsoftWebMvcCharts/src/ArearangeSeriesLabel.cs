@@ -6,8 +6,8 @@ namespace Highsoft.Web.Mvc.Charts
     using Newtonsoft.Json;
 
     /// <summary>
-    /// Series label options; collections and the style table are compared by reference, not by
-    /// contents.
+    /// Series label options; collections are compared by reference, not by contents, and the
+    /// style table is also emitted when it has entries.
     /// </summary>
     public class ArearangeSeriesLabel : BaseObject
     {
@@ -15,12 +15,11 @@ namespace Highsoft.Web.Mvc.Charts
 
         public ArearangeSeriesLabel()
         {
-            // Items added to the default Style table are not emitted, because it is still the same
-            // instance as the default.
+            // Items added to the default Style table are emitted, as is a new table.
             this.Style = this.Style_DefaultValue = new System.Collections.Hashtable();
             this.CustomFields = new Hashtable();
 
-            // BoxesToAvoid likewise: adding to the default list leaves the key out; only assigning
+            // BoxesToAvoid differs: adding to the default list leaves the key out; only assigning
             // a new list emits it, even an empty one.
             BoxesToAvoid = BoxesToAvoid_DefaultValue = new List<Object>();
             ConnectorAllowed = ConnectorAllowed_DefaultValue = false;

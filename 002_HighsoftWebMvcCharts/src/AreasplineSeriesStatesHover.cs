@@ -91,8 +91,8 @@ namespace Highsoft.Web.Mvc.Charts
             {
                 return h;
             }
-            // Only one of Animation and AnimationBool may differ from its default. Both use the
-            // key "animation", and Hashtable.Add throws ArgumentException on a duplicate key.
+            // Animation and AnimationBool both use the key "animation"; if both differ from their
+            // defaults, AnimationBool replaces Animation.
             if(this.Animation.IsDirty(highcharts))
             {
                 h.Add("animation", this.Animation.ToHashtable(highcharts));

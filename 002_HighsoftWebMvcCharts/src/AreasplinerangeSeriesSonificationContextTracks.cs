@@ -101,9 +101,8 @@ namespace Highsoft.Web.Mvc.Charts
                 {
                     this.h.Add("instrument", this.Instrument);
                 }
-            // Instrument and InstrumentString both write the "instrument" key. Set only one of
-            // them: if both differ from their defaults, the second Hashtable.Add throws
-            // ArgumentException because the key already exists.
+            // Instrument and InstrumentString both write the "instrument" key. If both differ
+            // from their defaults, InstrumentString replaces Instrument.
             if (this.InstrumentString != this.InstrumentString_DefaultValue)
                 {
                     this.h["instrument"] = this.InstrumentString;
@@ -390,8 +389,8 @@ namespace Highsoft.Web.Mvc.Charts
                 {
                     this.h.Add("pitch", this.Pitch.ToHashtable(highcharts));
                 }
-            // Pitch, PitchString and PitchNumber all write the "pitch" key. Only one of them may
-            // differ from its default: a second Add with the same key throws ArgumentException.
+            // Pitch, PitchString and PitchNumber all write the "pitch" key; a later form replaces
+            // an earlier one.
             if (this.PitchString != this.PitchString_DefaultValue)
                 {
                     this.h["pitch"] = this.PitchString;
@@ -410,8 +409,8 @@ namespace Highsoft.Web.Mvc.Charts
                 {
                     this.h.Add("time", this.Time);
                 }
-            // Time and TimeNumber share the "time" key. Changing both makes this Add throw
-            // ArgumentException, since "time" was added just above.
+            // Time and TimeNumber share the "time" key. Changing both makes TimeNumber replace
+            // the "time" added just above.
             if (this.TimeNumber != this.TimeNumber_DefaultValue)
                 {
                     this.h["time"] = this.TimeNumber;

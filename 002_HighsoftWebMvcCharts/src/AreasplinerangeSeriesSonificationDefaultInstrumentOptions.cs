@@ -60,8 +60,8 @@ namespace Highsoft.Web.Mvc.Charts
         /// </summary>
         public Hashtable CustomFields { get; set; }
         /// <summary>
-        /// Hashtable.Add throws ArgumentException on a duplicate key. So only one of Instrument and
-        /// InstrumentString may differ from its default.
+        /// If both Instrument and InstrumentString differ from their defaults, InstrumentString
+        /// replaces Instrument.
         /// </summary>
         internal override Hashtable ToHashtable(Highcharts highcharts)
         {

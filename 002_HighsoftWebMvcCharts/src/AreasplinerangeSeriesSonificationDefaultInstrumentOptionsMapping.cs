@@ -78,9 +78,8 @@ namespace Highsoft.Web.Mvc.Charts
         /// </summary>
         public Hashtable CustomFields { get; set; }
         /// <summary>
-        /// Pitch, PitchString and PitchNumber share the key "pitch", and Add throws
-        /// ArgumentException on a duplicate. Only one of the three may be non-default. The same
-        /// holds for Time and TimeNumber under "time".
+        /// Pitch, PitchString and PitchNumber share the key "pitch"; a later form replaces an
+        /// earlier one. The same holds for Time and TimeNumber under "time".
         /// </summary>
         internal override Hashtable ToHashtable(Highcharts highcharts)
         {

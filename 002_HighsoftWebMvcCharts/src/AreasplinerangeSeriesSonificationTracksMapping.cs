@@ -152,8 +152,7 @@ namespace Highsoft.Web.Mvc.Charts
 			if (this.Pan.IsDirty(highcharts)) {
 				this.h.Add("pan", this.Pan.ToHashtable(highcharts));
 			}
-			// Only one of the three Pitch forms is meant to be changed, since all three write the
-			// "pitch" key.
+			// All three Pitch forms write the "pitch" key; a later form replaces an earlier one.
 			if (this.Pitch.IsDirty(highcharts)) {
 				this.h.Add("pitch", this.Pitch.ToHashtable(highcharts));
 			}

@@ -253,8 +253,8 @@ namespace Highsoft.Web.Mvc.Charts
             {
                 h.Add("pan", Pan.ToHashtable(highcharts));
             }
-            // The nested pitch object and both scalar pitch forms all use the key "pitch".
-            // Hashtable.Add throws ArgumentException if a second one tries to add that key.
+            // The nested pitch object and both scalar pitch forms all use the key "pitch"; a
+            // later form replaces an earlier one.
             if (Pitch.IsDirty(highcharts))
             {
                 h.Add("pitch", Pitch.ToHashtable(highcharts));
@@ -271,8 +271,8 @@ namespace Highsoft.Web.Mvc.Charts
             {
                 h.Add("playDelay", PlayDelay.ToHashtable(highcharts));
             }
-            // "time" follows the same rule: Time and TimeNumber share this key, and adding it
-            // twice throws.
+            // "time" follows the same rule: Time and TimeNumber share this key, and TimeNumber
+            // replaces Time.
             if (Time != Time_DefaultValue)
             {
                 h.Add("time", Time);

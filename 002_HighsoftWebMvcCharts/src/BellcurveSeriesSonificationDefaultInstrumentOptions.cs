@@ -17,7 +17,7 @@ namespace Highsoft.Web.Mvc.Charts
 			ActiveWhen = ActiveWhen_DefaultValue = new BellcurveSeriesSonificationDefaultInstrumentOptionsActiveWhen();
 			Instrument = Instrument_DefaultValue = null;
 			// Both Instrument and InstrumentString write the key "instrument"; if both differ from
-			// their defaults, the second Add throws because Hashtable rejects a duplicate key.
+			// their defaults, InstrumentString replaces Instrument.
 			InstrumentString = InstrumentString_DefaultValue = "null";
 			Mapping = Mapping_DefaultValue = new BellcurveSeriesSonificationDefaultInstrumentOptionsMapping();
 			MidiName = MidiName_DefaultValue = "";

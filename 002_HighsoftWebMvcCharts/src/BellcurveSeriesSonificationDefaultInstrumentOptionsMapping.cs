@@ -123,8 +123,8 @@ namespace Highsoft.Web.Mvc.Charts
 			{
 				h.Add("pan", Pan.ToHashtable(highcharts));
 			}
-			// Pitch, PitchString and PitchNumber all write the key "pitch"; setting more than one
-			// of them makes a later Add throw on the duplicate key.
+			// Pitch, PitchString and PitchNumber all write the key "pitch"; a later form replaces
+			// an earlier one.
 			if (Pitch.IsDirty(highcharts))
 			{
 				h.Add("pitch", Pitch.ToHashtable(highcharts));
@@ -143,8 +143,7 @@ namespace Highsoft.Web.Mvc.Charts
 			{
 				h.Add("playDelay", PlayDelay.ToHashtable(highcharts));
 			}
-			// Time and TimeNumber share the key "time", so only one of them may differ from its
-			// default.
+			// Time and TimeNumber share the key "time"; TimeNumber replaces Time.
 			if (this.Time != Time_DefaultValue)
 			{
 				h.Add("time", Time);

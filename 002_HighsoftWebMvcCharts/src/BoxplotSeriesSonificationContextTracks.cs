@@ -15,7 +15,7 @@ namespace Highsoft.Web.Mvc.Charts
 		public BoxplotSeriesSonificationContextTracks() {
 			ActiveWhen = ActiveWhen_DefaultValue = new BoxplotSeriesSonificationContextTracksActiveWhen();
 			// Instrument and InstrumentString share the "instrument" key, so setting both makes
-			// the second Add throw.
+			// InstrumentString replace Instrument.
 			Instrument = Instrument_DefaultValue = null;
 			// The string default is the literal text "null", not a null reference; assigning null
 			// therefore counts as changed.

@@ -157,8 +157,8 @@ namespace Highsoft.Web.Mvc.Charts
             h.Add("instrument", Instrument);
             }
             
-            // Instrument and InstrumentString both write the key "instrument"; Hashtable.Add
-            // rejects a key already present, so at most one of them may differ from its default.
+            // Instrument and InstrumentString both write the key "instrument"; if both differ from
+            // their defaults, InstrumentString replaces Instrument.
             if (InstrumentString != InstrumentString_DefaultValue) {
             h["instrument"] = InstrumentString;
             }

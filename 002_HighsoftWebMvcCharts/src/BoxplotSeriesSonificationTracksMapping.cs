@@ -216,8 +216,8 @@ namespace Highsoft.Web.Mvc.Charts
             h.Add("pan", Pan.ToHashtable(highcharts));
             }
             
-            // Pitch, PitchString and PitchNumber all write the key "pitch"; Hashtable.Add rejects
-            // a repeated key, so only one of the three may be set per instance.
+            // Pitch, PitchString and PitchNumber all write the key "pitch"; a later form replaces
+            // an earlier one.
             if (Pitch.IsDirty(highcharts)) {
             h.Add("pitch", Pitch.ToHashtable(highcharts));
             }
@@ -234,8 +234,7 @@ namespace Highsoft.Web.Mvc.Charts
             h.Add("playDelay", PlayDelay.ToHashtable(highcharts));
             }
             
-            // Time and TimeNumber both write the key "time", so only one of them may differ from
-            // its default.
+            // Time and TimeNumber both write the key "time"; TimeNumber replaces Time.
             if (this.Time != Time_DefaultValue) {
             h.Add("time", this.Time);
             }

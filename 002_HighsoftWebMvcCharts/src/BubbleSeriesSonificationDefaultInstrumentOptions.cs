@@ -121,8 +121,7 @@ namespace Highsoft.Web.Mvc.Charts
             }
         
             // Instrument and InstrumentString both write "instrument". If both differ from their
-            // defaults, the second Hashtable.Add throws on the duplicate key, so set only one of
-            // them.
+            // defaults, InstrumentString replaces Instrument.
             if (Instrument != Instrument_DefaultValue)
             {
                 h.Add("instrument", Instrument);

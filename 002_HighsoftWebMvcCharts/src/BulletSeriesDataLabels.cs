@@ -48,7 +48,7 @@ namespace Highsoft.Web.Mvc.Charts
 			ShadowBool = ShadowBool_DefaultValue = false;
 			Shape = Shape_DefaultValue = "square";
 			// Style is compared by reference. Assigning a new Hashtable emits it even when it is
-			// empty, while adding entries to the original instance never emits it.
+			// empty, and adding entries to the original instance emits it too.
 			Style = Style_DefaultValue = new Hashtable();
 			TextPath = TextPath_DefaultValue = new BulletSeriesDataLabelsTextPath();
 			UseHTML = UseHTML_DefaultValue = false;
@@ -367,7 +367,7 @@ namespace Highsoft.Web.Mvc.Charts
 				this.h.Add("shape", this.Shape);
 			}
 
-			// Reference inequality against the default Hashtable decides whether Style is written.
+			// Style is written when it is not the default Hashtable or when it has entries.
 			if (this.Style != this.Style_DefaultValue || this.Style.Count > 0) {
 				this.h.Add("style", this.Style);
 			}

@@ -90,12 +90,12 @@ namespace Highsoft.Web.Mvc.Charts
             if (this.NoteDuration.IsDirty(highcharts)) { this.h.Add("noteDuration", this.NoteDuration.ToHashtable(highcharts)); }
             if (this.Pan.IsDirty(highcharts)) { this.h.Add("pan", this.Pan.ToHashtable(highcharts)); }
             if (this.Pitch.IsDirty(highcharts)) { this.h.Add("pitch", this.Pitch.ToHashtable(highcharts)); }
-            // PitchString, PitchNumber and the Pitch object all use the key "pitch". Hashtable.Add
-            // throws on a repeated key, so only one of them may differ from its default.
+            // PitchString, PitchNumber and the Pitch object all use the key "pitch"; a later form
+            // replaces an earlier one.
             if (this.PitchString != this.PitchString_DefaultValue) { h["pitch"] = this.PitchString; }
             if (this.PitchNumber != this.PitchNumber_DefaultValue) { h["pitch"] = this.PitchNumber; }
             if (this.PlayDelay.IsDirty(highcharts)) { this.h.Add("playDelay", this.PlayDelay.ToHashtable(highcharts)); }
-            // Time and TimeNumber share the key "time" and follow the same one-of rule as pitch.
+            // Time and TimeNumber share the key "time"; as with pitch, TimeNumber replaces Time.
             if (this.Time != this.Time_DefaultValue) { h.Add("time", this.Time); }
             if (this.TimeNumber != this.TimeNumber_DefaultValue) { h["time"] = this.TimeNumber; }
             if (this.Tremolo.IsDirty(highcharts)) { this.h.Add("tremolo", this.Tremolo.ToHashtable(highcharts)); }

@@ -139,7 +139,7 @@ namespace Highsoft.Web.Mvc.Charts
                 this.h.Add("activeWhen", this.ActiveWhen.ToHashtable(highcharts));
             }
             // Instrument and InstrumentString share the "instrument" key. If both differ from
-            // their defaults, the second Add throws because Hashtable rejects a duplicate key.
+            // their defaults, InstrumentString replaces Instrument.
             if (this.Instrument != this.Instrument_DefaultValue)
             {
                 this.h.Add("instrument", this.Instrument);

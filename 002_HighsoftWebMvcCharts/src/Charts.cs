@@ -649,9 +649,8 @@ namespace Highsoft.Web.Mvc.Charts
             if (h.Count > 0) { return h; }
             if (ActiveWhen.IsDirty(highcharts)) { h.Add("activeWhen", ActiveWhen.ToHashtable(highcharts)); }
             if (Instrument != Instrument_DefaultValue) { h.Add("instrument", Instrument); }
-            // Instrument and InstrumentString both write the "instrument" key, and Hashtable.Add
-            // throws ArgumentException on a duplicate key, so setting both away from their
-            // defaults makes this call fail. Only one of the two may be changed.
+            // Instrument and InstrumentString both write the "instrument" key, so setting both
+            // away from their defaults makes InstrumentString replace Instrument.
             if (InstrumentString != InstrumentString_DefaultValue) { h["instrument"] = InstrumentString; }
             if (Mapping.IsDirty(highcharts)) { h.Add("mapping", Mapping.ToHashtable(highcharts)); }
             if (MidiName != MidiName_DefaultValue) { h.Add("midiName", MidiName); }

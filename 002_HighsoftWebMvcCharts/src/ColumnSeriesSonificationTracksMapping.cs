@@ -179,8 +179,8 @@ namespace Highsoft.Web.Mvc.Charts
                 h.Add("pan", this.Pan.ToHashtable(highcharts));
             }
 
-            // Pitch, PitchString and PitchNumber all write the key "pitch". Hashtable.Add throws
-            // when a key is already present, so at most one of them may be changed.
+            // Pitch, PitchString and PitchNumber all write the key "pitch"; a later form replaces
+            // an earlier one.
             if (this.Pitch.IsDirty(highcharts))
             {
                 h.Add("pitch", this.Pitch.ToHashtable(highcharts));

@@ -44,8 +44,7 @@ namespace Highsoft.Web.Mvc.Charts
             System.Boolean? @OnArea_local = null;
             this.OnArea_DefaultValue = @OnArea_local;
             this.OnArea = @OnArea_local;
-            // Same reference rule as BoxesToAvoid. Entries added to this table are not written
-            // unless a new Hashtable is assigned.
+            // Unlike BoxesToAvoid, entries added to this table are written, as is a new Hashtable.
             Hashtable @Style_local = new Hashtable() {};
             this.Style_DefaultValue = @Style_local;
             this.Style = @Style_local;
@@ -89,8 +88,8 @@ namespace Highsoft.Web.Mvc.Charts
             {
                 return h;
             }
-            // List and Hashtable options compare by reference. Strings and nullable values compare
-            // by value.
+            // List and Hashtable options compare by reference, and Style is also written when it
+            // has entries. Strings and nullable values compare by value.
             if (this.BoxesToAvoid != this.BoxesToAvoid_DefaultValue)
             {
                 h.Add("boxesToAvoid", this.BoxesToAvoid);

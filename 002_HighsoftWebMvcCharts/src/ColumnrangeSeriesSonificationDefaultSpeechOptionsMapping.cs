@@ -36,7 +36,7 @@ namespace Highsoft.Web.Mvc.Charts
 
         /// <summary>
         /// Pitch, PitchString and PitchNumber are alternative forms of one option and all write the
-        /// key "pitch"; set only one of them away from its default.
+        /// key "pitch"; a later form replaces an earlier one.
         /// </summary>
         public ColumnrangeSeriesSonificationDefaultSpeechOptionsMappingFrequency Frequency { get; set; }
         private ColumnrangeSeriesSonificationDefaultSpeechOptionsMappingFrequency Frequency_DefaultValue { get; set; }
@@ -59,8 +59,7 @@ namespace Highsoft.Web.Mvc.Charts
         public ColumnrangeSeriesSonificationDefaultSpeechOptionsMappingPlayDelay PlayDelay { get; set; }
         private ColumnrangeSeriesSonificationDefaultSpeechOptionsMappingPlayDelay PlayDelay_DefaultValue { get; set; }
         /// <summary>
-        /// Time and TimeNumber likewise share the key "time"; set only one of them away from its
-        /// default.
+        /// Time and TimeNumber likewise share the key "time"; TimeNumber replaces Time.
         /// </summary>
         public string Time { get; set; }
         private string Time_DefaultValue { get; set; }
@@ -90,12 +89,11 @@ namespace Highsoft.Web.Mvc.Charts
             if (NoteDuration.IsDirty(highcharts)) { h.Add("noteDuration", NoteDuration.ToHashtable(highcharts)); }
             if (Pan.IsDirty(highcharts)) { h.Add("pan", Pan.ToHashtable(highcharts)); }
             if (Pitch.IsDirty(highcharts)) { h.Add("pitch", Pitch.ToHashtable(highcharts)); }
-            // Hashtable.Add throws on a key already present, so this and the next line run cleanly
-            // only when the other "pitch" forms were not added.
+            // Each of these replaces a "pitch" form written before it.
             if (PitchString != PitchString_DefaultValue) { h["pitch"] = PitchString; }
             if (PitchNumber != PitchNumber_DefaultValue) { h["pitch"] = PitchNumber; }
             if (PlayDelay.IsDirty(highcharts)) { h.Add("playDelay", PlayDelay.ToHashtable(highcharts)); }
-            // As with pitch, only one of the two time forms may add the "time" key.
+            // As with pitch, TimeNumber replaces Time under the "time" key.
             if (Time != Time_DefaultValue) { h.Add("time", Time); }
             if (TimeNumber != TimeNumber_DefaultValue) { h["time"] = TimeNumber; }
             if (Tremolo.IsDirty(highcharts)) { h.Add("tremolo", Tremolo.ToHashtable(highcharts)); }

@@ -6,8 +6,8 @@ using Newtonsoft.Json;
 namespace Highsoft.Web.Mvc.Charts
 {
 	/// <summary>
-	/// Animation and AnimationBool both write the key "animation". Hashtable.Add throws
-	/// ArgumentException if both differ from their defaults, so set only one of them.
+	/// Animation and AnimationBool both write the key "animation". If both differ from their
+	/// defaults, AnimationBool replaces Animation.
 	/// </summary>
 	public class ColumnrangeSeriesStatesSelect : BaseObject
 	{

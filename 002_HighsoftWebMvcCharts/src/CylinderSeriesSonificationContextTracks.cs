@@ -19,8 +19,8 @@ namespace Highsoft.Web.Mvc.Charts
         public CylinderSeriesSonificationContextTracks()
         {
             ActiveWhen = ActiveWhen_DefaultValue = new CylinderSeriesSonificationContextTracksActiveWhen();
-            // Instrument and InstrumentString both map to the "instrument" key. Keeping one of
-            // them at its default avoids a duplicate key.
+            // Instrument and InstrumentString both map to the "instrument" key; InstrumentString
+            // replaces Instrument when both are changed.
             Instrument = Instrument_DefaultValue = null;
             // The default is the literal four-character text "null", not a null reference.
             // Assigning null therefore counts as a change and writes a JSON null.
@@ -194,8 +194,8 @@ namespace Highsoft.Web.Mvc.Charts
                 // Instrument is an object, so != compares references. Any non-null value counts as
                 // changed, even one equal to an earlier value.
                 if (Instrument != Instrument_DefaultValue) { h.Add("instrument", Instrument); }
-                // If both Instrument and InstrumentString are changed, Hashtable.Add throws
-                // ArgumentException on the second "instrument" key.
+                // If both Instrument and InstrumentString are changed, InstrumentString replaces
+                // the "instrument" entry.
                 if (InstrumentString != InstrumentString_DefaultValue) { h["instrument"] = InstrumentString; }
                 if (Mapping.IsDirty(highcharts)) { h.Add("mapping", Mapping.ToHashtable(highcharts)); }
                 // MidiName is emitted for any value other than the empty string, including null.

@@ -156,8 +156,7 @@ namespace Highsoft.Web.Mvc.Charts
 
         /// <summary>
         /// Pitch, PitchString and PitchNumber all target the "pitch" key, and Time and TimeNumber
-        /// both target "time". Only one of each group may differ from its default, or Hashtable.Add
-        /// throws on the duplicate key.
+        /// both target "time". Within each group, a later form replaces an earlier one.
         /// </summary>
         internal override Hashtable ToHashtable(Highcharts highcharts)
         {
@@ -176,13 +175,13 @@ namespace Highsoft.Web.Mvc.Charts
                 if (NoteDuration.IsDirty(highcharts)) { h.Add("noteDuration", NoteDuration.ToHashtable(highcharts)); }
                 if (Pan.IsDirty(highcharts)) { h.Add("pan", Pan.ToHashtable(highcharts)); }
                 if (Pitch.IsDirty(highcharts)) { h.Add("pitch", Pitch.ToHashtable(highcharts)); }
-                // This throws ArgumentException if the Pitch object above already wrote "pitch".
+                // This replaces "pitch" if the Pitch object above already wrote it.
                 if (PitchString != PitchString_DefaultValue) { h["pitch"] = PitchString; }
                 // Setting PitchNumber to 0 counts as changed, because its default is null.
                 if (PitchNumber != PitchNumber_DefaultValue) { h["pitch"] = PitchNumber; }
                 if (PlayDelay.IsDirty(highcharts)) { h.Add("playDelay", PlayDelay.ToHashtable(highcharts)); }
                 if (Time != Time_DefaultValue) { h.Add("time", Time); }
-                // This conflicts with Time on the "time" key whenever both differ from their
+                // This replaces Time on the "time" key whenever both differ from their
                 // defaults.
                 if (TimeNumber != TimeNumber_DefaultValue) { h["time"] = TimeNumber; }
                 if (Tremolo.IsDirty(highcharts)) { h.Add("tremolo", Tremolo.ToHashtable(highcharts)); }

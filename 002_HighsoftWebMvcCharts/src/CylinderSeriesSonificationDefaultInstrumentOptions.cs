@@ -75,8 +75,8 @@ namespace Highsoft.Web.Mvc.Charts
             {
                 h.Add("instrument", this.Instrument);
             }
-                        // Setting both Instrument and InstrumentString adds "instrument" twice,
-                        // and Hashtable.Add throws on the second. Set only one of them.
+                        // Setting both Instrument and InstrumentString writes "instrument" twice,
+                        // and InstrumentString replaces Instrument.
                         if (InstrumentString != InstrumentString_DefaultValue)
             {
                 h["instrument"] = this.InstrumentString;

@@ -52,7 +52,7 @@ namespace Highsoft.Web.Mvc.Charts
             this.Shadow = this.Shadow_DefaultValue = new Highsoft.Web.Mvc.Charts.Shadow();
             this.ShadowBool = this.ShadowBool_DefaultValue = (bool?)false;
             this.Shape = this.Shape_DefaultValue = (string)"square";
-            // This default instance is the comparison target for Style; see the reference check in
+            // This default instance is the comparison target for Style; see the check in
             // ToHashtable.
             this.Style = this.Style_DefaultValue = new Hashtable();
             this.TextPath = this.TextPath_DefaultValue = new Highsoft.Web.Mvc.Charts.DependencywheelSeriesDataLabelsTextPath();
@@ -159,8 +159,8 @@ namespace Highsoft.Web.Mvc.Charts
                 this.h.Add("allowOverlap", this.AllowOverlap);
             }
 
-            // Animation and AnimationBool both write the key "animation". Set only one, since a
-            // second Add of that key throws ArgumentException.
+            // Animation and AnimationBool both write the key "animation"; if both are set,
+            // AnimationBool replaces Animation.
             if (this.Animation.IsDirty(highcharts))
             {
                 this.h.Add("animation", this.Animation.ToHashtable(highcharts));
@@ -242,7 +242,7 @@ namespace Highsoft.Web.Mvc.Charts
                 this.h.Add("inside", this.Inside);
             }
 
-            // NullFormat and NullFormatBool share the key "nullFormat", so only one may be set.
+            // NullFormat and NullFormatBool share the key "nullFormat"; NullFormatBool wins.
             if (this.NullFormat != this.NullFormat_DefaultValue)
             {
                 this.h.Add("nullFormat", this.NullFormat);
@@ -280,7 +280,7 @@ namespace Highsoft.Web.Mvc.Charts
                 this.h.Add("rotation", this.Rotation);
             }
 
-            // Shadow and ShadowBool share the key "shadow", so only one may be set. ShadowBool
+            // Shadow and ShadowBool share the key "shadow"; ShadowBool wins. ShadowBool
             // defaults to false, so only true or null is written.
             if (this.Shadow.IsDirty(highcharts))
             {
@@ -297,9 +297,8 @@ namespace Highsoft.Web.Mvc.Charts
                 this.h.Add("shape", this.Shape);
             }
 
-            // Hashtable != compares references. The default instance is never written, even after
-            // entries are added to it, while any other assigned Hashtable is written, even an
-            // empty one.
+            // Hashtable != compares references. The default instance is written once entries are
+            // added to it, and any other assigned Hashtable is written, even an empty one.
             if (this.Style  != this.Style_DefaultValue || this.Style.Count > 0)
             {
                 this.h.Add("style", this.Style);

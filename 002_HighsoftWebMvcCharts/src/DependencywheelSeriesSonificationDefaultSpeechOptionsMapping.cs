@@ -5,8 +5,8 @@ using Newtonsoft.Json;
 namespace Highsoft.Web.Mvc.Charts
 {
 	/// <summary>
-	/// Several properties share one JSON key as alternative forms; at most one form of each should
-	/// be set, as described below.
+	/// Several properties share one JSON key as alternative forms; a later form replaces an earlier
+	/// one, as described below.
 	/// </summary>
 	public class DependencywheelSeriesSonificationDefaultSpeechOptionsMapping : BaseObject
 	{
@@ -73,16 +73,16 @@ namespace Highsoft.Web.Mvc.Charts
 			if (this.Lowpass.IsDirty(highcharts)) h.Add("lowpass", this.Lowpass.ToHashtable(highcharts));
 			if (this.NoteDuration.IsDirty(highcharts)) h.Add("noteDuration", this.NoteDuration.ToHashtable(highcharts));
 			if (this.Pan.IsDirty(highcharts)) h.Add("pan", this.Pan.ToHashtable(highcharts));
-			// Pitch, PitchString and PitchNumber all write the key "pitch". If two are set,
-			// Hashtable.Add throws ArgumentException on the duplicate.
+			// Pitch, PitchString and PitchNumber all write the key "pitch". If two are set, the
+			// later one replaces the earlier.
 			if (this.Pitch.IsDirty(highcharts)) h.Add("pitch", this.Pitch.ToHashtable(highcharts));
-			// With the object form of Pitch also changed, this second "pitch" entry would throw.
+			// With the object form of Pitch also changed, this replaces that "pitch" entry.
 			if (this.PitchString != PitchString_DefaultValue) h["pitch"] = this.PitchString;
-			// The order is object, then string, then number; any two of them being active causes a
-			// duplicate-key exception.
+			// The order is object, then string, then number; when several are active, the last one
+			// wins.
 			if (this.PitchNumber != PitchNumber_DefaultValue) h["pitch"] = this.PitchNumber;
 			if (this.PlayDelay.IsDirty(highcharts)) h.Add("playDelay", this.PlayDelay.ToHashtable(highcharts));
-			// Time and TimeNumber share the "time" key, so setting both throws on the second Add.
+			// Time and TimeNumber share the "time" key, so setting both makes TimeNumber win.
 			if (this.Time != Time_DefaultValue) h.Add("time", this.Time);
 			if (this.TimeNumber != TimeNumber_DefaultValue) h["time"] = this.TimeNumber;
 			if (this.Tremolo.IsDirty(highcharts)) h.Add("tremolo", this.Tremolo.ToHashtable(highcharts));

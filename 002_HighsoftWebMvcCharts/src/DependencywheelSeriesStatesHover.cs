@@ -139,7 +139,7 @@ namespace Highsoft.Web.Mvc.Charts
             }
             // The object form of "animation" is added before the boolean form.
             if (Animation.IsDirty(highcharts)) { h.Add("animation", Animation.ToHashtable(highcharts)); }
-            // This adds the boolean form under the same "animation" key as the line above.
+            // This writes the boolean form under the same "animation" key, replacing the above.
             if (AnimationBool != AnimationBool_DefaultValue) { h["animation"] = AnimationBool; }
             if (Enabled != Enabled_DefaultValue) { h.Add("enabled", Enabled); }
             // Nested objects are written only when they report changes, so empty "halo" or

@@ -96,8 +96,7 @@ namespace Highsoft.Web.Mvc.Charts
             }
             
             // Animation and AnimationBool both write the key "animation". If both differ from
-            // their defaults, Hashtable.Add throws ArgumentException on the second one, so set
-            // only one of them.
+            // their defaults, AnimationBool replaces Animation.
             if (Animation.IsDirty(highcharts))
             {
                 h.Add("animation", Animation.ToHashtable(highcharts));

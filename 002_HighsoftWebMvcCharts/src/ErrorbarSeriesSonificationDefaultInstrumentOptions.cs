@@ -24,8 +24,8 @@ namespace Highsoft.Web.Mvc.Charts
         public ErrorbarSeriesSonificationDefaultInstrumentOptions()
         {
             ActiveWhen = ActiveWhen_DefaultValue = new ErrorbarSeriesSonificationDefaultInstrumentOptionsActiveWhen();
-            // Instrument and InstrumentString both feed the single "instrument" key. Only one of
-            // them should be changed from its default.
+            // Instrument and InstrumentString both feed the single "instrument" key; if both are
+            // changed, InstrumentString wins.
             Instrument = Instrument_DefaultValue = null;
             // The default is the four-letter text "null", not a null reference. Assigning a real
             // null therefore counts as a change and is emitted.
@@ -87,8 +87,8 @@ namespace Highsoft.Web.Mvc.Charts
             // This is a reference comparison on object. Any non-null value is emitted, including a
             // boxed copy of an equal value.
             if (Instrument != Instrument_DefaultValue) { h.Add("instrument", Instrument); }
-            // Hashtable.Add throws ArgumentException on a duplicate key. If both Instrument and
-            // InstrumentString differ from their defaults, this line throws.
+            // If both Instrument and InstrumentString differ from their defaults, this line
+            // replaces Instrument.
             if (InstrumentString != InstrumentString_DefaultValue) { h["instrument"] = InstrumentString; }
             if (Mapping.IsDirty(highcharts)) { h.Add("mapping", Mapping.ToHashtable(highcharts)); }
             // Strings compare by value here, and a null MidiName differs from the default, so it

@@ -64,8 +64,8 @@ namespace Highsoft.Web.Mvc.Charts
             {
                 this.h.Add("animation", this.Animation.ToHashtable(highcharts));
             }
-            // This writes the same "animation" key as the object form, so only one of the two
-            // should be set.
+            // This writes the same "animation" key as the object form, so it replaces that form
+            // when both are set.
             if (this.AnimationBool != this.AnimationBool_DefaultValue)
             {
                 this.h["animation"] = this.AnimationBool;

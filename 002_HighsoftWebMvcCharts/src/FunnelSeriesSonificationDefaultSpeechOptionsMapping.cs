@@ -26,7 +26,7 @@ namespace Highsoft.Web.Mvc.Charts
             Pan = Pan_DefaultValue = new FunnelSeriesSonificationDefaultSpeechOptionsMappingPan();
             Pitch = Pitch_DefaultValue = new FunnelSeriesSonificationDefaultSpeechOptionsMappingPitch();
             // The default is the four-character text "null", not a null reference. Assigning a
-            // real null differs from it and would try to add a second "pitch" key.
+            // real null differs from it and writes "pitch" as null.
             PitchString = PitchString_DefaultValue = "null";
             PitchNumber = PitchNumber_DefaultValue = null;
             PlayDelay = PlayDelay_DefaultValue = new FunnelSeriesSonificationDefaultSpeechOptionsMappingPlayDelay();
@@ -164,8 +164,8 @@ namespace Highsoft.Web.Mvc.Charts
             {
                 h.Add("pitch", Pitch.ToHashtable(highcharts));
             }
-            // Hashtable.Add throws on a duplicate key. If more than one of Pitch, PitchString and
-            // PitchNumber is set, the second Add of "pitch" throws ArgumentException.
+            // If more than one of Pitch, PitchString and PitchNumber is set, the later one replaces
+            // the earlier "pitch".
             if (PitchString != PitchString_DefaultValue)
             {
                 h["pitch"] = PitchString;
@@ -184,8 +184,7 @@ namespace Highsoft.Web.Mvc.Charts
             {
                 h.Add("time", Time);
             }
-            // Setting both Time and TimeNumber makes the second "time" Add throw. Only one of them
-            // should differ from its default.
+            // Setting both Time and TimeNumber makes TimeNumber replace the "time" from Time.
             if (TimeNumber != TimeNumber_DefaultValue)
             {
                 h["time"] = TimeNumber;

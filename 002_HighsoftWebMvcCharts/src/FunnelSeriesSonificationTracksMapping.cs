@@ -195,8 +195,8 @@ namespace Highsoft.Web.Mvc.Charts
         public System.Collections.Hashtable CustomFields { get; set; }
         /// <summary>
         /// Pitch can be written from three sources: the Pitch object, PitchString or PitchNumber.
-        /// They share the "pitch" key, so only one of them should differ from its default at a
-        /// time. Time and TimeNumber share "time" in the same way.
+        /// They share the "pitch" key; a later form replaces an earlier one. Time and TimeNumber
+        /// share "time" in the same way.
         /// </summary>
         internal override System.Collections.Hashtable ToHashtable(Highcharts highcharts)
         {

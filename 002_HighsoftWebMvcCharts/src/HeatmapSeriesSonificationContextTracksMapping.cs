@@ -89,8 +89,8 @@ namespace Highsoft.Web.Mvc.Charts
         public HeatmapSeriesSonificationContextTracksMappingPitch Pitch { get; set; }
         private HeatmapSeriesSonificationContextTracksMappingPitch Pitch_DefaultValue { get; set;  }
         /// <summary>
-        /// This shares the "pitch" key with Pitch and PitchNumber. Hashtable.Add throws
-        /// ArgumentException on a duplicate key, so set only one of the three.
+        /// This shares the "pitch" key with Pitch and PitchNumber; a later form replaces an
+        /// earlier one.
         /// </summary>
         public string PitchString { get; set; }
         private string PitchString_DefaultValue { get; set;  }
@@ -99,8 +99,7 @@ namespace Highsoft.Web.Mvc.Charts
         public HeatmapSeriesSonificationContextTracksMappingPlayDelay PlayDelay { get; set; }
         private HeatmapSeriesSonificationContextTracksMappingPlayDelay PlayDelay_DefaultValue { get; set;  }
         /// <summary>
-        /// This shares the "time" key with TimeNumber. Setting both makes Hashtable.Add throw on
-        /// the second.
+        /// This shares the "time" key with TimeNumber. Setting both makes TimeNumber replace it.
         /// </summary>
         public string Time { get; set; }
         private string Time_DefaultValue { get; set;  }
@@ -161,8 +160,8 @@ namespace Highsoft.Web.Mvc.Charts
                 h.Add("pan", this.Pan.ToHashtable(highcharts));
             }
             
-            // Pitch, PitchString and PitchNumber are checked in this order. Any two of them being
-            // set makes the second Add throw.
+            // Pitch, PitchString and PitchNumber are checked in this order; a later one replaces an
+            // earlier one.
             if (this.Pitch.IsDirty(highcharts))
             {
                 h.Add("pitch", this.Pitch.ToHashtable(highcharts));

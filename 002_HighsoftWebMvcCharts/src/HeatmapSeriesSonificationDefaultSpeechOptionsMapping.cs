@@ -309,9 +309,8 @@ if (Frequency.IsDirty(highcharts))
                 h.Add("pan", Pan.ToHashtable(highcharts));
             }
             
-			// The nested Pitch object, PitchString and PitchNumber below all use Hashtable.Add
-			// with the key "pitch". Hashtable.Add throws ArgumentException on an existing key, so
-			// only one of the three may differ from its default.
+			// The nested Pitch object, PitchString and PitchNumber below all write the key "pitch";
+			// a later form replaces an earlier one.
 			if (Pitch.IsDirty(highcharts))
             {
                 h.Add("pitch", Pitch.ToHashtable(highcharts));
@@ -332,8 +331,8 @@ if (Frequency.IsDirty(highcharts))
                 h.Add("playDelay", PlayDelay.ToHashtable(highcharts));
             }
             
-			// Time and TimeNumber share the key "time". Add throws if both differ from their
-			// defaults.
+			// Time and TimeNumber share the key "time". TimeNumber replaces Time if both differ
+			// from their defaults.
 			if (this.Time != this.Time_DefaultValue)
             {
                 h.Add("time", Time);

@@ -505,8 +505,8 @@ namespace Highsoft.Web.Mvc.Charts
             this.ShadowBool = this.ShadowBool_DefaultValue = false;            
             this.Shape = this.Shape_DefaultValue = "square";            
             this.SoftConnector = this.SoftConnector_DefaultValue = true;
-            // Style is compared by reference. Replacing it with any new table, even an empty one,
-            // emits it, while adding entries to the original table emits nothing.
+            // Replacing Style with any new table, even an empty one, emits it, and so does adding
+            // entries to the original table.
             this.Style = this.Style_DefaultValue = new Hashtable();
             this.TextPath = this.TextPath_DefaultValue = new PlotOptionsPieDataLabelsTextPath();            
             this.UseHTML = this.UseHTML_DefaultValue = false;            
@@ -687,7 +687,7 @@ namespace Highsoft.Web.Mvc.Charts
             }
             
             // The object form and the boolean form of animation share the key "animation".
-            // Normally only one of them is set.
+            // AnimationBool, written later, replaces Animation.
             if (this.Animation.IsDirty(highcharts))
             {
                 this.h.Add("animation", this.Animation.ToHashtable(highcharts));
@@ -861,7 +861,7 @@ namespace Highsoft.Web.Mvc.Charts
                 this.h.Add("softConnector", this.SoftConnector);
             }
             
-            // This is a reference comparison, so see the rule on the Style default.
+            // See the rule on the Style default.
             if (this.Style != this.Style_DefaultValue || this.Style.Count > 0)
             {
                 this.h.Add("style", this.Style);

@@ -10,7 +10,7 @@ namespace Highsoft.Web.Mvc.Charts
         private System.Collections.Hashtable h = new System.Collections.Hashtable();
 
         /// <summary>
-        /// Lists and hashtables here are compared by reference, not by contents.
+        /// Lists here are compared by reference, not by contents.
         /// </summary>
         internal override System.Collections.Hashtable ToHashtable(Highcharts highcharts)
         {
@@ -63,8 +63,8 @@ namespace Highsoft.Web.Mvc.Charts
                 h.Add("onArea", this.OnArea);
             }
             
-            // As with BoxesToAvoid, only assigning a different Hashtable instance emits "style".
-            // Filling the default table in place does not.
+            // Assigning a different Hashtable instance emits "style", and so does filling the
+            // default table in place.
             if (this.Style != Style_DefaultValue || this.Style.Count > 0) {
                 h.Add("style", this.Style);
             }
@@ -150,7 +150,7 @@ namespace Highsoft.Web.Mvc.Charts
 
         /// <summary>
         /// BoxesToAvoid and Style start as fresh empty collections shared with their defaults,
-        /// which is why in-place edits go unnoticed.
+        /// which is why in-place edits to BoxesToAvoid go unnoticed.
         /// </summary>
         public PlotOptionsScatterLabel()
         {

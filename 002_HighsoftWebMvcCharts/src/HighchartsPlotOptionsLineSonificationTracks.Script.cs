@@ -192,8 +192,7 @@ namespace Highsoft.Web.Mvc.Charts {
                 h.Add("instrument", this.Instrument);
             }
             // This also writes the "instrument" key. If both Instrument and InstrumentString
-            // differ from their defaults, Hashtable.Add throws on the second one, so set only one
-            // of them.
+            // differ from their defaults, InstrumentString replaces Instrument.
             if (this.InstrumentString != this.InstrumentString_DefaultValue) {
                 h["instrument"] = this.InstrumentString;
             }

@@ -154,8 +154,8 @@ namespace Highsoft.Web.Mvc.Charts
                 h.Add("instrument", Instrument);
             }
 
-            // Instrument and InstrumentString share the "instrument" key, so at most one of them
-            // should differ from its default.
+            // Instrument and InstrumentString share the "instrument" key; InstrumentString
+            // replaces Instrument.
             if(InstrumentString != InstrumentString_DefaultValue)
             {
                 h["instrument"] = InstrumentString;
@@ -564,8 +564,7 @@ namespace Highsoft.Web.Mvc.Charts
                 h.Add("time", Time);
             }
 
-            // TimeNumber writes the same "time" key as Time, so only one of the two should be
-            // changed.
+            // TimeNumber writes the same "time" key as Time and replaces it.
             if(TimeNumber != TimeNumber_DefaultValue)
             {
                 h["time"] = TimeNumber;

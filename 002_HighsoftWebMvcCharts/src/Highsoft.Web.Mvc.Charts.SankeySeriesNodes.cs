@@ -161,9 +161,8 @@ namespace Highsoft.Web.Mvc.Charts {
 				h.Add("name", Name);
 			}
 
-			// Offset and OffsetNumber both write the key "offset". Hashtable.Add throws
-			// ArgumentException on a repeated key, so at most one of the pair may differ from its
-			// default.
+			// Offset and OffsetNumber both write the key "offset"; OffsetNumber, written later,
+			// replaces Offset.
 			if (Offset != Offset_DefaultValue) {
 				h.Add("offset", Offset);
 			}
@@ -173,7 +172,7 @@ namespace Highsoft.Web.Mvc.Charts {
 			}
 
 			// OffsetHorizontal and OffsetHorizontalNumber share "offsetHorizontal" under the same
-			// one-of-two rule.
+			// rule.
 			if (OffsetHorizontal != OffsetHorizontal_DefaultValue) {
 				h.Add("offsetHorizontal", OffsetHorizontal);
 			}
@@ -182,8 +181,7 @@ namespace Highsoft.Web.Mvc.Charts {
 				h["offsetHorizontal"] = OffsetHorizontalNumber;
 			}
 
-			// OffsetVertical and OffsetVerticalNumber share "offsetVertical" under the same
-			// one-of-two rule.
+			// OffsetVertical and OffsetVerticalNumber share "offsetVertical" under the same rule.
 			if (OffsetVertical != OffsetVertical_DefaultValue) {
 				h.Add("offsetVertical", OffsetVertical);
 			}

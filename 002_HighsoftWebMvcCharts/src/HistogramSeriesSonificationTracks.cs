@@ -99,7 +99,7 @@ namespace Highsoft.Web.Mvc.Charts
             if (Instrument != Instrument_DefaultValue)
                 h.Add("instrument", Instrument);
             // Both Instrument and InstrumentString write to "instrument". If both differ from
-            // their defaults, Hashtable.Add throws on the duplicate key.
+            // their defaults, InstrumentString replaces Instrument.
             if (InstrumentString != InstrumentString_DefaultValue)
                 h["instrument"] = InstrumentString;
             // IsDirty builds the child table first, so the ToHashtable call here returns the

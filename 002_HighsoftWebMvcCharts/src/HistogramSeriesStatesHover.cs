@@ -10,8 +10,8 @@ namespace Highsoft.Web.Mvc.Charts
 		private Hashtable h = new Hashtable();
 		public HistogramSeriesStatesHover()
 		{
-			// Animation and AnimationBool both map to the "animation" key. Set at most one of
-			// them, because Hashtable.Add throws on a duplicate key.
+			// Animation and AnimationBool both map to the "animation" key; AnimationBool replaces
+			// Animation.
 			this.Animation = this.Animation_DefaultValue = new Animation();
 			this.AnimationBool = this.AnimationBool_DefaultValue = null;
 			this.Enabled = this.Enabled_DefaultValue = true;
@@ -61,8 +61,7 @@ namespace Highsoft.Web.Mvc.Charts
 			{
 				this.h.Add("animation", this.Animation.ToHashtable(highcharts));
 			}
-			// When Animation was already added as dirty, a non-null AnimationBool reaches Add with
-			// the same key and throws.
+			// When Animation was already added as dirty, a non-null AnimationBool replaces it.
 			if (this.AnimationBool != this.AnimationBool_DefaultValue)
 			{
 				this.h["animation"] = this.AnimationBool;

@@ -10,8 +10,8 @@ namespace Highsoft.Web.Mvc.Charts
 		private Hashtable h = new Hashtable();
 		public HistogramSeriesStatesInactive()
 		{
-			// Both Animation and AnimationBool write the "animation" key. Setting both makes
-			// Hashtable.Add throw.
+			// Both Animation and AnimationBool write the "animation" key. If both are set,
+			// AnimationBool replaces Animation.
 			this.Animation = this.Animation_DefaultValue = new Animation();
 			this.AnimationBool = this.AnimationBool_DefaultValue = null;
 			this.Enabled = this.Enabled_DefaultValue = true;

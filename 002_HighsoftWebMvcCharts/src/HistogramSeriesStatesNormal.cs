@@ -26,8 +26,7 @@ namespace Highsoft.Web.Mvc.Charts
 		public System.Collections.Hashtable CustomFields { get; set; }
 
 		/// <summary>
-		/// When Animation is dirty, AnimationBool must stay true, or the second Add of "animation"
-		/// throws.
+		/// When Animation is dirty, an AnimationBool other than true replaces it under "animation".
 		/// </summary>
 		internal override System.Collections.Hashtable ToHashtable(Highcharts highcharts)
 		{

@@ -10,7 +10,8 @@ namespace Highsoft.Web.Mvc.Charts
 		private Hashtable h = new Hashtable();
 		public HistogramSeriesStatesSelect()
 		{
-			// Animation and AnimationBool share the "animation" key. Set only one of them.
+			// Animation and AnimationBool share the "animation" key; AnimationBool replaces
+			// Animation.
 			this.Animation = this.Animation_DefaultValue = new Animation();
 			this.AnimationBool = this.AnimationBool_DefaultValue = null;
 			this.Enabled = this.Enabled_DefaultValue = true;

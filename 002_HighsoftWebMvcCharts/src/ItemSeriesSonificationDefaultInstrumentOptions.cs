@@ -62,8 +62,8 @@ namespace Highsoft.Web.Mvc.Charts
             if (Instrument != Instrument_DefaultValue) {
                 h.Add("instrument", Instrument);
             }
-            // Both Instrument and InstrumentString write the "instrument" key; setting both makes
-            // Hashtable.Add throw on the duplicate key.
+            // Both Instrument and InstrumentString write the "instrument" key; if both are set,
+            // InstrumentString replaces Instrument.
             if (InstrumentString != InstrumentString_DefaultValue) {
                 h["instrument"] = InstrumentString;
             }

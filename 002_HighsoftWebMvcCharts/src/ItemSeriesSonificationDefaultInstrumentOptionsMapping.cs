@@ -172,9 +172,8 @@ namespace Highsoft.Web.Mvc.Charts
             if (Lowpass.IsDirty(highcharts)) { h.Add("lowpass", Lowpass.ToHashtable(highcharts)); }
             if (NoteDuration.IsDirty(highcharts)) { h.Add("noteDuration", NoteDuration.ToHashtable(highcharts)); }
             if (Pan.IsDirty(highcharts)) { h.Add("pan", Pan.ToHashtable(highcharts)); }
-            // "pitch" can come from three sources: Pitch, PitchString and PitchNumber.
-            // Hashtable.Add throws ArgumentException when the key is already present. So at most
-            // one of them may differ from its default in any one call.
+            // "pitch" can come from three sources: Pitch, PitchString and PitchNumber. A later
+            // one replaces an earlier one.
             if (Pitch.IsDirty(highcharts)) { h.Add("pitch", Pitch.ToHashtable(highcharts)); }
             // Compared with string equality against the literal default, so only another text
             // value is emitted.
@@ -183,8 +182,8 @@ namespace Highsoft.Web.Mvc.Charts
             // unequal, so only an assigned number is emitted.
             if (PitchNumber != PitchNumber_DefaultValue) { h["pitch"] = PitchNumber; }
             if (PlayDelay.IsDirty(highcharts)) { h.Add("playDelay", PlayDelay.ToHashtable(highcharts)); }
-            // Time and TimeNumber share the "time" key. Add throws if both differ from their
-            // defaults.
+            // Time and TimeNumber share the "time" key. TimeNumber replaces Time if both differ
+            // from their defaults.
             if (Time != Time_DefaultValue) { h.Add("time", Time); }
             // Example: TimeNumber = 500 with Time left at its default gives "time": 500.
             if (TimeNumber != TimeNumber_DefaultValue) { h["time"] = TimeNumber; }

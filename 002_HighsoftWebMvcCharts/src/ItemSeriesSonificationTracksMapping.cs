@@ -153,9 +153,8 @@ namespace Highsoft.Web.Mvc.Charts
 			{
 				this.h.Add("pitch", this.Pitch.ToHashtable(highcharts));
 			}
-			// Pitch, PitchString and PitchNumber all write the key "pitch", and Hashtable.Add
-			// throws ArgumentException if more than one of them has changed. Time and TimeNumber
-			// share "time" in the same way.
+			// Pitch, PitchString and PitchNumber all write the key "pitch"; a later form replaces
+			// an earlier one. Time and TimeNumber share "time" in the same way.
 			if (PitchString != PitchString_DefaultValue)
 			{
 				this.h["pitch"] = this.PitchString;

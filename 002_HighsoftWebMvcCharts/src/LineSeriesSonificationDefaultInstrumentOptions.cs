@@ -78,7 +78,7 @@ namespace Highsoft.Web.Mvc.Charts
         private LineSeriesSonificationDefaultInstrumentOptionsType Type_DefaultValue { get; set; }
         public Hashtable CustomFields { get; set; }
         /// <summary>
-        /// Entries are added in a fixed order; later Adds for a key already present throw.
+        /// Entries are added in a fixed order; of forms sharing a key, the later one wins.
         /// </summary>
         internal override Hashtable ToHashtable(Highcharts highcharts)
         {
@@ -97,8 +97,8 @@ namespace Highsoft.Web.Mvc.Charts
             {
                 h.Add("instrument", Instrument);
             }
-            // Instrument and InstrumentString both use the key "instrument"; setting both makes
-            // the second Add throw an ArgumentException.
+            // Instrument and InstrumentString both use the key "instrument"; if both are set,
+            // InstrumentString replaces Instrument.
             if ((InstrumentString != InstrumentString_DefaultValue))
             {
                 h["instrument"] = InstrumentString;

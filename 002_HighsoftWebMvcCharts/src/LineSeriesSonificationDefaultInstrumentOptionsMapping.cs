@@ -109,8 +109,7 @@ namespace Highsoft.Web.Mvc.Charts
         private LineSeriesSonificationDefaultInstrumentOptionsMappingVolume Volume_DefaultValue { get; set; }
         public Hashtable CustomFields { get; set; }
         /// <summary>
-        /// Order matters: the first of several variants sharing a key is added and the next one
-        /// throws.
+        /// Order matters: of several variants sharing a key, the last one set is written.
         /// </summary>
         internal override Hashtable ToHashtable(Highcharts highcharts)
         {
@@ -142,8 +141,8 @@ namespace Highsoft.Web.Mvc.Charts
             {
                 h.Add("pan", Pan.ToHashtable(highcharts));
             }
-            // Set only one of Pitch, PitchString and PitchNumber; a second one targets "pitch"
-            // again and Hashtable.Add throws.
+            // Pitch, PitchString and PitchNumber all target "pitch"; a later one replaces an
+            // earlier one.
             if (Pitch.IsDirty(highcharts))
             {
                 h.Add("pitch", Pitch.ToHashtable(highcharts));
@@ -160,7 +159,7 @@ namespace Highsoft.Web.Mvc.Charts
             {
                 h.Add("playDelay", PlayDelay.ToHashtable(highcharts));
             }
-            // Time and TimeNumber both target "time"; setting both throws on the second Add.
+            // Time and TimeNumber both target "time"; TimeNumber replaces Time.
             if ((Time != Time_DefaultValue))
             {
                 h.Add("time", Time);

@@ -5,8 +5,7 @@ using Newtonsoft.Json;
 
 namespace Highsoft.Web.Mvc.Charts {
     /// <summary>
-    /// Speech mapping options. Several members share one JSON key, so only one member of each group
-    /// may be set.
+    /// Speech mapping options. Several members share one JSON key; the member written last wins.
     /// </summary>
     public class LineSeriesSonificationDefaultSpeechOptionsMapping : BaseObject
     {
@@ -92,8 +91,8 @@ namespace Highsoft.Web.Mvc.Charts {
             if (this.Pan.IsDirty(highcharts)) {
                 this.h.Add("pan", this.Pan.ToHashtable(highcharts));
             }
-            // Pitch, PitchString and PitchNumber all write the key "pitch". Hashtable.Add throws
-            // if more than one of them differs from its default, so set only one.
+            // Pitch, PitchString and PitchNumber all write the key "pitch"; a later one replaces
+            // an earlier one.
             if (this.Pitch.IsDirty(highcharts)) {
                 this.h.Add("pitch", this.Pitch.ToHashtable(highcharts));
             }
@@ -106,8 +105,7 @@ namespace Highsoft.Web.Mvc.Charts {
             if (this.PlayDelay.IsDirty(highcharts)) {
                 this.h.Add("playDelay", this.PlayDelay.ToHashtable(highcharts));
             }
-            // Time and TimeNumber both write the key "time". Hashtable.Add throws if both are
-            // changed, so set only one.
+            // Time and TimeNumber both write the key "time"; TimeNumber replaces Time.
             if (this.Time != this.Time_DefaultValue) {
                 this.h.Add("time", this.Time);
             }

@@ -128,8 +128,8 @@ namespace Highsoft.Web.Mvc.Charts {
                 h.Add("animation", Animation.ToHashtable(highcharts));
             }
 
-            // Animation and AnimationBool both write the "animation" key. Set only one of them,
-            // because Hashtable.Add throws ArgumentException when the key is already present.
+            // Animation and AnimationBool both write the "animation" key; AnimationBool replaces
+            // Animation.
             if (AnimationBool != AnimationBool_DefaultValue) {
                 h["animation"] = AnimationBool;
             }

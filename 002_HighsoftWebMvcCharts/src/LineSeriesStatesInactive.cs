@@ -88,8 +88,7 @@ namespace Highsoft.Web.Mvc.Charts {
                 h.Add("animation", Animation.ToHashtable(highcharts));
             }
 
-            // Both animation settings write "animation". Set only one, because a second
-            // Hashtable.Add with that key throws ArgumentException.
+            // Both animation settings write "animation"; AnimationBool replaces Animation.
             if (AnimationBool != AnimationBool_DefaultValue) {
                 h["animation"] = AnimationBool;
             }

@@ -57,8 +57,7 @@ namespace Highsoft.Web.Mvc.Charts {
                 h.Add("animation", Animation.ToHashtable(highcharts));
             }
 
-            // This writes the same "animation" key as the Animation branch. Setting both makes
-            // Hashtable.Add throw ArgumentException.
+            // This writes the same "animation" key as the Animation branch and replaces it.
             if (AnimationBool != AnimationBool_DefaultValue) {
                 h["animation"] = AnimationBool;
             }

@@ -82,8 +82,8 @@ namespace Highsoft.Web.Mvc.Charts
             if (this.Instrument != Instrument_DefaultValue) {
                 h.Add("instrument", this.Instrument);
             }
-            // This writes the same "instrument" key as Instrument. Hashtable.Add throws if both
-            // properties differ from their defaults, so set only one of them.
+            // This writes the same "instrument" key as Instrument and replaces it if both
+            // properties differ from their defaults.
             if (this.InstrumentString != InstrumentString_DefaultValue) {
                 h["instrument"] = this.InstrumentString;
             }

@@ -89,8 +89,8 @@ namespace Highsoft.Web.Mvc.Charts
             if (Pan.IsDirty(highcharts)) {
                 h.Add("pan", this.Pan.ToHashtable(highcharts));
             }
-            // Pitch, PitchString and PitchNumber all write the "pitch" key. Hashtable.Add throws
-            // if more than one of them is active, so set only one.
+            // Pitch, PitchString and PitchNumber all write the "pitch" key; a later one replaces an
+            // earlier one.
             if (Pitch.IsDirty(highcharts)) {
                 h.Add("pitch", this.Pitch.ToHashtable(highcharts));
             }
@@ -103,7 +103,7 @@ namespace Highsoft.Web.Mvc.Charts
             if (PlayDelay.IsDirty(highcharts)) {
                 h.Add("playDelay", this.PlayDelay.ToHashtable(highcharts));
             }
-            // Time and TimeNumber share the "time" key. Setting both throws, and Time counts as
+            // Time and TimeNumber share the "time" key; TimeNumber replaces Time. Time counts as
             // set unless it is exactly the text 'x' including the quotes.
             if (this.Time != Time_DefaultValue) {
                 h.Add("time", this.Time);

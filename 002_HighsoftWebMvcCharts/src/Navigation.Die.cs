@@ -52,9 +52,8 @@ namespace Highsoft.Web.Mvc.Charts
             
             
 
-            // Compared by reference, not by content. Entries added to the default Style table
-            // leave this false and are not emitted, while assigning any other Hashtable, even an
-            // empty one, emits "style".
+            // Entries added to the default Style table are emitted, and assigning any other
+            // Hashtable, even an empty one, emits "style".
             if (this.Style != this.Style_DefaultValue || this.Style.Count > 0)
             {
                 h.Add("style", this.Style);
@@ -62,7 +61,7 @@ namespace Highsoft.Web.Mvc.Charts
             
             
             // Throws if CustomFields has been set to null. Keys already written from named
-            // properties win, so a custom "style" key is skipped when Style was replaced.
+            // properties win, so a custom "style" key is skipped when Style is emitted.
             if (this.CustomFields.Count > 0)
             {
                 foreach (var key in this.CustomFields.Keys)
@@ -466,8 +465,8 @@ namespace Highsoft.Web.Mvc.Charts
             
             
 
-            // Same reference rule as the button theme: only a newly assigned Hashtable is emitted,
-            // and edits to the default instance are not.
+            // Same rule as the button theme: a newly assigned Hashtable is emitted, and so are
+            // edits to the default instance.
             if (this.Style != this.Style_DefaultValue || this.Style.Count > 0)
             {
                 h.Add("style", this.Style);

@@ -117,8 +117,8 @@ namespace Highsoft.Web.Mvc.Charts
                 h.Add("pan", Pan.ToHashtable(highcharts));
             }
 
-            // Pitch, PitchString and PitchNumber all write the "pitch" key. Hashtable.Add throws
-            // on a duplicate key, so at most one of them may differ from its default.
+            // Pitch, PitchString and PitchNumber all write the "pitch" key; a later one replaces an
+            // earlier one.
             if (Pitch.IsDirty(highcharts)) {
                 h.Add("pitch", Pitch.ToHashtable(highcharts));
             }
@@ -137,8 +137,8 @@ namespace Highsoft.Web.Mvc.Charts
                 h.Add("playDelay", PlayDelay.ToHashtable(highcharts));
             }
 
-            // Time and TimeNumber share the "time" key. If both differ from their defaults, the
-            // second Add throws.
+            // Time and TimeNumber share the "time" key. If both differ from their defaults,
+            // TimeNumber replaces Time.
             if (Time != Time_DefaultValue) {
                 h.Add("time", Time);
             }

@@ -217,8 +217,8 @@ namespace Highsoft.Web.Mvc.Charts
                 h.Add("pan", Pan.ToHashtable(highcharts));
             }
 
-            // Pitch, PitchString and PitchNumber all write the key "pitch"; Hashtable.Add throws
-            // ArgumentException if more than one of them is set.
+            // Pitch, PitchString and PitchNumber all write the key "pitch"; a later one replaces
+            // an earlier one.
             if (Pitch.IsDirty(highcharts))
             {
                 h.Add("pitch", Pitch.ToHashtable(highcharts));
@@ -240,8 +240,7 @@ namespace Highsoft.Web.Mvc.Charts
             }
 
 
-            // Time and TimeNumber share the key "time", so setting both makes the second Add
-            // throw.
+            // Time and TimeNumber share the key "time"; TimeNumber replaces Time.
             if (Time != Time_DefaultValue)
             {
                 h.Add("time", Time);

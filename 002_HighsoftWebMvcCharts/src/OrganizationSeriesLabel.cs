@@ -149,8 +149,8 @@ namespace Highsoft.Web.Mvc.Charts
             if (this.MaxFontSize != this.MaxFontSize_DefaultValue) { h.Add("maxFontSize", this.MaxFontSize); }
             if (this.MinFontSize != this.MinFontSize_DefaultValue) { h.Add("minFontSize", this.MinFontSize); }
             if (this.OnArea != this.OnArea_DefaultValue) { h.Add("onArea", this.OnArea); }
-            // The table is compared by reference, like BoxesToAvoid, so a newly assigned empty
-            // table is still emitted.
+            // A newly assigned table, even an empty one, is emitted, and so are entries added to
+            // the default table.
             if (this.Style != this.Style_DefaultValue || this.Style.Count > 0) { h.Add("style", this.Style); }
             if (this.UseHTML != this.UseHTML_DefaultValue) { h.Add("useHTML", this.UseHTML); }
             // Runs after the named options, so a custom key equal to an emitted option is skipped

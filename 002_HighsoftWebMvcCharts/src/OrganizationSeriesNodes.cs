@@ -171,17 +171,16 @@ namespace Highsoft.Web.Mvc.Charts
             if (this.Layout != this.Layout_DefaultValue) { h.Add("layout", this.Layout); }
             if (this.Level != this.Level_DefaultValue) { h.Add("level", this.Level); }
             if (this.Name != this.Name_DefaultValue) { h.Add("name", this.Name); }
-            // Offset and OffsetNumber both write the "offset" key, so set at most one of them. If
-            // both differ from their defaults, for example Offset = "10" with OffsetNumber = 10,
-            // the second Hashtable.Add throws ArgumentException.
+            // Offset and OffsetNumber both write the "offset" key. If both differ from their
+            // defaults, for example Offset = "10" with OffsetNumber = 10, OffsetNumber replaces
+            // Offset.
             if (this.Offset != this.Offset_DefaultValue) { h.Add("offset", this.Offset); }
             if (this.OffsetNumber != this.OffsetNumber_DefaultValue) { h["offset"] = this.OffsetNumber; }
             // Same pairing for "offsetHorizontal". The string default is empty, so any non-empty
-            // string counts as set, and setting both forms throws.
+            // string counts as set, and the number form replaces it.
             if (this.OffsetHorizontal != this.OffsetHorizontal_DefaultValue) { h.Add("offsetHorizontal", this.OffsetHorizontal); }
             if (this.OffsetHorizontalNumber != this.OffsetHorizontalNumber_DefaultValue) { h["offsetHorizontal"] = this.OffsetHorizontalNumber; }
-            // Same pairing for "offsetVertical": only one of the string and number forms may
-            // differ from its default.
+            // Same pairing for "offsetVertical": the number form replaces the string form.
             if (this.OffsetVertical != this.OffsetVertical_DefaultValue) { h.Add("offsetVertical", this.OffsetVertical); }
             if (this.OffsetVerticalNumber != this.OffsetVerticalNumber_DefaultValue) { h["offsetVertical"] = this.OffsetVerticalNumber; }
             if (this.Title != this.Title_DefaultValue) { h.Add("title", this.Title); }

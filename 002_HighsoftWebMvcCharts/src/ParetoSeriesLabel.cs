@@ -32,8 +32,8 @@ namespace Highsoft.Web.Mvc.Charts
             MaxFontSize = MaxFontSize_DefaultValue = null;
             MinFontSize = MinFontSize_DefaultValue = null;
             OnArea = OnArea_DefaultValue = null;
-            // The same reference rule as BoxesToAvoid applies. Editing entries in the default
-            // Hashtable in place is not detected, while assigning a new Hashtable always is.
+            // Editing entries in the default Hashtable in place is detected, and so is assigning
+            // a new Hashtable.
             Style = Style_DefaultValue = new Hashtable();
             UseHTML = UseHTML_DefaultValue = false;
             CustomFields = new Hashtable();
@@ -234,8 +234,8 @@ namespace Highsoft.Web.Mvc.Charts
             {
                 h.Add("onArea", this.OnArea);
             }
-            // This is a reference comparison, so Style is written only when a different Hashtable
-            // object has been assigned.
+            // Style is written when a different Hashtable object has been assigned or the default
+            // one has entries.
             if (this.Style != this.Style_DefaultValue || this.Style.Count > 0)
             {
                 h.Add("style", this.Style);

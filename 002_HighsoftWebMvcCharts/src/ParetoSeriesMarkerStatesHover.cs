@@ -137,8 +137,8 @@ namespace Highsoft.Web.Mvc.Charts
             {
                 h.Add("animation", this.Animation.ToHashtable(highcharts));
             }
-            // Set only one of Animation or AnimationBool. If both differ from their defaults, this
-            // second Add of "animation" throws ArgumentException for the duplicate key.
+            // If Animation and AnimationBool both differ from their defaults, AnimationBool
+            // replaces Animation under "animation".
             if (this.AnimationBool != this.AnimationBool_DefaultValue)
             {
                 h["animation"] = this.AnimationBool;

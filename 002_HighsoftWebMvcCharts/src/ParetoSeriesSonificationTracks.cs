@@ -224,7 +224,7 @@ namespace Highsoft.Web.Mvc.Charts
 
             // The default is the literal text "null", not a null reference. Assigning C# null
             // therefore counts as a change. Both this and Instrument write the "instrument" key,
-            // and Hashtable.Add throws if a key is added twice.
+            // and this one replaces Instrument.
             if (InstrumentString != InstrumentString_DefaultValue)
             {
                 this.h["instrument"] = InstrumentString;

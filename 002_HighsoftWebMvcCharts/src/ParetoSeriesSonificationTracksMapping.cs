@@ -338,7 +338,7 @@ namespace Highsoft.Web.Mvc.Charts
             }
 
             // The default is the literal text "null". Pitch, PitchString and PitchNumber all write
-            // the "pitch" key, and Hashtable.Add throws when a second one is added.
+            // the "pitch" key, and a later one replaces an earlier one.
             if (PitchString != PitchString_DefaultValue)
             {
                 this.h["pitch"] = PitchString;
@@ -356,7 +356,7 @@ namespace Highsoft.Web.Mvc.Charts
             }
 
             // The default includes the single quotes, so "x" without quotes counts as changed.
-            // Time and TimeNumber share the "time" key, so Add throws if both are set.
+            // Time and TimeNumber share the "time" key; TimeNumber replaces Time if both are set.
             if (Time != Time_DefaultValue)
             {
                 this.h.Add("time", Time);

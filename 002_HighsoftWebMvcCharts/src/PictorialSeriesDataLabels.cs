@@ -27,7 +27,7 @@ namespace Highsoft.Web.Mvc.Charts
 			this.Align = this.Align_DefaultValue = PictorialSeriesDataLabelsAlign.Center;
 			this.AllowOverlap = this.AllowOverlap_DefaultValue = (bool)false;
 			// Animation and AnimationBool both map to the "animation" key; if both differ from
-			// their defaults, the second Add throws because Hashtable rejects duplicate keys.
+			// their defaults, AnimationBool replaces Animation.
 			this.Animation = this.Animation_DefaultValue = new Animation();
 			// AnimationBool_DefaultValue is never assigned, so both are null and any true or false
 			// set by a caller counts as a change.
@@ -51,21 +51,20 @@ namespace Highsoft.Web.Mvc.Charts
 			// Inside and its default stay null, so setting either true or false is emitted.
 			this.Inside = this.Inside_DefaultValue;
 			this.NullFormat = this.NullFormat_DefaultValue = "";
-			// NullFormat and NullFormatBool share the "nullFormat" key; setting both throws on the
-			// second Add.
+			// NullFormat and NullFormatBool share the "nullFormat" key; NullFormatBool replaces
+			// NullFormat.
 			this.NullFormatBool = this.NullFormatBool_DefaultValue;
 			this.NullFormatter = this.NullFormatter_DefaultValue = "";
 			this.Overflow = this.Overflow_DefaultValue = PictorialSeriesDataLabelsOverflow.Justify;
 			this.Padding = this.Padding_DefaultValue = (double)5;
 			this.Position = this.Position_DefaultValue = PictorialSeriesDataLabelsPosition.Center;
 			this.Rotation = this.Rotation_DefaultValue = (double)0;
-			// Shadow and ShadowBool share the "shadow" key, so only one of them may differ from
-			// its default.
+			// Shadow and ShadowBool share the "shadow" key; ShadowBool replaces Shadow.
 			this.Shadow = this.Shadow_DefaultValue = new Shadow();
 			this.ShadowBool = this.ShadowBool_DefaultValue = (bool)false;
 			this.Shape = this.Shape_DefaultValue = "square";
-			// Style is compared by reference, so adding entries to the default Hashtable in place
-			// is never emitted; a new Hashtable must be assigned.
+			// Entries added to the default Hashtable in place are emitted, and so is a new
+			// Hashtable.
 			this.Style = this.Style_DefaultValue = new Hashtable();
 			this.TextPath = this.TextPath_DefaultValue = new PictorialSeriesDataLabelsTextPath();
 			this.UseHTML = this.UseHTML_DefaultValue = (bool)false;

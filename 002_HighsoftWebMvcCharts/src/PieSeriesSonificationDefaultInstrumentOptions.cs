@@ -30,8 +30,8 @@ namespace Highsoft.Web.Mvc.Charts
         public object Instrument { get; set; }
 
         /// <summary>
-        /// Instrument and InstrumentString both write the key "instrument". Hashtable.Add throws if
-        /// both differ from their defaults, so set only one of them.
+        /// Instrument and InstrumentString both write the key "instrument". If both differ from
+        /// their defaults, InstrumentString replaces Instrument.
         /// </summary>
         private object Instrument_DefaultValue { get; set; } = null;
         public string InstrumentString { get; set; }

@@ -63,8 +63,8 @@ namespace Highsoft.Web.Mvc.Charts
         public PieSeriesSonificationDefaultInstrumentOptionsMappingPitch Pitch { get; set; }
 
         /// <summary>
-        /// Pitch, PitchString and PitchNumber all write the key "pitch". Hashtable.Add throws when
-        /// more than one of them is emitted, so set only one.
+        /// Pitch, PitchString and PitchNumber all write the key "pitch"; a later one replaces an
+        /// earlier one.
         /// </summary>
         private PieSeriesSonificationDefaultInstrumentOptionsMappingPitch Pitch_DefaultValue { get; set; } = new PieSeriesSonificationDefaultInstrumentOptionsMappingPitch();
         public string PitchString { get; set; }
@@ -88,7 +88,7 @@ namespace Highsoft.Web.Mvc.Charts
 
         private PieSeriesSonificationDefaultInstrumentOptionsMappingPlayDelay PlayDelay_DefaultValue { get; set; } = new PieSeriesSonificationDefaultInstrumentOptionsMappingPlayDelay();
         /// <summary>
-        /// Time and TimeNumber both write "time", so only one of them may differ from its default.
+        /// Time and TimeNumber both write "time"; TimeNumber replaces Time if both differ.
         /// </summary>
         public string Time { get; set; }
 
@@ -175,8 +175,8 @@ namespace Highsoft.Web.Mvc.Charts
             {
                 this.h.Add("pan", this.Pan.ToHashtable(highcharts));
             }
-            // The Pitch child is checked first. If it and PitchString are both set, the second Add
-            // of "pitch" throws before the later keys are written.
+            // The Pitch child is checked first. If it and PitchString are both set, PitchString
+            // replaces it under "pitch".
             if (this.Pitch.IsDirty(highcharts))
             {
                 this.h.Add("pitch", this.Pitch.ToHashtable(highcharts));

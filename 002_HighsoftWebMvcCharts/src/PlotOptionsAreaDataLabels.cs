@@ -354,8 +354,8 @@ namespace Highsoft.Web.Mvc.Charts
             this.ShadowBool = tmp_Boolean;
             this.Shape_DefaultValue = tmp_String = "square";
             this.Shape = tmp_String;
-            // Style default is an empty Hashtable compared by reference, so adding entries to this
-            // same table never counts as a change; only assigning a new Hashtable does.
+            // Style default is an empty Hashtable; adding entries to this same table counts as a
+            // change, and so does assigning a new Hashtable.
             this.Style = this.Style_DefaultValue = new Hashtable();
             this.TextPath = this.TextPath_DefaultValue = new PlotOptionsAreaDataLabelsTextPath();
             tmp_Boolean = false;
@@ -405,7 +405,7 @@ namespace Highsoft.Web.Mvc.Charts
             }
 
             // Shares the "animation" key with the Animation object; if both differ from their
-            // defaults, Hashtable.Add throws ArgumentException for the duplicate key.
+            // defaults, this one replaces it.
             if (this.AnimationBool != this.AnimationBool_DefaultValue)
             {
                 this.h["animation"] = this.AnimationBool;
@@ -487,7 +487,7 @@ namespace Highsoft.Web.Mvc.Charts
             }
 
             // Shares "nullFormat" with NullFormat; setting both a non-empty string and a bool
-            // makes the second Add throw on the duplicate key.
+            // makes the bool replace the string.
             if (this.NullFormatBool != this.NullFormatBool_DefaultValue)
             {
                 this.h["nullFormat"] = this.NullFormatBool;
@@ -524,8 +524,8 @@ namespace Highsoft.Web.Mvc.Charts
                 this.h.Add("shadow", this.Shadow.ToHashtable(highcharts));
             }
 
-            // Shares "shadow" with the Shadow object; a dirty Shadow plus a changed ShadowBool
-            // throws on the duplicate key.
+            // Shares "shadow" with the Shadow object; a changed ShadowBool replaces a dirty
+            // Shadow.
             if (this.ShadowBool != this.ShadowBool_DefaultValue)
             {
                 this.h["shadow"] = this.ShadowBool;
@@ -536,8 +536,8 @@ namespace Highsoft.Web.Mvc.Charts
                 this.h.Add("shape", this.Shape);
             }
 
-            // Reference comparison: true only when Style was replaced with another Hashtable, even
-            // one with identical contents.
+            // True when Style was replaced with another Hashtable, even one with identical
+            // contents, or when it has entries.
             if (this.Style != this.Style_DefaultValue || this.Style.Count > 0)
             {
                 this.h.Add("style", this.Style);

@@ -106,8 +106,8 @@ namespace Highsoft.Web.Mvc.Charts
             // The nested object is written only when its own table is non-empty.
             if (ActiveWhen.IsDirty(highcharts))
                 this.h.Add("activeWhen",ActiveWhen.ToHashtable(highcharts));
-            // Both Instrument and InstrumentString write to the same "instrument" key.
-            // Hashtable.Add throws ArgumentException when that key already exists.
+            // Both Instrument and InstrumentString write to the same "instrument" key;
+            // InstrumentString replaces Instrument.
             if (Instrument != Instrument_DefaultValue)
                 this.h.Add("instrument",Instrument);
             if (InstrumentString != InstrumentString_DefaultValue)

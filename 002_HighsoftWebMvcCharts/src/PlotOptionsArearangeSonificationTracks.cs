@@ -133,7 +133,7 @@ namespace Highsoft.Web.Mvc.Charts
     			h.Add("activeWhen", ActiveWhen.ToHashtable(highcharts));
     		} 
     		// Both Instrument and InstrumentString write the key "instrument". If both differ from
-    		// their defaults, the second Add throws ArgumentException for the duplicate key.
+    		// their defaults, InstrumentString replaces Instrument.
     		if (Instrument != Instrument_DefaultValue) {
     			h.Add("instrument", Instrument);
     		} 

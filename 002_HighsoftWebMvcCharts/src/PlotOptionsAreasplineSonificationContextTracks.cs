@@ -21,8 +21,8 @@ namespace Highsoft.Web.Mvc.Charts
         {
             ActiveWhen_DefaultValue = ActiveWhen = new PlotOptionsAreasplineSonificationContextTracksActiveWhen();
             // Instrument (object) and InstrumentString (text) both map to the JSON key
-            // "instrument". Set only one of them: Hashtable.Add throws ArgumentException when both
-            // differ from their defaults.
+            // "instrument". If both differ from their defaults, InstrumentString replaces
+            // Instrument.
             Instrument_DefaultValue = Instrument = null;
             // The default is the four-letter text "null", not a null reference. Assigning null
             // therefore counts as a change.
@@ -88,7 +88,7 @@ namespace Highsoft.Web.Mvc.Charts
 
         /// <summary>
         /// Builds changed settings in a fixed order. Instrument comes before InstrumentString,
-        /// which is where a duplicate key would throw.
+        /// which replaces it under the shared key.
         /// </summary>
         internal override Hashtable ToHashtable(Highcharts highcharts)
         {

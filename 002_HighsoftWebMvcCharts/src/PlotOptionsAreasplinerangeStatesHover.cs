@@ -16,8 +16,8 @@ namespace Highsoft.Web.Mvc.Charts
 
 		public PlotOptionsAreasplinerangeStatesHover()
 		{
-			// Animation and AnimationBool both write the "animation" key, so at most one of them
-			// may be set.
+			// Animation and AnimationBool both write the "animation" key; AnimationBool replaces
+			// Animation.
 			this.Animation = this.Animation_DefaultValue = new Animation();
 			this.AnimationBool = this.AnimationBool_DefaultValue = null;
 			this.Enabled = this.Enabled_DefaultValue = true;
@@ -157,8 +157,8 @@ namespace Highsoft.Web.Mvc.Charts
 			{
 				this.h.Add("animation", this.Animation.ToHashtable(highcharts));
 			}
-			// If Animation is dirty and AnimationBool is also set, this second Add of "animation"
-			// throws, because Hashtable rejects duplicate keys.
+			// If Animation is dirty and AnimationBool is also set, AnimationBool replaces it under
+			// "animation".
 			if (this.AnimationBool != this.AnimationBool_DefaultValue)
 			{
 				this.h["animation"] = this.AnimationBool;

@@ -10,8 +10,8 @@ using Highsoft.Web.Mvc.Charts;
 namespace Highsoft.Web.Mvc.Charts
 {
     /// <summary>
-    /// The instrument parameter mapping. Several properties share one output key, and only one of
-    /// each group may differ from its default.
+    /// The instrument parameter mapping. Several properties share one output key, and the one
+    /// written last wins.
     /// </summary>
     public class PlotOptionsBoxplotSonificationDefaultInstrumentOptionsMapping : BaseObject 
     {
@@ -126,8 +126,8 @@ namespace Highsoft.Web.Mvc.Charts
             Lowpass = Lowpass_DefaultValue = new PlotOptionsBoxplotSonificationDefaultInstrumentOptionsMappingLowpass();
             NoteDuration = NoteDuration_DefaultValue = new PlotOptionsBoxplotSonificationDefaultInstrumentOptionsMappingNoteDuration();
             Pan = Pan_DefaultValue = new PlotOptionsBoxplotSonificationDefaultInstrumentOptionsMappingPan();
-            // Pitch, PitchString and PitchNumber all write the key "pitch". Setting more than one
-            // makes Hashtable.Add throw on the duplicate key.
+            // Pitch, PitchString and PitchNumber all write the key "pitch"; a later one replaces an
+            // earlier one.
             Pitch = Pitch_DefaultValue = new PlotOptionsBoxplotSonificationDefaultInstrumentOptionsMappingPitch();
             // The default is the string "null", so a real null reference counts as set.
             PitchString = PitchString_DefaultValue = "null";
@@ -137,7 +137,7 @@ namespace Highsoft.Web.Mvc.Charts
             // The default includes the single quotes, so plain x differs from it and is emitted as
             // "time".
             Time = Time_DefaultValue = "'x'";
-            // TimeNumber shares the key "time" with Time, so setting both makes Add throw.
+            // TimeNumber shares the key "time" with Time and replaces it if both are set.
             TimeNumber = TimeNumber_DefaultValue = default;
             Tremolo = Tremolo_DefaultValue = new PlotOptionsBoxplotSonificationDefaultInstrumentOptionsMappingTremolo();
             Volume = Volume_DefaultValue = new PlotOptionsBoxplotSonificationDefaultInstrumentOptionsMappingVolume();
@@ -168,14 +168,12 @@ namespace Highsoft.Web.Mvc.Charts
             // The string form is compared with the "null" default by value.
             if (PitchString != PitchString_DefaultValue)
                 h["pitch"] = PitchString;
-            // Adding this when the object Pitch or PitchString was already emitted throws
-            // ArgumentException.
+            // This replaces the object Pitch or PitchString if either was already emitted.
             if (PitchNumber != PitchNumber_DefaultValue)
                 h["pitch"] = PitchNumber;
             if (PlayDelay.IsDirty(highcharts))
                 h.Add("playDelay", PlayDelay.ToHashtable(highcharts));
-            // Time and TimeNumber must not both differ from their defaults, because both use the
-            // key "time".
+            // Time and TimeNumber both use the key "time"; TimeNumber replaces Time.
             if (Time != Time_DefaultValue)
                 h.Add("time", Time);
             if (TimeNumber != TimeNumber_DefaultValue)

@@ -14,7 +14,7 @@ namespace Highsoft.Web.Mvc.Charts
         {
             this.ActiveWhen = ActiveWhen_DefaultValue = new PlotOptionsBubbleSonificationDefaultInstrumentOptionsActiveWhen();
             // Instrument and InstrumentString both write the "instrument" key. If both differ from
-            // their defaults, the second Add throws ArgumentException on the duplicate key.
+            // their defaults, InstrumentString replaces Instrument.
             this.Instrument = Instrument_DefaultValue = null;
             // The default is the four-character text "null", not a null reference. Setting
             // InstrumentString to null therefore counts as changed and is emitted.

@@ -55,8 +55,7 @@ namespace Highsoft.Web.Mvc.Charts
             }
 
             if (Animation.IsDirty(highcharts)) { h.Add("animation", Animation.ToHashtable(highcharts)); }
-            // Shares the "animation" key with Animation above; at most one of the two may differ
-            // from its default.
+            // Shares the "animation" key with Animation above and replaces it.
             if (AnimationBool != AnimationBool_DefaultValue) { h["animation"] = AnimationBool; }
             // Default is true, so false or null is sent and true is not.
             if (Enabled != Enabled_DefaultValue) { h.Add("enabled", Enabled); }

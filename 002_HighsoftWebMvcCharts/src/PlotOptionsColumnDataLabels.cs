@@ -42,9 +42,8 @@ namespace Highsoft.Web.Mvc.Charts
             this.Shadow = this.Shadow_DefaultValue = new Shadow();
             this.ShadowBool_DefaultValue = this.ShadowBool = false;
             this.Shape_DefaultValue = this.Shape = "square";
-            // Style and its default point to one Hashtable, so adding entries to Style keeps the
-            // reference equal and those entries are never written; only assigning a new table
-            // counts as a change.
+            // Style and its default point to one Hashtable; entries added to Style are written,
+            // and so is a newly assigned table.
             this.Style = this.Style_DefaultValue = new System.Collections.Hashtable();
             this.TextPath = this.TextPath_DefaultValue = new PlotOptionsColumnDataLabelsTextPath();
             this.UseHTML_DefaultValue = this.UseHTML = false;
@@ -459,13 +458,13 @@ namespace Highsoft.Web.Mvc.Charts
             {
                 this.h.Add("allowOverlap", this.AllowOverlap);
             }
-            // The object and bool forms share the key "animation"; Hashtable.Add throws
-            // ArgumentException on a duplicate key, so setting both makes this call fail.
+            // The object and bool forms share the key "animation"; if both are set, the bool form
+            // replaces the object.
             if (this.Animation.IsDirty(highcharts))
             {
                 this.h.Add("animation", this.Animation.ToHashtable(highcharts));
             }
-            // Comes after the object form, so it is the second Add when both are set.
+            // Comes after the object form, so it replaces it when both are set.
             if (this.AnimationBool != this.AnimationBool_DefaultValue)
             {
                 this.h["animation"] = this.AnimationBool;
@@ -526,8 +525,8 @@ namespace Highsoft.Web.Mvc.Charts
             {
                 this.h.Add("inside", this.Inside);
             }
-            // NullFormat and NullFormatBool share the key "nullFormat"; setting both throws on the
-            // second Add.
+            // NullFormat and NullFormatBool share the key "nullFormat"; NullFormatBool replaces
+            // NullFormat.
             if (this.NullFormat != this.NullFormat_DefaultValue)
             {
                 this.h.Add("nullFormat", this.NullFormat);
@@ -558,8 +557,7 @@ namespace Highsoft.Web.Mvc.Charts
             {
                 this.h.Add("rotation", this.Rotation);
             }
-            // Shadow and ShadowBool share the key "shadow"; setting both makes the second Add
-            // throw.
+            // Shadow and ShadowBool share the key "shadow"; ShadowBool replaces Shadow.
             if (this.Shadow.IsDirty(highcharts))
             {
                 this.h.Add("shadow", this.Shadow.ToHashtable(highcharts));
@@ -572,7 +570,7 @@ namespace Highsoft.Web.Mvc.Charts
             {
                 this.h.Add("shape", this.Shape);
             }
-            // Compared by reference, so only a different Hashtable instance is seen as a change;
+            // A different Hashtable instance, or entries in the default one, is seen as a change;
             // the table is then written as a whole.
             if (this.Style != this.Style_DefaultValue || this.Style.Count > 0)
             {

@@ -293,9 +293,8 @@ namespace Highsoft.Web.Mvc.Charts
             }
             if (this.Pitch.IsDirty(highcharts))
             {
-                // The keys "pitch" and "time" can each be written by up to three members.
-                // Hashtable.Add throws ArgumentException on a duplicate key, so at most one member
-                // of each group may differ from its default.
+                // The keys "pitch" and "time" can each be written by up to three members; a later
+                // member replaces an earlier one.
                 h.Add("pitch", this.Pitch.ToHashtable(highcharts));
             }
             // This comparison is by string value. PitchString "c4" against the default "null" adds

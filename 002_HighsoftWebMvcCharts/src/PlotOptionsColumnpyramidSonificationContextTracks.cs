@@ -492,8 +492,8 @@ namespace Highsoft.Web.Mvc.Charts
 				h.Add("instrument", this.Instrument);
 			}
 			
-			// Only one of Instrument and InstrumentString may be set. When both are set, this
-			// second Add of "instrument" throws ArgumentException.
+			// When both Instrument and InstrumentString are set, this replaces Instrument under
+			// "instrument".
 			if (this.InstrumentString != InstrumentString_DefaultValue)
 			{
 				h["instrument"] = this.InstrumentString;

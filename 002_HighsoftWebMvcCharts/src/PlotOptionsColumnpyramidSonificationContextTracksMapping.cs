@@ -64,8 +64,8 @@ namespace Highsoft.Web.Mvc.Charts
 
         private PlotOptionsColumnpyramidSonificationContextTracksMappingPitch Pitch_DefaultValue { get; set; }
         /// <summary>
-        /// PitchString, PitchNumber and the Pitch object all write to the same "pitch" key, so at
-        /// most one of them should differ from its default.
+        /// PitchString, PitchNumber and the Pitch object all write to the same "pitch" key;
+        /// PitchNumber replaces PitchString, which replaces the Pitch object.
         /// </summary>
         public string PitchString { get; set; }
 
@@ -77,7 +77,7 @@ namespace Highsoft.Web.Mvc.Charts
 
         private PlotOptionsColumnpyramidSonificationContextTracksMappingPlayDelay PlayDelay_DefaultValue { get; set; }
         /// <summary>
-        /// Time and TimeNumber share the "time" key, so set at most one of them.
+        /// Time and TimeNumber share the "time" key; TimeNumber replaces Time.
         /// </summary>
         public string Time { get; set; }
 

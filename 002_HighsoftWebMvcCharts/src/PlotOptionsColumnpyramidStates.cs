@@ -183,7 +183,7 @@ namespace Highsoft.Web.Mvc.Charts
             }
 
             // Both this and AnimationBool write the "animation" key; if both are set,
-            // Hashtable.Add throws on the duplicate key.
+            // AnimationBool replaces this.
             if (Animation.IsDirty(highcharts))
             {
                 h.Add("animation", Animation.ToHashtable(highcharts));

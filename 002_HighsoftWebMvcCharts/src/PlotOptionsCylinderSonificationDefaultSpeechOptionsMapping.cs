@@ -348,9 +348,8 @@ namespace Highsoft.Web.Mvc.Charts
             {
                 h.Add("pan", Pan.ToHashtable(highcharts));
             }
-            // Pitch, PitchString and PitchNumber all write the key "pitch". Hashtable.Add throws
-            // ArgumentException on a duplicate key, so at most one of the three may differ from
-            // its default.
+            // Pitch, PitchString and PitchNumber all write the key "pitch"; a later one replaces
+            // an earlier one.
             if (Pitch.IsDirty(highcharts))
             {
                 h.Add("pitch", Pitch.ToHashtable(highcharts));
@@ -369,8 +368,8 @@ namespace Highsoft.Web.Mvc.Charts
             {
                 h.Add("playDelay", PlayDelay.ToHashtable(highcharts));
             }
-            // Time and TimeNumber share the key "time", so only one of them may differ from its
-            // default, or Add throws. For example, TimeNumber = 500 alone writes "time": 500.
+            // Time and TimeNumber share the key "time"; TimeNumber replaces Time. For example,
+            // TimeNumber = 500 writes "time": 500.
             if (this.Time != Time_DefaultValue)
             {
                 h.Add("time", this.Time);

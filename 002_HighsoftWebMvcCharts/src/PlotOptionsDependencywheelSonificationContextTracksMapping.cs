@@ -186,9 +186,8 @@ namespace Highsoft.Web.Mvc.Charts
             if (this.Pan.IsDirty(highcharts)) {
                 h.Add("pan", this.Pan.ToHashtable(highcharts));            }
 
-            // Pitch, PitchString and PitchNumber all write the key "pitch". Hashtable.Add throws
-            // ArgumentException on a duplicate key, so at most one of the three may be changed. A
-            // dirty Pitch plus PitchNumber set to 3 throws at the PitchNumber step.
+            // Pitch, PitchString and PitchNumber all write the key "pitch"; a later one replaces an
+            // earlier one. A dirty Pitch plus PitchNumber set to 3 gives "pitch": 3.
             if (this.Pitch.IsDirty(highcharts)) {
                 h.Add("pitch", this.Pitch.ToHashtable(highcharts));            }
 
@@ -205,8 +204,7 @@ namespace Highsoft.Web.Mvc.Charts
             if (this.PlayDelay.IsDirty(highcharts)) {
                 h.Add("playDelay", this.PlayDelay.ToHashtable(highcharts));            }
 
-            // The same rule applies to "time": Time and TimeNumber must not both differ from their
-            // defaults, or the second Add throws.
+            // The same rule applies to "time": TimeNumber replaces Time.
             if (this.Time != this.Time_DefaultValue)
             {
                 h.Add("time", this.Time);
@@ -253,8 +251,7 @@ namespace Highsoft.Web.Mvc.Charts
         }
 
         /// <summary>
-        /// Builds the table as a side effect, so it throws under the same duplicate-key conditions
-        /// as ToHashtable.
+        /// Builds the table as a side effect.
         /// </summary>
         internal override bool IsDirty(Highcharts highcharts)
         {

@@ -127,8 +127,8 @@ public class PlotOptionsDependencywheelSonificationDefaultInstrumentOptions : Ba
       {
         h.Add("instrument", Instrument);
       }
-      // Instrument and InstrumentString both write the key "instrument". If both are set, the
-      // second Hashtable.Add throws ArgumentException because the key already exists.
+      // Instrument and InstrumentString both write the key "instrument". If both are set,
+      // InstrumentString replaces Instrument.
       if (InstrumentString != InstrumentString_DefaultValue)
       {
         h["instrument"] = InstrumentString;

@@ -290,10 +290,9 @@ namespace Highsoft.Web.Mvc.Charts
             if (Pan.IsDirty(highcharts)) {
                 this.h.Add("pan", Pan.ToHashtable(highcharts));
             }
-            // Pitch, PitchString and PitchNumber all write the key "pitch". At most one of them
-            // may differ from its default, because Hashtable.Add throws ArgumentException on a
-            // second "pitch" entry. For example, PitchNumber = 440 together with a custom field on
-            // Pitch makes this method throw.
+            // Pitch, PitchString and PitchNumber all write the key "pitch"; a later one replaces
+            // an earlier one. For example, PitchNumber = 440 together with a custom field on Pitch
+            // writes "pitch": 440.
             if (Pitch.IsDirty(highcharts)) {
                 this.h.Add("pitch", Pitch.ToHashtable(highcharts));
             }
@@ -306,8 +305,7 @@ namespace Highsoft.Web.Mvc.Charts
             if (PlayDelay.IsDirty(highcharts)) {
                 this.h.Add("playDelay", PlayDelay.ToHashtable(highcharts));
             }
-            // Time and TimeNumber both write the key "time", so at most one of them may be
-            // changed. Changing both makes the second Add throw.
+            // Time and TimeNumber both write the key "time"; TimeNumber replaces Time.
             if (Time != Time_DefaultValue) {
                 this.h.Add("time", Time);
             }

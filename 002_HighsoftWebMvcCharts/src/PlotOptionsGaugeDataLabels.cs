@@ -70,9 +70,8 @@ namespace Highsoft.Web.Mvc.Charts
 			this.ShadowBool = this.ShadowBool_DefaultValue = flagShadowBool = false;
 			string strShape;
 			this.Shape = this.Shape_DefaultValue = strShape = "square";
-			// Style's default is this very instance. Adding entries to it in place leaves the
-			// references equal, so the entries are never emitted unless a new Hashtable is
-			// assigned.
+			// Style's default is this very instance. Entries added to it in place, or a new
+			// Hashtable, are emitted.
 			this.Style = this.Style_DefaultValue = new Hashtable();
 			this.TextPath = this.TextPath_DefaultValue = new Highsoft.Web.Mvc.Charts.PlotOptionsGaugeDataLabelsTextPath();
 			bool? flagUseHTML;
@@ -380,8 +379,8 @@ namespace Highsoft.Web.Mvc.Charts
 		public Hashtable CustomFields { get; set; }
 
 		/// <summary>
-		/// Same caching and default-skipping rules as the other option classes. Keys that two typed
-		/// properties share make Hashtable.Add throw if both are set.
+		/// Same caching and default-skipping rules as the other option classes. When two typed
+		/// properties share a key, the later one replaces the earlier.
 		/// </summary>
 		internal override Hashtable ToHashtable(Highcharts highcharts)
 		{
@@ -410,8 +409,8 @@ namespace Highsoft.Web.Mvc.Charts
 			}
 			bool? animationBool = this.AnimationBool;
 			bool? animationBool_Def = this.AnimationBool_DefaultValue;
-			// "animation" may already have been added from the Animation object above. Setting
-			// both forms throws a duplicate-key ArgumentException.
+			// "animation" may already have been added from the Animation object above; this bool
+			// form replaces it.
 			if (!(animationBool == animationBool_Def))
 			{
 				h["animation"] = this.AnimationBool;
@@ -493,8 +492,7 @@ namespace Highsoft.Web.Mvc.Charts
 			bool? nullFormat_Def = this.NullFormatBool_DefaultValue;
 			if (!(nullFormat == nullFormat_Def))
 			{
-				// Shares the "nullFormat" key with the string form above, so only one of the two
-				// may be set.
+				// Shares the "nullFormat" key with the string form above and replaces it.
 				h["nullFormat"] = this.NullFormatBool;
 			}
 			if (this.NullFormatter != this.NullFormatter_DefaultValue)
@@ -530,14 +528,14 @@ namespace Highsoft.Web.Mvc.Charts
 			bool? shadowBool_Def = this.ShadowBool_DefaultValue;
 			if (!(shadowBool == shadowBool_Def))
 			{
-				// Shares the "shadow" key with the Shadow object, so setting both throws on Add.
+				// Shares the "shadow" key with the Shadow object and replaces it.
 				h["shadow"] = this.ShadowBool;
 			}
 			if (this.Shape != this.Shape_DefaultValue)
 			{
 				h.Add("shape", this.Shape);
 			}
-			// This is a reference comparison, not a comparison of contents.
+			// Entries added to the default table, or a new table, are emitted.
 			if (this.Style != this.Style_DefaultValue || this.Style.Count > 0)
 			{
 				h.Add("style", this.Style);

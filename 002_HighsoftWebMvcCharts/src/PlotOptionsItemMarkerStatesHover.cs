@@ -22,8 +22,8 @@ namespace Highsoft.Web.Mvc.Charts
 
         public PlotOptionsItemMarkerStatesHover()
         {
-            // The Animation object and AnimationBool both write the "animation" key, so set only
-            // one of them per instance.
+            // The Animation object and AnimationBool both write the "animation" key; AnimationBool,
+            // written later, replaces the object.
             Animation = Animation_DefaultValue = new Animation();
             AnimationBool = AnimationBool_DefaultValue = null;
             // True is the default, so only false or null is emitted.
@@ -86,7 +86,7 @@ namespace Highsoft.Web.Mvc.Charts
 
             // animation
             if (this.AnimationBool != this.AnimationBool_DefaultValue) {
-                // The flag form of "animation". Hashtable.Add throws when the key already exists.
+                // The flag form of "animation". It replaces the object form if both are set.
                 this.h["animation"] = this.AnimationBool;
             }
 

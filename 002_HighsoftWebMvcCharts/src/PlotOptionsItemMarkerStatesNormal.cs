@@ -46,8 +46,8 @@ namespace Highsoft.Web.Mvc.Charts
 
             // animation
             if (this.Animation.IsDirty(highcharts)) {
-                // Both branches use the "animation" key. When both are set, the second Add throws
-                // on the duplicate key.
+                // Both branches use the "animation" key. When both are set, the flag form replaces
+                // the object.
                 this.h.Add("animation", this.Animation.ToHashtable(highcharts));
             }
 

@@ -150,8 +150,8 @@ namespace Highsoft.Web.Mvc.Charts
             // Object comparison is by reference; any non-null value counts as changed.
             if (Instrument != Instrument_DefaultValue) h.Add("instrument", Instrument);
 
-            // Setting both Instrument and InstrumentString makes Hashtable.Add throw on the
-            // duplicate "instrument" key, so set only one of them.
+            // If both Instrument and InstrumentString are set, InstrumentString replaces Instrument
+            // under the "instrument" key.
             if (InstrumentString != InstrumentString_DefaultValue) h["instrument"] = InstrumentString;
 
 

@@ -140,16 +140,15 @@ namespace Highsoft.Web.Mvc.Charts
 
 						if (this.Pan.IsDirty(highcharts)) { this.h.Add("pan", this.Pan.ToHashtable(highcharts)); }
 
-						// Pitch, PitchString and PitchNumber all write the key "pitch". If two of
-						// them differ from their defaults, the second Hashtable.Add throws
-						// ArgumentException for the duplicate key.
+						// Pitch, PitchString and PitchNumber all write the key "pitch"; a later
+						// form replaces an earlier one.
 						if (this.Pitch.IsDirty(highcharts)) { this.h.Add("pitch", this.Pitch.ToHashtable(highcharts)); }
 						if (this.PitchString != this.PitchString_DefaultValue) { this.h["pitch"] = this.PitchString; }
 						if (this.PitchNumber != this.PitchNumber_DefaultValue) { this.h["pitch"] = this.PitchNumber; }
 
 						if (this.PlayDelay.IsDirty(highcharts)) { this.h.Add("playDelay", this.PlayDelay.ToHashtable(highcharts)); }
-						// Time and TimeNumber share the key "time", so setting both throws on the
-						// second Add.
+						// Time and TimeNumber share the key "time"; TimeNumber replaces Time if
+						// both are set.
 						if (this.Time != this.Time_DefaultValue) { this.h.Add("time", this.Time); }
 						if (this.TimeNumber != this.TimeNumber_DefaultValue) { this.h["time"] = this.TimeNumber; }
 

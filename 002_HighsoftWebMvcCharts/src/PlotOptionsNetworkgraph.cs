@@ -472,7 +472,7 @@ namespace Highsoft.Web.Mvc.Charts
 				h.Add("selected", Selected);
 			}
 			// Shadow and ShadowBool both write the "shadow" key. If both differ from their
-			// defaults, the second Hashtable.Add throws ArgumentException for the duplicate key.
+			// defaults, ShadowBool replaces Shadow.
 			if (Shadow.IsDirty(highcharts))
 			{
 				h.Add("shadow", Shadow.ToHashtable(highcharts));

@@ -215,8 +215,7 @@ namespace Highsoft.Web.Mvc.Charts
             if(Instrument != Instrument_DefaultValue) {
                 h.Add("instrument", Instrument);
             }
-            // Writes to the same "instrument" key as Instrument. Hashtable.Add throws on a key
-            // that is already present, so only one of the two may be changed.
+            // Writes to the same "instrument" key as Instrument, replacing it if both are set.
             if(InstrumentString != InstrumentString_DefaultValue) {
                 h["instrument"] = InstrumentString;
             }

@@ -260,10 +260,10 @@ namespace Highsoft.Web.Mvc.Charts
 			{
 				this.attributes.Add("allowPointSelect", this.AllowPointSelect);
 			}
-			// Animation and AnimationBool both write the "animation" key. Hashtable.Add throws on
-			// a repeated key, so set at most one of them. The same holds for each group of
-			// variants sharing a key, such as borderRadius, colorAxis, height, minSize,
-			// neckHeight, neckWidth, shadow and width.
+			// Animation and AnimationBool both write the "animation" key; the later form,
+			// AnimationBool, replaces the earlier. The same holds for each group of variants
+			// sharing a key, such as borderRadius, colorAxis, height, minSize, neckHeight,
+			// neckWidth, shadow and width.
 			if (this.Animation.IsDirty(highcharts))
 			{
 				this.attributes.Add("animation", this.Animation.ToHashtable(highcharts));
@@ -278,8 +278,7 @@ namespace Highsoft.Web.Mvc.Charts
 			{
 				this.attributes.Add("borderColor", this.BorderColor);
 			}
-			// Up to three variants can write "borderRadius". Setting more than one to a
-			// non-default value makes the second Add throw.
+			// Up to three variants can write "borderRadius"; a later one replaces an earlier one.
 			if (this.BorderRadius != BorderRadius_DefaultValue)
 			{
 				this.attributes.Add("borderRadius", this.BorderRadius);

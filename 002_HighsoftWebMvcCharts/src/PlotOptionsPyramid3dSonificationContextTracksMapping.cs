@@ -156,9 +156,8 @@ namespace Highsoft.Web.Mvc.Charts
                     this.h.Add("pitch", Pitch.ToHashtable(highcharts));
                 }
 
-                // Pitch, PitchString and PitchNumber all write the "pitch" key. Hashtable.Add
-                // throws ArgumentException on a repeated key, so at most one of the three may
-                // differ from its default.
+                // Pitch, PitchString and PitchNumber all write the "pitch" key; a later form
+                // replaces an earlier one.
                 if (this.PitchString != PitchString_DefaultValue)
                 {
                     this.h["pitch"] = this.PitchString;
@@ -174,8 +173,8 @@ namespace Highsoft.Web.Mvc.Charts
                     this.h.Add("playDelay", PlayDelay.ToHashtable(highcharts));
                 }
 
-                // Time and TimeNumber share the "time" key, so only one of them may differ from
-                // its default.
+                // Time and TimeNumber share the "time" key; TimeNumber replaces Time if both are
+                // set.
                 if (this.Time != Time_DefaultValue)
                 {
                     this.h.Add("time", this.Time);

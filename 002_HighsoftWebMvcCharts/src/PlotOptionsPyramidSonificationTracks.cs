@@ -74,9 +74,8 @@ namespace Highsoft.Web.Mvc.Charts
                 h.Add("instrument", Instrument);
             }
 
-            // Instrument and InstrumentString share the "instrument" key. If both differ from
-            // their defaults, the second Add throws because the key already exists, so set at most
-            // one of them.
+            // Instrument and InstrumentString share the "instrument" key. If both differ from their
+            // defaults, InstrumentString replaces Instrument.
             if (InstrumentString != InstrumentString_DefaultValue)
             {
                 h["instrument"] = InstrumentString;

@@ -108,9 +108,8 @@ namespace Highsoft.Web.Mvc.Charts
                 h.Add("pan", Pan.ToHashtable(highcharts));
             }
             
-            // Only one pitch form may differ from its default. A second Add on "pitch" throws
-            // because the key is already present. For example, a dirty Pitch together with
-            // PitchNumber = 5 throws.
+            // A later pitch form replaces an earlier one on the "pitch" key. For example, a dirty
+            // Pitch together with PitchNumber = 5 emits "pitch": 5.
             if (Pitch.IsDirty(highcharts))
             {
                 h.Add("pitch", Pitch.ToHashtable(highcharts));
@@ -132,7 +131,7 @@ namespace Highsoft.Web.Mvc.Charts
             }
             
             // Time and TimeNumber share the "time" key. Setting Time = "y" and TimeNumber = 2
-            // together makes the second Add throw.
+            // together emits "time": 2.
             if (Time != Time_DefaultValue)
             {
                 h.Add("time", Time);

@@ -11,9 +11,8 @@ namespace Highsoft.Web.Mvc.Charts
         private Hashtable h = new Hashtable();
         public PlotOptionsSankeyLabel()
         {
-            // Lists and tables are compared by reference. Adding items to this default list leaves
-            // it equal to the default, so it is never emitted. Only assigning a new list counts as
-            // a change.
+            // Lists are compared by reference. Adding items to this default list leaves it equal to
+            // the default, so it is never emitted. Only assigning a new list counts as a change.
             this.BoxesToAvoid = this.BoxesToAvoid_DefaultValue = new List<object>() { };
             this.ConnectorAllowed = this.ConnectorAllowed_DefaultValue = false;
             // Comparison is between nullable values. Setting 24 again is unchanged, but setting
@@ -29,8 +28,8 @@ namespace Highsoft.Web.Mvc.Charts
             this.MaxFontSize = this.MaxFontSize_DefaultValue = null;
             this.MinFontSize = this.MinFontSize_DefaultValue = null;
             this.OnArea = this.OnArea_DefaultValue = null;
-            // Like BoxesToAvoid, adding keys to this default table is not detected. Assign a new
-            // Hashtable to have the style emitted.
+            // Unlike BoxesToAvoid, keys added to this default table are emitted, as is a new
+            // Hashtable.
             this.Style = this.Style_DefaultValue = new Hashtable() { };
             this.UseHTML = this.UseHTML_DefaultValue = false;
             this.CustomFields = new Hashtable();

@@ -127,9 +127,8 @@ namespace Highsoft.Web.Mvc.Charts
 			{
 				h.Add("activeWhen", ActiveWhen.ToHashtable(highcharts));
 			}
-			// Instrument and InstrumentString both write the key "instrument". Change only one of
-			// them, because Hashtable.Add throws ArgumentException when the key is already
-			// present.
+			// Instrument and InstrumentString both write the key "instrument"; InstrumentString
+			// replaces Instrument if both are changed.
 			if (this.Instrument != this.Instrument_DefaultValue)
 			{
 				this.h.Add("instrument", Instrument);

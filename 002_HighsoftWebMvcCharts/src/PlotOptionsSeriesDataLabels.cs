@@ -336,8 +336,7 @@ namespace Highsoft.Web.Mvc.Charts
             Shadow = Shadow_DefaultValue = new Shadow();
             ShadowBool = ShadowBool_DefaultValue = false;
             Shape = Shape_DefaultValue = "square";
-            // The default is a fresh empty table, and the later check compares tables by
-            // reference.
+            // The default is a fresh empty table. Entries added to it, or a new table, are emitted.
             Style = Style_DefaultValue = new Hashtable();
             TextPath = TextPath_DefaultValue = new PlotOptionsSeriesDataLabelsTextPath();
             UseHTML = UseHTML_DefaultValue = false;
@@ -374,7 +373,7 @@ namespace Highsoft.Web.Mvc.Charts
                 h.Add("animation", Animation.ToHashtable(highcharts));
             }
             // Animation and AnimationBool share the "animation" key. If Animation has changes and
-            // AnimationBool is non-null, this Add throws ArgumentException.
+            // AnimationBool is non-null, AnimationBool replaces the Animation table.
             if (AnimationBool != AnimationBool_DefaultValue)
             {
                 h["animation"] = AnimationBool;
@@ -438,8 +437,8 @@ namespace Highsoft.Web.Mvc.Charts
             {
                 h.Add("nullFormat", NullFormat);
             }
-            // NullFormat and NullFormatBool share the "nullFormat" key. Setting both to
-            // non-default values makes this Add throw ArgumentException.
+            // NullFormat and NullFormatBool share the "nullFormat" key. If both are set to
+            // non-default values, NullFormatBool replaces NullFormat.
             if (NullFormatBool != NullFormatBool_DefaultValue)
             {
                 h["nullFormat"] = NullFormatBool;
@@ -470,8 +469,8 @@ namespace Highsoft.Web.Mvc.Charts
             {
                 h.Add("shadow", Shadow.ToHashtable(highcharts));
             }
-            // Shadow and ShadowBool share the "shadow" key. If Shadow has changes and ShadowBool
-            // is not false, this Add throws ArgumentException.
+            // Shadow and ShadowBool share the "shadow" key. If Shadow has changes and ShadowBool is
+            // not false, ShadowBool replaces the Shadow table.
             if (ShadowBool != ShadowBool_DefaultValue)
             {
                 h["shadow"] = ShadowBool;
@@ -480,8 +479,8 @@ namespace Highsoft.Web.Mvc.Charts
             {
                 h.Add("shape", Shape);
             }
-            // Comparison is by reference. Style is emitted whenever a different Hashtable instance
-            // is assigned, even an empty one. Entries added to the initial table are not sent.
+            // Style is emitted whenever a different Hashtable instance is assigned, even an empty
+            // one. Entries added to the initial table are sent too.
             if (Style != Style_DefaultValue || Style.Count > 0)
             {
                 h.Add("style", Style);

@@ -242,8 +242,8 @@ namespace Highsoft.Web.Mvc.Charts
 			Animation = new Animation();
 			Animation_DefaultValue = new Animation();
  
-			// AnimationBool and Animation share the "animation" key; setting both makes the second
-			// Hashtable.Add throw on the duplicate key.
+			// AnimationBool and Animation share the "animation" key; if both are set, AnimationBool
+			// replaces Animation.
 			boolDefaultValue = null;
 			AnimationBool_DefaultValue = boolDefaultValue;
 			AnimationBool = boolDefaultValue;
@@ -305,8 +305,8 @@ namespace Highsoft.Web.Mvc.Charts
 			NullFormat_DefaultValue = defaultValue;
 			NullFormat = defaultValue;
  
-			// NullFormatBool shares the "nullFormat" key with NullFormat, so setting both throws
-			// on the second Add.
+			// NullFormatBool shares the "nullFormat" key with NullFormat and replaces it if both
+			// are set.
 			boolDefaultValue = null;
 			NullFormatBool_DefaultValue = boolDefaultValue;
 			NullFormatBool = boolDefaultValue;
@@ -335,8 +335,8 @@ namespace Highsoft.Web.Mvc.Charts
 			Shadow = new Shadow();
 			Shadow_DefaultValue = new Shadow();
  
-			// ShadowBool shares the "shadow" key with a changed Shadow object; setting both throws
-			// on the second Add.
+			// ShadowBool shares the "shadow" key with a changed Shadow object and replaces it if
+			// both are set.
 			boolDefaultValue = false;
 			ShadowBool_DefaultValue = boolDefaultValue;
 			ShadowBool = boolDefaultValue;
@@ -409,8 +409,7 @@ namespace Highsoft.Web.Mvc.Charts
 			/* bool */
 			if (AnimationBool != AnimationBool_DefaultValue)
 			{
-				// Adding the same key twice throws ArgumentException, so this line fails when the
-				// Animation object was already added.
+				// This replaces the Animation object when it was already added under the same key.
 				h["animation"] = AnimationBool;
 			}
 			/* string */
@@ -487,7 +486,7 @@ namespace Highsoft.Web.Mvc.Charts
 			/* bool */
 			if (NullFormatBool != NullFormatBool_DefaultValue)
 			{
-				// Throws on the duplicate "nullFormat" key when NullFormat was also changed.
+				// Replaces NullFormat under the "nullFormat" key when NullFormat was also changed.
 				h["nullFormat"] = NullFormatBool;
 			}
 			/* string - function */
@@ -523,7 +522,7 @@ namespace Highsoft.Web.Mvc.Charts
 			/* bool */
 			if (ShadowBool != ShadowBool_DefaultValue)
 			{
-				// Throws on the duplicate "shadow" key when the Shadow object was also added.
+				// Replaces the Shadow object under the "shadow" key when it was also added.
 				h["shadow"] = ShadowBool;
 			}
 			/* string */

@@ -192,8 +192,8 @@ namespace Highsoft.Web.Mvc.Charts
             {
                 h.Add("instrument", this.Instrument);
             }
-            // If both Instrument and InstrumentString differ from their defaults, this second Add
-            // uses the same "instrument" key, and Hashtable.Add throws on a duplicate key.
+            // If both Instrument and InstrumentString differ from their defaults, InstrumentString
+            // replaces Instrument under the "instrument" key.
             if(this.InstrumentString != this.InstrumentString_DefaultValue)
             {
                 h["instrument"] = this.InstrumentString;

@@ -14,9 +14,9 @@ namespace Highsoft.Web.Mvc.Charts
 
         public PlotOptionsStreamgraphLabel()
         {
-            // The list and Style table defaults are compared by reference. Filling the default
-            // instances in place leaves them unemitted, while assigning new instances emits them
-            // even when they are empty.
+            // The list default is compared by reference, so filling it in place leaves it
+            // unemitted. Entries added to the default Style table are emitted. Assigning new
+            // instances emits them even when they are empty.
             this.BoxesToAvoid = this.BoxesToAvoid_DefaultValue = new List<object>();
             this.ConnectorAllowed = this.ConnectorAllowed_DefaultValue = false;
             this.ConnectorNeighbourDistance = this.ConnectorNeighbourDistance_DefaultValue = 24;

@@ -16,8 +16,8 @@ namespace Highsoft.Web.Mvc.Charts
         {
             ActiveWhen = ActiveWhen_DefaultValue = new PlotOptionsStreamgraphSonificationContextTracksActiveWhen();
 
-            // Instrument and InstrumentString both write the "instrument" key. Setting both from
-            // their defaults makes the second Add throw, because the key is already present.
+            // Instrument and InstrumentString both write the "instrument" key; the later
+            // InstrumentString replaces Instrument if both are set.
             Instrument = Instrument_DefaultValue = null;
 
             // The default is the four-letter text "null", not a null reference. Assigning a real
@@ -97,8 +97,8 @@ namespace Highsoft.Web.Mvc.Charts
         public Hashtable CustomFields { get; set; }
 
         /// <summary>
-        /// Builds the table of changed context-track options. Only one of Instrument and
-        /// InstrumentString may differ from its default.
+        /// Builds the table of changed context-track options. If both Instrument and
+        /// InstrumentString differ from their defaults, InstrumentString replaces Instrument.
         /// </summary>
         internal override Hashtable ToHashtable(Highcharts highcharts)
         {

@@ -99,8 +99,8 @@ namespace Highsoft.Web.Mvc.Charts
         public Hashtable CustomFields { get; set; }
 
         /// <summary>
-        /// Builds the table of changed mappings. At most one form of pitch and one form of time may
-        /// differ from its default; a second Add on "pitch" or "time" throws.
+        /// Builds the table of changed mappings. If more than one form of pitch or of time differs
+        /// from its default, a later form replaces an earlier one.
         /// </summary>
         internal override Hashtable ToHashtable(Highcharts highcharts)
         {

@@ -68,8 +68,7 @@ namespace Highsoft.Web.Mvc.Charts
       {
         h.Add("animation", Animation.ToHashtable(highcharts));
       }
-      // This shares the key "animation" with the block above. Hashtable.Add throws on a duplicate
-      // key, so only one of the two may differ from its default.
+      // This shares the key "animation" with the block above and replaces it if both are set.
       if (AnimationBool != AnimationBool_DefaultValue)
       {
         h["animation"] = AnimationBool;

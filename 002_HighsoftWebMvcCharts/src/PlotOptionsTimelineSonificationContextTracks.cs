@@ -116,8 +116,8 @@ namespace Highsoft.Web.Mvc.Charts
                 this.h.Add("activeWhen", this.ActiveWhen.ToHashtable(highcharts));
             }
 
-            // Instrument and InstrumentString both write "instrument"; setting both makes the
-            // second Add throw, since Hashtable rejects duplicate keys.
+            // Instrument and InstrumentString both write "instrument"; if both are set,
+            // InstrumentString replaces Instrument.
             if (this.Instrument != this.Instrument_DefaultValue)
             {
                 this.h.Add("instrument", this.Instrument);

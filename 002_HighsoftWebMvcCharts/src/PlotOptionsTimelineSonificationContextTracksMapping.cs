@@ -108,8 +108,8 @@ namespace Highsoft.Web.Mvc.Charts
         public Hashtable CustomFields { get; set; }
 
         /// <summary>
-        /// Object, string and number forms of a key must not be set together; each Add to an
-        /// existing key throws ArgumentException.
+        /// Object, string and number forms of a key may be set together; a later form replaces an
+        /// earlier one.
         /// </summary>
         internal override Hashtable ToHashtable(Highcharts highcharts)
         {
@@ -153,15 +153,14 @@ namespace Highsoft.Web.Mvc.Charts
                 this.h.Add("pitch", this.Pitch.ToHashtable(highcharts));
             }
 
-            // Follows the Pitch object check; a dirty Pitch plus a changed PitchString would both
-            // add "pitch" and throw here.
+            // Follows the Pitch object check; a changed PitchString replaces a dirty Pitch under
+            // "pitch".
             if (this.PitchString != this.PitchString_DefaultValue)
             {
                 this.h["pitch"] = this.PitchString;
             }
 
-            // A third form of "pitch"; any non-null number conflicts with the two above if either
-            // was added.
+            // A third form of "pitch"; any non-null number replaces either of the two above.
             if (this.PitchNumber != this.PitchNumber_DefaultValue)
             {
                 this.h["pitch"] = this.PitchNumber;
@@ -177,7 +176,7 @@ namespace Highsoft.Web.Mvc.Charts
                 this.h.Add("time", this.Time);
             }
 
-            // Setting both Time and TimeNumber adds "time" twice, which throws.
+            // Setting both Time and TimeNumber writes "time" twice; TimeNumber wins.
             if (this.TimeNumber != this.TimeNumber_DefaultValue)
             {
                 this.h["time"] = this.TimeNumber;

@@ -35,12 +35,12 @@ namespace Highsoft.Web.Mvc.Charts
 			// The default is the four-character text "null", not a null reference. Setting
 			// PitchString to null therefore counts as a change and is emitted.
 			PitchString = PitchString_DefaultValue = "null";
-			// Pitch, PitchString and PitchNumber all write the key "pitch". Set at most one of
-			// them away from its default.
+			// Pitch, PitchString and PitchNumber all write the key "pitch"; a later form replaces
+			// an earlier one.
 			PitchNumber = PitchNumber_DefaultValue = default(double?);
 			PlayDelay = PlayDelay_DefaultValue = new PlotOptionsTimelineSonificationTracksMappingPlayDelay();
 			// The default holds the quoted text 'x', quotes included. Both Time and TimeNumber
-			// write the key "time", so change only one of them.
+			// write the key "time"; TimeNumber replaces Time if both are set.
 			Time = Time_DefaultValue = "'x'";
 			TimeNumber = TimeNumber_DefaultValue = default(double?);
 			Tremolo = Tremolo_DefaultValue = new PlotOptionsTimelineSonificationTracksMappingTremolo();

@@ -13,8 +13,8 @@ namespace Highsoft.Web.Mvc.Charts
             // The default and the live property are one instance, so nested objects are judged by
             // IsDirty rather than by reference comparison.
             this.ActiveWhen = this.ActiveWhen_DefaultValue = new PlotOptionsTreegraphSonificationDefaultInstrumentOptionsActiveWhen();
-            // Instrument and InstrumentString both map to "instrument"; setting both makes the
-            // second Add throw on the duplicate key.
+            // Instrument and InstrumentString both map to "instrument"; if both are set,
+            // InstrumentString replaces Instrument.
             this.Instrument = this.Instrument_DefaultValue = null;
             string memberInstrumentString = "null";
             // The default is the four-character text "null", not a null reference, so assigning

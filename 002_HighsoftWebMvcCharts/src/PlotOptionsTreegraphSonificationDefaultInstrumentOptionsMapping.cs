@@ -21,8 +21,8 @@ namespace Highsoft.Web.Mvc.Charts
             this.Pan = this.Pan_DefaultValue = new PlotOptionsTreegraphSonificationDefaultInstrumentOptionsMappingPan();
             this.Pitch = this.Pitch_DefaultValue = new PlotOptionsTreegraphSonificationDefaultInstrumentOptionsMappingPitch();
             string memberPitchString = "null";
-            // Pitch, PitchString and PitchNumber all write the "pitch" key; if two of them are
-            // set, the later Add throws because the key already exists.
+            // Pitch, PitchString and PitchNumber all write the "pitch" key; a later form replaces
+            // an earlier one.
             this.PitchString = this.PitchString_DefaultValue = "null";
             this.PitchString = memberPitchString;
             System.Nullable<double> memberPitchNumber = default(System.Nullable<double>);
@@ -35,7 +35,7 @@ namespace Highsoft.Web.Mvc.Charts
             this.Time = this.Time_DefaultValue = "'x'";
             this.Time = memberTime;
             System.Nullable<double> memberTimeNumber = default(System.Nullable<double>);
-            // Time and TimeNumber share the "time" key; setting both makes the second Add throw.
+            // Time and TimeNumber share the "time" key; TimeNumber replaces Time if both are set.
             this.TimeNumber_DefaultValue = memberTimeNumber;
             this.TimeNumber = memberTimeNumber;
             this.Tremolo = this.Tremolo_DefaultValue = new PlotOptionsTreegraphSonificationDefaultInstrumentOptionsMappingTremolo();

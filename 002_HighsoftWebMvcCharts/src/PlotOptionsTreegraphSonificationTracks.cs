@@ -111,9 +111,8 @@ namespace Highsoft.Web.Mvc.Charts
             {
                 this.h.Add("activeWhen", this.ActiveWhen.ToHashtable(highcharts));    
             }
-            // Instrument and InstrumentString share the key "instrument". If both differ from
-            // their defaults, the second Add meets an existing key and Hashtable throws
-            // ArgumentException, so set only one of them.
+            // Instrument and InstrumentString share the key "instrument". If both differ from their
+            // defaults, InstrumentString replaces Instrument.
             if(this.Instrument != this.Instrument_DefaultValue)
             {
                 this.h.Add("instrument", this.Instrument);    

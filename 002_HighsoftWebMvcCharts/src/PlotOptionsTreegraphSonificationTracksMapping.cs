@@ -170,8 +170,7 @@ namespace Highsoft.Web.Mvc.Charts
                 this.h.Add("pan", this.Pan.ToHashtable(highcharts));    
             }
             // Pitch, PitchString and PitchNumber all add under "pitch". If more than one is
-            // non-default, the second Add finds the key present and Hashtable throws
-            // ArgumentException.
+            // non-default, a later form replaces an earlier one.
             if(this.Pitch.IsDirty(highcharts))
             {
                 this.h.Add("pitch", this.Pitch.ToHashtable(highcharts));    
@@ -188,8 +187,8 @@ namespace Highsoft.Web.Mvc.Charts
             {
                 this.h.Add("playDelay", this.PlayDelay.ToHashtable(highcharts));    
             }
-            // Time and TimeNumber share the key "time". Setting both to non-default values makes
-            // the second Add throw ArgumentException.
+            // Time and TimeNumber share the key "time". If both are non-default, TimeNumber
+            // replaces Time.
             if(this.Time != this.Time_DefaultValue)
             {
                 this.h.Add("time", this.Time);    

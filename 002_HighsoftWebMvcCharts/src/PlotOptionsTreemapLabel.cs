@@ -84,9 +84,8 @@ namespace Highsoft.Web.Mvc.Charts
 				return this.h;
 			}
 			
-			// Lists and Hashtables compare by reference. Adding items to the default BoxesToAvoid
-			// list leaves it equal to its default, so it is omitted; only assigning a new list
-			// emits it.
+			// Lists compare by reference. Adding items to the default BoxesToAvoid list leaves it
+			// equal to its default, so it is omitted; only assigning a new list emits it.
 			if (this.BoxesToAvoid != this.BoxesToAvoid_DefaultValue) {
 				this.h.Add("boxesToAvoid", this.BoxesToAvoid);
 			}

@@ -75,8 +75,8 @@ namespace Highsoft.Web.Mvc.Charts
             {
                 this.h.Add("activeWhen", ActiveWhen.ToHashtable(highcharts));
             }
-            // Instrument and InstrumentString both target the "instrument" key. Setting only one
-            // of the two leaves the other skipped, so at most one value is normally present.
+            // Instrument and InstrumentString both target the "instrument" key. If both are set,
+            // InstrumentString replaces Instrument.
             if (Instrument != Instrument_DefaultValue)
             {
                 this.h.Add("instrument", Instrument);

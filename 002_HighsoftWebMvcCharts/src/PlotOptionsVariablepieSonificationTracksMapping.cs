@@ -137,8 +137,8 @@ namespace Highsoft.Web.Mvc.Charts
             {
                 this.h.Add("playDelay", PlayDelay.ToHashtable(highcharts));
             }
-            // Time and TimeNumber share the "time" key, so only one of them is expected to differ
-            // from its default at a time.
+            // Time and TimeNumber share the "time" key; TimeNumber replaces Time if both differ
+            // from their defaults.
             if (Time != Time_DefaultValue)
             {
                 this.h.Add("time", Time);

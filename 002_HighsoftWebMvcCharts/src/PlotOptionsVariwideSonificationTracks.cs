@@ -97,7 +97,7 @@ namespace Highsoft.Web.Mvc.Charts
         /// <summary>
         /// Builds the table of non-default options for JSON output. A nested option object is added
         /// only when its own IsDirty reports entries. Instrument and InstrumentString both write
-        /// the "instrument" key, and Hashtable.Add throws on a key that is already present.
+        /// the "instrument" key; InstrumentString replaces Instrument if both are set.
         /// </summary>
         internal override Hashtable ToHashtable(Highcharts highcharts)
         {

@@ -87,8 +87,7 @@ namespace Highsoft.Web.Mvc.Charts
         private PlotOptionsVariwideSonificationTracksMappingPitch Pitch_DefaultValue { get; set; }
         /// <summary>
         /// PitchString and PitchNumber are alternative ways to give "pitch" beside the Pitch
-        /// object. Only one of the three may differ from its default, because all three add the
-        /// same key and Hashtable.Add throws on a repeated key.
+        /// object. All three write the same key; a later form replaces an earlier one.
         /// </summary>
         public string PitchString { get; set; }
         private string PitchString_DefaultValue { get; set; }
@@ -100,8 +99,8 @@ namespace Highsoft.Web.Mvc.Charts
         public PlotOptionsVariwideSonificationTracksMappingPlayDelay PlayDelay { get; set; }
         private PlotOptionsVariwideSonificationTracksMappingPlayDelay PlayDelay_DefaultValue { get; set; }
         /// <summary>
-        /// Time and TimeNumber both write "time". Setting both away from their defaults makes the
-        /// second Add throw.
+        /// Time and TimeNumber both write "time". If both differ from their defaults, TimeNumber
+        /// replaces Time.
         /// </summary>
         public string Time { get; set; }
         private string Time_DefaultValue { get; set; }

@@ -18,8 +18,8 @@ namespace Highsoft.Web.Mvc.Charts
         public PlotOptionsVectorSonificationTracks()
         {
             ActiveWhen = ActiveWhen_DefaultValue = new PlotOptionsVectorSonificationTracksActiveWhen();
-            // Instrument and InstrumentString both feed the "instrument" key. Set only one of
-            // them.
+            // Instrument and InstrumentString both feed the "instrument" key; InstrumentString
+            // replaces Instrument if both are set.
             Instrument = Instrument_DefaultValue = null;
             // The default is the four-letter text "null", not a null reference. Assigning null
             // counts as a change.

@@ -171,9 +171,8 @@ namespace Highsoft.Web.Mvc.Charts
                 this.h.Add("pan", this.Pan.ToHashtable(highcharts));
             }
             
-            // Pitch, PitchString and PitchNumber all write the same "pitch" key. Hashtable.Add
-            // throws ArgumentException on a duplicate key, so only one of the three should differ
-            // from its default.
+            // Pitch, PitchString and PitchNumber all write the same "pitch" key; a later form
+            // replaces an earlier one.
             if (Pitch.IsDirty(highcharts)) {
                 this.h.Add("pitch", this.Pitch.ToHashtable(highcharts));
             }
@@ -191,7 +190,7 @@ namespace Highsoft.Web.Mvc.Charts
                 this.h.Add("playDelay", this.PlayDelay.ToHashtable(highcharts));
             }
             
-            // Time and TimeNumber share the "time" key, so the same one-of-the-two rule applies as
+            // Time and TimeNumber share the "time" key, so the same later-form-wins rule applies as
             // for pitch.
             if (this.Time != Time_DefaultValue) {
                  this.h.Add("time", this.Time);

@@ -208,8 +208,8 @@ internal override System.Collections.Hashtable ToHashtable(Highcharts highcharts
     // through FirstCharacterToLower. Align.Center is never sent.
     if (this.Align != this.Align_DefaultValue) h.Add("align", highcharts.FirstCharacterToLower(this.Align.ToString()));
     if (this.AllowOverlap != this.AllowOverlap_DefaultValue) h.Add("allowOverlap", this.AllowOverlap);
-    // Animation and AnimationBool share the "animation" key. Only one may differ from its default
-    // in a given build, because a second Add of the same key throws ArgumentException.
+    // Animation and AnimationBool share the "animation" key. If both differ from their defaults,
+    // AnimationBool replaces Animation.
     if (this.Animation.IsDirty(highcharts))
         h.Add("animation", this.Animation.ToHashtable(highcharts));
     // AnimationBool defaults to null, so both true and false are sent.
@@ -238,8 +238,8 @@ internal override System.Collections.Hashtable ToHashtable(Highcharts highcharts
     }
     if (this.Inside != this.Inside_DefaultValue) h.Add("inside", this.Inside);
     if (this.NullFormat != this.NullFormat_DefaultValue) h.Add("nullFormat", this.NullFormat);
-    // NullFormat and NullFormatBool share the "nullFormat" key, so only one of the two may be
-    // changed from its default.
+    // NullFormat and NullFormatBool share the "nullFormat" key; NullFormatBool replaces NullFormat
+    // if both are changed.
     if (this.NullFormatBool != this.NullFormatBool_DefaultValue) h["nullFormat"] = this.NullFormatBool;
     if (this.NullFormatter != this.NullFormatter_DefaultValue)
     {
@@ -252,13 +252,12 @@ internal override System.Collections.Hashtable ToHashtable(Highcharts highcharts
     if (this.Rotation != this.Rotation_DefaultValue) h.Add("rotation", this.Rotation);
     if (this.Shadow.IsDirty(highcharts))
         h.Add("shadow", this.Shadow.ToHashtable(highcharts));
-    // Shadow and ShadowBool share the "shadow" key, so only one may be changed. ShadowBool
-    // defaults to false, so true or null is sent.
+    // Shadow and ShadowBool share the "shadow" key; ShadowBool replaces Shadow if both are changed.
+    // ShadowBool defaults to false, so true or null is sent.
     if (this.ShadowBool != this.ShadowBool_DefaultValue) h["shadow"] = this.ShadowBool;
     if (this.Shape != this.Shape_DefaultValue) h.Add("shape", this.Shape);
-    // Style and Style_DefaultValue are the same instance and compare by reference. Adding entries
-    // to that table keeps them equal, so nothing is sent. Assigning a new Hashtable, even an empty
-    // one, sends it.
+    // Style and Style_DefaultValue start as the same instance. Entries added to that table are
+    // sent, and so is a new Hashtable, even an empty one.
     if (this.Style != this.Style_DefaultValue || this.Style.Count > 0) h.Add("style", this.Style);
     if (this.TextPath.IsDirty(highcharts))
         h.Add("textPath", this.TextPath.ToHashtable(highcharts));

@@ -49,8 +49,8 @@ namespace Highsoft.Web.Mvc.Charts
             }
             
             if (this.Animation.IsDirty(highcharts)) { h.Add("animation", this.Animation.ToHashtable(highcharts)); }
-            // When Animation is dirty and AnimationBool is non-null, Add throws on the duplicate
-            // "animation" key.
+            // When Animation is dirty and AnimationBool is non-null, AnimationBool replaces it
+            // under the "animation" key.
             if (this.AnimationBool != this.AnimationBool_DefaultValue) {  h["animation"] = this.AnimationBool; }
             if (this.Enabled != this.Enabled_DefaultValue) { h.Add("enabled", this.Enabled);  }
             if (this.Opacity != this.Opacity_DefaultValue) { h.Add("opacity", this.Opacity);  }

@@ -42,8 +42,8 @@ namespace Highsoft.Web.Mvc.Charts
             }
             
             if (this.Animation.IsDirty(highcharts)) { h.Add("animation", this.Animation.ToHashtable(highcharts)); }
-            // With a dirty Animation object and a non-true AnimationBool, Add throws on the
-            // duplicate "animation" key.
+            // With a dirty Animation object and a non-true AnimationBool, AnimationBool replaces
+            // the object under the "animation" key.
             if (this.AnimationBool != this.AnimationBool_DefaultValue) {  h["animation"] = this.AnimationBool; }
               if (CustomFields.Count > 0)
               {

@@ -61,7 +61,7 @@ namespace Highsoft.Web.Mvc.Charts
             }
             
             if (this.Animation.IsDirty(highcharts)) { h.Add("animation", this.Animation.ToHashtable(highcharts)); }
-            // If Animation is dirty as well, Add throws because "animation" is already present.
+            // If Animation is dirty as well, this replaces its "animation" entry.
             if (this.AnimationBool != this.AnimationBool_DefaultValue) {  h["animation"] = this.AnimationBool; }
             if (this.Enabled != this.Enabled_DefaultValue) { h.Add("enabled", this.Enabled);  }
             // IsDirty fills the halo's cache, and ToHashtable then returns that same table.

@@ -5,8 +5,8 @@ namespace Highsoft.Web.Mvc.Charts
     using Newtonsoft.Json;
 
     /// <summary>
-    /// Series label options. Value types and strings are compared by value, while the list and the
-    /// style table are compared by reference.
+    /// Series label options. Value types and strings are compared by value, while the list is
+    /// compared by reference.
     /// </summary>
     public class PolygonSeriesLabel : BaseObject
     {
@@ -170,8 +170,8 @@ namespace Highsoft.Web.Mvc.Charts
                 this.h.Add("onArea", OnArea);
             }
 
-            // Also compared by reference. Entries added to the default Style table are dropped,
-            // and a newly assigned table is written even if empty.
+            // Entries added to the default Style table are written, and so is a newly assigned
+            // table, even if empty.
             if (Style != Style_DefaultValue || Style.Count > 0)
             {
                 this.h.Add("style", Style);

@@ -206,9 +206,8 @@ namespace Highsoft.Web.Mvc.Charts
                 this.h.Add("instrument", this.Instrument);
             }
 
-            // Instrument and InstrumentString share the key "instrument". If both differ from
-            // their defaults, the second Hashtable.Add throws ArgumentException for the duplicate
-            // key.
+            // Instrument and InstrumentString share the key "instrument". If both differ from their
+            // defaults, InstrumentString replaces Instrument.
             if (this.InstrumentString != this.InstrumentString_DefaultValue)
             {
                 this.h["instrument"] = this.InstrumentString;

@@ -197,9 +197,8 @@ namespace Highsoft.Web.Mvc.Charts
                 this.h.Add("pan", this.Pan.ToHashtable(highcharts));
             }
 
-            // Pitch, PitchString and PitchNumber all write the key "pitch". Setting more than one
-            // of them makes Hashtable.Add throw for a duplicate key. The same holds for a dirty
-            // Pitch object together with either scalar.
+            // Pitch, PitchString and PitchNumber all write the key "pitch"; a later form replaces
+            // an earlier one. The same holds for a dirty Pitch object together with either scalar.
             if (this.Pitch.IsDirty(highcharts))
             {
                 this.h.Add("pitch", this.Pitch.ToHashtable(highcharts));
@@ -220,8 +219,8 @@ namespace Highsoft.Web.Mvc.Charts
                 this.h.Add("playDelay", this.PlayDelay.ToHashtable(highcharts));
             }
 
-            // Time and TimeNumber share the key "time". If both are changed, the second Add
-            // throws.
+            // Time and TimeNumber share the key "time". If both are changed, TimeNumber replaces
+            // Time.
             if (this.Time != this.Time_DefaultValue)
             {
                 this.h.Add("time", this.Time);

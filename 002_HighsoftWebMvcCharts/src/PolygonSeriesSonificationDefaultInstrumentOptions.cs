@@ -80,8 +80,7 @@ namespace Highsoft.Web.Mvc.Charts
                 h.Add("instrument", Instrument);
             }
 
-            // If Instrument is also set, Hashtable.Add throws ArgumentException here because
-            // "instrument" is already present. Set only one of the two.
+            // If Instrument is also set, InstrumentString replaces it under "instrument" here.
             if (InstrumentString != InstrumentString_DefaultValue)
             {
                 h["instrument"] = InstrumentString;

@@ -125,15 +125,14 @@ namespace Highsoft.Web.Mvc.Charts
                 h.Add("pitch", Pitch.ToHashtable(highcharts));
             }
 
-            // "pitch" may already be present from the nested Pitch object. Adding it again makes
-            // Hashtable.Add throw ArgumentException, so set only one pitch form.
+            // "pitch" may already be present from the nested Pitch object; PitchString replaces it.
             if (PitchString != PitchString_DefaultValue)
             {
                 h["pitch"] = PitchString;
             }
 
             // PitchNumber also writes "pitch". Any non-null number, 0 included, is emitted and
-            // collides with the other two pitch forms.
+            // replaces the other two pitch forms.
             if (PitchNumber != PitchNumber_DefaultValue)
             {
                 h["pitch"] = PitchNumber;
@@ -149,8 +148,7 @@ namespace Highsoft.Web.Mvc.Charts
                 h.Add("time", Time);
             }
 
-            // TimeNumber shares the "time" key with Time. Setting both throws ArgumentException on
-            // the second Add.
+            // TimeNumber shares the "time" key with Time and replaces it if both are set.
             if (TimeNumber != TimeNumber_DefaultValue)
             {
                 h["time"] = TimeNumber;

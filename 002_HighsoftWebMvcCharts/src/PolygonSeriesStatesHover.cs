@@ -106,9 +106,8 @@ namespace Highsoft.Web.Mvc.Charts
             {
                 return h;
             }
-            // Both this branch and the next one Add the key "animation". Hashtable.Add throws
-            // ArgumentException on a duplicate key, so only one of Animation or AnimationBool may
-            // differ from its default in a single build.
+            // Both this branch and the next one write the key "animation"; if both Animation and
+            // AnimationBool differ from their defaults, AnimationBool replaces Animation.
             if (Animation.IsDirty(highcharts))
             {
                 h.Add("animation", Animation.ToHashtable(highcharts));

@@ -185,8 +185,8 @@ namespace Highsoft.Web.Mvc.Charts
                 h.Add("instrument", this.Instrument);
             }
 
-            // If both Instrument and InstrumentString are set, this second Add on "instrument"
-            // throws ArgumentException, so set only one of them.
+            // If both Instrument and InstrumentString are set, InstrumentString replaces Instrument
+            // under "instrument".
             if (this.InstrumentString != this.InstrumentString_DefaultValue)
             {
                 h["instrument"] = this.InstrumentString;

@@ -27,13 +27,13 @@ namespace Highsoft.Web.Mvc.Charts
             this.NoteDuration = this.NoteDuration_DefaultValue = new PyramidSeriesSonificationContextTracksMappingNoteDuration();
             this.Pan = this.Pan_DefaultValue = new PyramidSeriesSonificationContextTracksMappingPan();
             this.Pitch = this.Pitch_DefaultValue = new PyramidSeriesSonificationContextTracksMappingPitch();
-            // PitchString, PitchNumber and Pitch all write to the "pitch" key. They are
-            // alternative forms of one option, so set only one of them away from its default.
+            // PitchString, PitchNumber and Pitch all write to the "pitch" key. They are alternative
+            // forms of one option; PitchNumber replaces PitchString, which replaces Pitch.
             this.PitchString = this.PitchString_DefaultValue = "null";
             this.PitchNumber = this.PitchNumber_DefaultValue = null;
             this.PlayDelay = this.PlayDelay_DefaultValue = new PyramidSeriesSonificationContextTracksMappingPlayDelay();
-            // Time and TimeNumber both write to the "time" key. Like the pitch forms, at most one
-            // should differ from its default.
+            // Time and TimeNumber both write to the "time" key. Like the pitch forms, TimeNumber,
+            // written later, replaces Time.
             this.Time = this.Time_DefaultValue = "'x'";
             this.TimeNumber = this.TimeNumber_DefaultValue = null;
             this.Tremolo = this.Tremolo_DefaultValue = new PyramidSeriesSonificationContextTracksMappingTremolo();

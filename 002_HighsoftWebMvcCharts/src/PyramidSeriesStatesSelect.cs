@@ -103,8 +103,7 @@ namespace Highsoft.Web.Mvc.Charts
             {
                 this.hashtable.Add("animation", this.Animation.ToHashtable(highcharts));
             }
-            // If the animation object is dirty too, Add throws ArgumentException on the duplicate
-            // "animation" key.
+            // If the animation object is dirty too, this replaces its "animation" entry.
             if (this.AnimationBool != this.AnimationBool_DefaultValue)
             {
                 this.hashtable["animation"] = this.AnimationBool;

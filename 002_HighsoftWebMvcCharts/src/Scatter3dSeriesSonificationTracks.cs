@@ -15,8 +15,8 @@ namespace Highsoft.Web.Mvc.Charts
         public Scatter3dSeriesSonificationTracks()
         {
             this.ActiveWhen = this.ActiveWhen_DefaultValue = new Scatter3dSeriesSonificationTracksActiveWhen();
-            // Instrument and InstrumentString share the "instrument" key. Setting both makes the
-            // second Hashtable.Add throw ArgumentException because the key is duplicated.
+            // Instrument and InstrumentString share the "instrument" key. If both are set,
+            // InstrumentString replaces Instrument.
             this.Instrument = this.Instrument_DefaultValue = null;
             // The default is the four-character text "null", not a null reference. Setting
             // InstrumentString to null therefore counts as a change and sends a null instrument.
@@ -120,8 +120,8 @@ namespace Highsoft.Web.Mvc.Charts
             // default and is sent.
             if (this.Instrument != Instrument_DefaultValue)
                 h.Add("instrument", this.Instrument);
-            // Must stay after the Instrument check. If both checks pass, this Add hits an existing
-            // key and throws.
+            // Must stay after the Instrument check. If both checks pass, this replaces the
+            // Instrument value.
             if (this.InstrumentString != InstrumentString_DefaultValue)
                 h["instrument"] = this.InstrumentString;
             if (this.Mapping.IsDirty(highcharts))

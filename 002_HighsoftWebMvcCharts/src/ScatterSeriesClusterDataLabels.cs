@@ -87,8 +87,8 @@ namespace Highsoft.Web.Mvc.Charts
                 h.Add("inside", Inside);
             }
 
-            // Compared by reference: assigning any other table, even an empty one, writes it,
-            // while entries added to the default table in place leave this check false.
+            // Assigning any other table, even an empty one, writes it, and so do entries added
+            // to the default table in place.
             if (Style != Style_DefaultValue || Style.Count > 0) {
                 h.Add("style", Style);
             }

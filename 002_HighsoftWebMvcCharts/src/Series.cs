@@ -124,8 +124,8 @@ namespace Highsoft.Web.Mvc.Charts
                 h.Add("name", Name);
             }
 
-            // Stack and StackNumber share the "stack" key. If both differ from their defaults, the
-            // second Hashtable.Add throws ArgumentException, so set only one.
+            // Stack and StackNumber share the "stack" key. If both differ from their defaults,
+            // StackNumber replaces Stack.
             if (Stack != Stack_DefaultValue)
             {
                 h.Add("stack", Stack);
@@ -141,9 +141,8 @@ namespace Highsoft.Web.Mvc.Charts
             // custom "type" is ignored.
             h.Add("type", "");
 
-            // XAxis and XAxisNumber share the "xAxis" key. Setting both to non-default values
-            // makes Add throw, so use the string form for an axis id and the number form for an
-            // axis index.
+            // XAxis and XAxisNumber share the "xAxis" key; if both are set, XAxisNumber replaces
+            // XAxis. Use the string form for an axis id and the number form for an axis index.
             if (XAxis != XAxis_DefaultValue)
             {
                 h.Add("xAxis", XAxis);
@@ -154,7 +153,7 @@ namespace Highsoft.Web.Mvc.Charts
                 h["xAxis"] = XAxisNumber;
             }
 
-            // The same single-key rule applies to YAxis and YAxisNumber under "yAxis".
+            // The same rule applies to YAxis and YAxisNumber under "yAxis".
             if (YAxis != YAxis_DefaultValue)
             {
                 h.Add("yAxis", YAxis);

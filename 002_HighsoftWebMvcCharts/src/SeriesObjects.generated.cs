@@ -558,7 +558,7 @@ namespace Highsoft.Web.Mvc.Charts
 			}
 			// Style is compared by reference against the table created in the constructor.
 			// Assigning any other Hashtable, even an empty one, writes it; adding entries to the
-			// original table does not.
+			// original table does too.
 			if (this.Style != this.Style_DefaultValue || this.Style.Count > 0)
 			{
 				this.h.Add("style", this.Style);

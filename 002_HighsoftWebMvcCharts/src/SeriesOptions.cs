@@ -32,8 +32,8 @@ namespace Highsoft.Web.Mvc.Charts
         public DependencywheelSeriesSonificationDefaultInstrumentOptionsActiveWhen ActiveWhen { get; set; }
         private DependencywheelSeriesSonificationDefaultInstrumentOptionsActiveWhen ActiveWhen_DefaultValue { get; set; }
         /// <summary>
-        /// Instrument and InstrumentString both write the key "instrument". Set at most one of
-        /// them, because Hashtable.Add throws when the key is already present.
+        /// Instrument and InstrumentString both write the key "instrument". If both are set,
+        /// InstrumentString replaces Instrument.
         /// </summary>
         public object Instrument { get; set; }
         private object Instrument_DefaultValue { get; set; }
@@ -257,8 +257,8 @@ namespace Highsoft.Web.Mvc.Charts
         /// </summary>
         public DependencywheelSeriesSonificationDefaultInstrumentOptionsMappingPitch Pitch { get; set; }
         /// <summary>
-        /// Pitch, PitchString and PitchNumber all write the key "pitch". Set only one form; if two
-        /// are active, Hashtable.Add throws on the duplicate key.
+        /// Pitch, PitchString and PitchNumber all write the key "pitch"; a later form replaces an
+        /// earlier one.
         /// </summary>
         private DependencywheelSeriesSonificationDefaultInstrumentOptionsMappingPitch Pitch_DefaultValue { get; set; }
         /// <summary>
@@ -274,7 +274,7 @@ namespace Highsoft.Web.Mvc.Charts
         public DependencywheelSeriesSonificationDefaultInstrumentOptionsMappingPlayDelay PlayDelay { get; set; }
         private DependencywheelSeriesSonificationDefaultInstrumentOptionsMappingPlayDelay PlayDelay_DefaultValue { get; set; }
         /// <summary>
-        /// Time and TimeNumber both write the key "time". Set only one of them for the same reason.
+        /// Time and TimeNumber both write the key "time"; TimeNumber replaces Time if both are set.
         /// </summary>
         public string Time { get; set; }
         private string Time_DefaultValue { get; set; }

@@ -56,9 +56,8 @@ namespace Highsoft.Web.Mvc.Charts
                 this.h.Add("pitch", this.Pitch.ToHashtable(highcharts));    
             }
             
-            // Pitch, PitchString and PitchNumber all write the key "pitch". Hashtable.Add throws
-            // ArgumentException if the key is already present, so set at most one of the three to
-            // a non-default value.
+            // Pitch, PitchString and PitchNumber all write the key "pitch"; a later form replaces
+            // an earlier one.
             if (this.PitchString != this.PitchString_DefaultValue) {
                 this.h["pitch"] = this.PitchString;
             }
@@ -72,8 +71,8 @@ namespace Highsoft.Web.Mvc.Charts
                 this.h.Add("playDelay", this.PlayDelay.ToHashtable(highcharts));    
             }
             
-            // Time and TimeNumber share the key "time", as the pitch variants do. Setting both to
-            // non-default values makes the second Add throw.
+            // Time and TimeNumber share the key "time", as the pitch variants do. If both are set,
+            // TimeNumber replaces Time.
             if (this.Time != this.Time_DefaultValue) {
                 this.h.Add("time", this.Time);
             }

@@ -595,10 +595,10 @@ namespace Highsoft.Web.Mvc.Charts
                 return h;
             }
 
-            // Hashtable.Add throws on a repeated key. Some pairs share one output key: Animation
-            // and AnimationBool both write "animation", XAxis and XAxisNumber both write "xAxis",
-            // and YAxis and YAxisNumber both write "yAxis". Within each pair, at most one member
-            // may differ from its default. The "type" entry is added unconditionally, so the
+            // Some pairs share one output key: Animation and AnimationBool both write "animation",
+            // XAxis and XAxisNumber both write "xAxis", and YAxis and YAxisNumber both write
+            // "yAxis". Within each pair, the second member replaces the first if both differ from
+            // their defaults. The "type" entry is added unconditionally, so the
             // result is never empty. The two point description options are also handed to
             // highcharts.AddFunction, which keeps them in the table and registers them as function
             // text.

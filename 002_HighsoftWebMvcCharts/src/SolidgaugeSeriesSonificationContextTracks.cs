@@ -141,9 +141,8 @@ namespace Highsoft.Web.Mvc.Charts
             if (Instrument != Instrument_DefaultValue) {
                 h.Add("instrument", Instrument);
             }
-            // Instrument and InstrumentString both write the "instrument" key, and Hashtable.Add
-            // throws ArgumentException on a duplicate key. Set at most one of them to a
-            // non-default value.
+            // Instrument and InstrumentString both write the "instrument" key; if both are set,
+            // InstrumentString replaces Instrument.
             if (InstrumentString != InstrumentString_DefaultValue) {
                 h["instrument"] = InstrumentString;
             }
@@ -342,8 +341,8 @@ namespace Highsoft.Web.Mvc.Charts
     }
 
     /// <summary>
-    /// Sound mappings for a context track. Several typed properties share one JSON key, so at most
-    /// one of each group may differ from its default.
+    /// Sound mappings for a context track. Several typed properties share one JSON key; within
+    /// each group a later form replaces an earlier one.
     /// </summary>
     public class SolidgaugeSeriesSonificationContextTracksMapping : BaseObject
     {
@@ -475,8 +474,8 @@ namespace Highsoft.Web.Mvc.Charts
             if (Pan.IsDirty(highcharts)) {
                 h.Add("pan", Pan.ToHashtable(highcharts));
             }
-            // Pitch, PitchString and PitchNumber all write "pitch". Any two set together make the
-            // later Add throw ArgumentException, so choose one form.
+            // Pitch, PitchString and PitchNumber all write "pitch". If two are set, the later one
+            // replaces the earlier one.
             if (Pitch.IsDirty(highcharts)) {
                 h.Add("pitch", Pitch.ToHashtable(highcharts));
             }
@@ -491,8 +490,7 @@ namespace Highsoft.Web.Mvc.Charts
             if (PlayDelay.IsDirty(highcharts)) {
                 h.Add("playDelay", PlayDelay.ToHashtable(highcharts));
             }
-            // Time and TimeNumber both write "time". Setting both makes the second Add throw
-            // ArgumentException.
+            // Time and TimeNumber both write "time". If both are set, TimeNumber replaces Time.
             if (Time != Time_DefaultValue) {
                 h.Add("time", Time);
             }

@@ -112,9 +112,8 @@ namespace Highsoft.Web.Mvc.Charts
                 h.Add("activeWhen", ActiveWhen.ToHashtable(highcharts));
             }
 
-            // Instrument and InstrumentString both write the "instrument" key, so set at most one
-            // of them. Hashtable.Add throws ArgumentException on a key that is already present.
-            // Instrument is compared by reference.
+            // Instrument and InstrumentString both write the "instrument" key; if both are set,
+            // InstrumentString replaces Instrument. Instrument is compared by reference.
             if (Instrument != Instrument_DefaultValue)
             {
                 h.Add("instrument", Instrument);

@@ -157,10 +157,9 @@ namespace Highsoft.Web.Mvc.Charts
                 h.Add("pan", Pan.ToHashtable(highcharts));
             }
 
-            // Pitch, PitchString and PitchNumber all write the "pitch" key, so only one may
-            // produce an entry; Hashtable.Add throws ArgumentException on a repeated key. For
-            // example, PitchNumber = 440 is fine while Pitch is unchanged and PitchString keeps
-            // its default.
+            // Pitch, PitchString and PitchNumber all write the "pitch" key; a later form replaces
+            // an earlier one. For example, PitchNumber = 440 replaces a changed Pitch or
+            // PitchString.
             if (Pitch.IsDirty(highcharts))
             {
                 h.Add("pitch", Pitch.ToHashtable(highcharts));
@@ -181,9 +180,8 @@ namespace Highsoft.Web.Mvc.Charts
                 h.Add("playDelay", PlayDelay.ToHashtable(highcharts));
             }
 
-            // Time and TimeNumber share the "time" key under the same one-entry rule. TimeNumber
-            // defaults to null, so TimeNumber = 0 is written and then requires Time to keep its
-            // default.
+            // Time and TimeNumber share the "time" key the same way. TimeNumber defaults to null,
+            // so TimeNumber = 0 is written and replaces a changed Time.
             if (Time != Time_DefaultValue)
             {
                 h.Add("time", Time);

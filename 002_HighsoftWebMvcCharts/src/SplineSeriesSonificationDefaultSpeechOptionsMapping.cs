@@ -164,15 +164,15 @@ namespace Highsoft.Web.Mvc.Charts
                 h.Add("pan", this.Pan.ToHashtable(highcharts));
             }
             
-            // Pitch, PitchString and PitchNumber all write "pitch"; Hashtable.Add throws
-            // ArgumentException when a second of them is set.
+            // Pitch, PitchString and PitchNumber all write "pitch"; a later form replaces an
+            // earlier one.
             if (Pitch.IsDirty(highcharts))
             {
                 h.Add("pitch", this.Pitch.ToHashtable(highcharts));
             }
             
-            // Compared by value to the text "null"; assigning any other string adds a second
-            // "pitch" if the object was also dirty.
+            // Compared by value to the text "null"; assigning any other string replaces the
+            // object's "pitch" if the object was also dirty.
             if (PitchString != PitchString_DefaultValue)
             {
                 h["pitch"] = this.PitchString;
@@ -180,7 +180,7 @@ namespace Highsoft.Web.Mvc.Charts
             
             double? pitchNumberDefaultVal = this.PitchNumber_DefaultValue;
             double? pitchNumberVal = this.PitchNumber;
-            // Null default: any number, including 0, counts as set and adds "pitch".
+            // Null default: any number, including 0, counts as set and writes "pitch".
             if ((!(
                 (pitchNumberDefaultVal.GetValueOrDefault() == pitchNumberVal.GetValueOrDefault()) 
                 && (pitchNumberDefaultVal.HasValue == pitchNumberVal.HasValue))))
@@ -193,7 +193,7 @@ namespace Highsoft.Web.Mvc.Charts
                 h.Add("playDelay", this.PlayDelay.ToHashtable(highcharts));
             }
             
-            // Time and TimeNumber share the key "time"; setting both throws on the second Add.
+            // Time and TimeNumber share the key "time"; if both are set, TimeNumber replaces Time.
             if (Time != Time_DefaultValue)
             {
                 h.Add("time", this.Time);

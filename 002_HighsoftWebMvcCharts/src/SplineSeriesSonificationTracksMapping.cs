@@ -151,8 +151,8 @@ namespace Highsoft.Web.Mvc.Charts {
 				h.Add("pan", this.Pan.ToHashtable(highcharts));
 			}
 
-			// Pitch, PitchString and PitchNumber all write the "pitch" key, so only one of the
-			// three is meant to be set.
+			// Pitch, PitchString and PitchNumber all write the "pitch" key; a later form replaces
+			// an earlier one.
 			if (this.Pitch.IsDirty(highcharts)) {
 				h.Add("pitch", this.Pitch.ToHashtable(highcharts));
 			}

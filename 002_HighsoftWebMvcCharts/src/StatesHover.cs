@@ -30,7 +30,7 @@ namespace Highsoft.Web.Mvc.Charts
             // therefore only counts as changed once it has something to write.
             this.Animation = this.Animation_DefaultValue = new Animation();
             // AnimationBool and Animation share the key "animation". Both are checked in
-            // ToHashtable, so only one of them should be changed.
+            // ToHashtable, and AnimationBool replaces Animation if both are changed.
             this.AnimationBool = this.AnimationBool_DefaultValue = null;
             this.Enabled = this.Enabled_DefaultValue = true;
             this.Opacity = this.Opacity_DefaultValue = null;

@@ -16,8 +16,8 @@ namespace Highsoft.Web.Mvc.Charts
 		Hashtable h = new Hashtable();
 		public StreamgraphSeriesDataMarkerStatesHover()
 		{
-			// Both Animation and AnimationBool map to the "animation" key. Only one of them may
-			// differ from its default, because Hashtable.Add throws on a duplicate key.
+			// Both Animation and AnimationBool map to the "animation" key. If both differ from
+			// their defaults, AnimationBool replaces Animation.
 			this.Animation = this.Animation_DefaultValue = new Highsoft.Web.Mvc.Charts.Animation();
 			bool? animationBoolDefault = default(bool?);
 			this.AnimationBool_DefaultValue = animationBoolDefault;
@@ -139,7 +139,7 @@ namespace Highsoft.Web.Mvc.Charts
 		{
 			if (this.h.Count > 0) { return h; }
 			// The object form is checked first. If both animation forms differ from their
-			// defaults, the second Add throws an ArgumentException.
+			// defaults, AnimationBool replaces it.
 			if (this.Animation.IsDirty(highcharts))
 			{
 				this.h.Add("animation", this.Animation.ToHashtable(highcharts));

@@ -13,8 +13,8 @@ namespace Highsoft.Web.Mvc.Charts
 		Hashtable h = new Hashtable();
 		public StreamgraphSeriesDataMarkerStatesNormal()
 		{
-			// Both animation forms write the "animation" key. If both are changed, Hashtable.Add
-			// throws on the second one.
+			// Both animation forms write the "animation" key. If both are changed, AnimationBool
+			// replaces Animation.
 			this.Animation = this.Animation_DefaultValue = new Highsoft.Web.Mvc.Charts.Animation();
 			// The boolean default is true, so only false or null writes it. For example, false
 			// turns the animation off.

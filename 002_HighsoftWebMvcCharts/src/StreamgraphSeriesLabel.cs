@@ -39,8 +39,8 @@ namespace Highsoft.Web.Mvc.Charts
             
             this.OnArea = this.OnArea_DefaultValue = null;
             
-            // Style is compared by reference in the same way, so entries added to the default
-            // Hashtable are never emitted.
+            // Unlike BoxesToAvoid, Style is also emitted when entries are added to the default
+            // Hashtable.
             this.Style = this.Style_DefaultValue = new Hashtable();
             
             this.UseHTML = this.UseHTML_DefaultValue = false;

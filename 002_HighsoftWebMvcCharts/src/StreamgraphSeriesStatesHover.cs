@@ -83,8 +83,8 @@ namespace Highsoft.Web.Mvc.Charts
             {
                 return h;
             }
-            // Both the object form and the boolean form target the key "animation", and
-            // Hashtable.Add throws if both try to add it.
+            // Both the object form and the boolean form target the key "animation"; if both are
+            // set, the boolean form replaces the object form.
             if (Animation.IsDirty(highcharts))
             {
                 h.Add("animation", Animation.ToHashtable(highcharts));

@@ -86,8 +86,8 @@ namespace Highsoft.Web.Mvc.Charts
                 h.Add("floating", this.Floating);
             }                        
             
-            // This is a reference compare: any newly assigned table is emitted even if it is
-            // empty, while keys added to the default table in place are not.
+            // Any newly assigned table is emitted even if it is empty, and so are keys added to
+            // the default table in place.
             if ((object)this.Style != (object)this.Style_DefaultValue || this.Style.Count > 0)
             {
                 h.Add("style", this.Style);

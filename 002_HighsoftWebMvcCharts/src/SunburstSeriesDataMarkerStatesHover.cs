@@ -199,9 +199,8 @@ namespace Highsoft.Web.Mvc.Charts
                 return this.h;
             }
             
-            // Both Animation and AnimationBool are written under the key "animation".
-            // Hashtable.Add rejects a key already present, so in one call only one of the two may
-            // differ from its default.
+            // Both Animation and AnimationBool are written under the key "animation". If both
+            // differ from their defaults, AnimationBool replaces Animation.
             if ((this.Animation.IsDirty(highcharts))) {
                 h.Add("animation", this.Animation.ToHashtable(highcharts)); }
             if (this.AnimationBool != this.AnimationBool_DefaultValue) {

@@ -78,8 +78,8 @@ namespace Highsoft.Web.Mvc.Charts
                 return this.h;
             }
             
-            // Animation and AnimationBool share the key "animation". Hashtable.Add rejects a
-            // duplicate key, so only one of them may differ from its default in a single call.
+            // Animation and AnimationBool share the key "animation". If both differ from their
+            // defaults, AnimationBool replaces Animation.
             if ((this.Animation.IsDirty(highcharts))) {
                 h.Add("animation", this.Animation.ToHashtable(highcharts)); }
             if (this.AnimationBool != this.AnimationBool_DefaultValue) {

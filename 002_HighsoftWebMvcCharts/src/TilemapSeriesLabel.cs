@@ -16,8 +16,8 @@ namespace Highsoft.Web.Mvc.Charts
         public TilemapSeriesLabel()
         {
             // The list and Style defaults are new instances and are compared by reference. Adding
-            // items to the default instance is not detected; only assigning a different object
-            // emits the value, even an empty one.
+            // items to the default list is not detected; only assigning a different object
+            // emits the value, even an empty one. Entries added to the default Style are emitted.
             this.BoxesToAvoid = this.BoxesToAvoid_DefaultValue = new List<object>();
         this.ConnectorAllowed = this.ConnectorAllowed_DefaultValue = false;
         this.ConnectorNeighbourDistance = this.ConnectorNeighbourDistance_DefaultValue = 24;
@@ -263,8 +263,8 @@ namespace Highsoft.Web.Mvc.Charts
             {
                 this.h.Add("onArea", this.OnArea);
             }
-            // Style is a raw Hashtable compared by reference, so changes made inside the default
-            // table are never emitted.
+            // Style is a raw Hashtable. Entries added to the default table, or a new table, are
+            // emitted.
             if (this.Style != this.Style_DefaultValue || this.Style.Count > 0)
             {
                 this.h.Add("style", this.Style);

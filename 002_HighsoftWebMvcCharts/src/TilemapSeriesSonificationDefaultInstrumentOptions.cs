@@ -16,8 +16,7 @@ namespace Highsoft.Web.Mvc.Charts
         {
             ActiveWhen = ActiveWhen_DefaultValue = new TilemapSeriesSonificationDefaultInstrumentOptionsActiveWhen();
             // Instrument and InstrumentString both write to the "instrument" key. If both differ
-            // from their defaults, Hashtable.Add throws an ArgumentException for the duplicate
-            // key.
+            // from their defaults, InstrumentString replaces Instrument.
             Instrument = Instrument_DefaultValue = null;
             // The default is the text "null", not a null reference, so assigning a null reference
             // counts as a change.
@@ -62,8 +61,8 @@ namespace Highsoft.Web.Mvc.Charts
             // Each IsDirty call on a nested object also builds and caches that object's own table.
             if (ActiveWhen.IsDirty(highcharts)) h.Add("activeWhen", ActiveWhen.ToHashtable(highcharts));
             if (Instrument != Instrument_DefaultValue) h.Add("instrument", Instrument);
-            // This line runs after the Instrument check, so setting both properties throws here
-            // rather than choosing one of them.
+            // This line runs after the Instrument check, so if both properties are set, this one
+            // replaces Instrument.
             if (InstrumentString != InstrumentString_DefaultValue) h["instrument"] = InstrumentString;
             if (Mapping.IsDirty(highcharts)) h.Add("mapping", Mapping.ToHashtable(highcharts));
             if (MidiName != MidiName_DefaultValue) h.Add("midiName", MidiName);

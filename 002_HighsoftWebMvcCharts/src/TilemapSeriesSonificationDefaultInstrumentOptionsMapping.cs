@@ -81,13 +81,13 @@ namespace Highsoft.Web.Mvc.Charts
             if (NoteDuration.IsDirty(highcharts)) h.Add("noteDuration", NoteDuration.ToHashtable(highcharts));
             if (Pan.IsDirty(highcharts)) h.Add("pan", Pan.ToHashtable(highcharts));
             // Pitch, PitchString and PitchNumber all write to the "pitch" key. If more than one of
-            // them is active, Add throws an ArgumentException for the duplicate key.
+            // them is active, the later one replaces the earlier one.
             if (Pitch.IsDirty(highcharts)) h.Add("pitch", Pitch.ToHashtable(highcharts));
             if (PitchString != PitchString_DefaultValue) h["pitch"] = PitchString;
             if (PitchNumber != PitchNumber_DefaultValue) h["pitch"] = PitchNumber;
             if (PlayDelay.IsDirty(highcharts)) h.Add("playDelay", PlayDelay.ToHashtable(highcharts));
-            // Time and TimeNumber both write to the "time" key. Setting both makes Add throw for
-            // the duplicate key.
+            // Time and TimeNumber both write to the "time" key. If both are set, TimeNumber
+            // replaces Time.
             if (Time != Time_DefaultValue) h.Add("time", Time);
             if (TimeNumber != TimeNumber_DefaultValue) h["time"] = TimeNumber;
             if (Tremolo.IsDirty(highcharts)) h.Add("tremolo", Tremolo.ToHashtable(highcharts));

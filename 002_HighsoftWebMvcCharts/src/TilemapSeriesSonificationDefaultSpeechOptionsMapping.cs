@@ -197,8 +197,8 @@ namespace Highsoft.Web.Mvc.Charts
                 h.Add("pan", Pan.ToHashtable(highcharts));
             }
 
-            // Pitch, PitchString and PitchNumber all write the key "pitch". Hashtable.Add throws
-            // ArgumentException when more than one of them differs from its default.
+            // Pitch, PitchString and PitchNumber all write the key "pitch". When more than one of
+            // them differs from its default, the later one replaces the earlier one.
             if (Pitch.IsDirty(highcharts))
             {
                 h.Add("pitch", Pitch.ToHashtable(highcharts));
@@ -226,7 +226,7 @@ namespace Highsoft.Web.Mvc.Charts
                 h.Add("time", Time);
             }
 
-            // Shares the key "time" with Time. Setting both throws on the second Add.
+            // Shares the key "time" with Time, and replaces Time if both are set.
             if (TimeNumber != TimeNumber_DefaultValue)
             {
                 h["time"] = TimeNumber;

@@ -62,7 +62,7 @@ namespace Highsoft.Web.Mvc.Charts
 				this.h.Add("animation", this.Animation.ToHashtable(highcharts));
 			}
 			// Both animation forms use the "animation" key; if the object and the bool are both
-			// set, the second Add throws on the duplicate key.
+			// set, the bool replaces the object.
 			if (this.AnimationBool != this.AnimationBool_DefaultValue) {
 				this.h["animation"] = this.AnimationBool;
 			}

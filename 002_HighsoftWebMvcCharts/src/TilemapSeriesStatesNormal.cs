@@ -38,8 +38,8 @@ namespace Highsoft.Web.Mvc.Charts
 			if (this.h.Count > 0) {
 				return this.h;
 			}
-			// Animation object and bool share the "animation" key; setting both makes the second
-			// Add throw.
+			// Animation object and bool share the "animation" key; if both are set, the bool
+			// replaces the object.
 			if (this.Animation.IsDirty(highcharts)) {
 				this.h.Add("animation", this.Animation.ToHashtable(highcharts));
 			}

@@ -71,8 +71,8 @@ namespace Highsoft.Web.Mvc.Charts
 			if (this.Animation.IsDirty(highcharts)) {
 				this.h.Add("animation", this.Animation.ToHashtable(highcharts));
 			}
-			// Shares the "animation" key with the object form above, so both being set throws on
-			// the duplicate Add.
+			// Shares the "animation" key with the object form above, and replaces it if both are
+			// set.
 			if (this.AnimationBool != this.AnimationBool_DefaultValue) {
 				this.h["animation"] = this.AnimationBool;
 			}

@@ -5,8 +5,8 @@ using Newtonsoft.Json;
 namespace Highsoft.Web.Mvc.Charts
 {
     /// <summary>
-    /// Options for a context track. Several members share one output key, and only one of each
-    /// group should be set at a time.
+    /// Options for a context track. Several members share one output key; within each group a
+    /// later member replaces an earlier one.
     /// </summary>
     public class TimelineSeriesSonificationContextTracks : BaseObject
     {
@@ -164,8 +164,8 @@ namespace Highsoft.Web.Mvc.Charts
         }
 
         /// <summary>
-        /// Builds the context-track option table in a fixed key order. Keys shared by several
-        /// members make Hashtable.Add throw if more than one of them is set.
+        /// Builds the context-track option table in a fixed key order. For a key shared by several
+        /// members, the one written later wins.
         /// </summary>
         internal override Hashtable ToHashtable(Highcharts highcharts)
         {
@@ -186,8 +186,7 @@ namespace Highsoft.Web.Mvc.Charts
                 h.Add("instrument", Instrument);
             }
 
-            // If Instrument was also set, this second Add of "instrument" throws an
-            // ArgumentException.
+            // If Instrument was also set, this replaces its "instrument" entry.
             if (this.InstrumentString != InstrumentString_DefaultValue)
             {
                 h["instrument"] = InstrumentString;

@@ -159,8 +159,8 @@ namespace Highsoft.Web.Mvc.Charts
         }
 
         /// <summary>
-        /// Builds the mapping table. Setting more than one form of pitch, or both forms of time,
-        /// makes Hashtable.Add throw on the repeated key.
+        /// Builds the mapping table. If more than one form of pitch, or both forms of time, are
+        /// set, the form written later replaces the earlier one.
         /// </summary>
         internal override Hashtable ToHashtable(Highcharts highcharts)
         {
@@ -204,13 +204,13 @@ namespace Highsoft.Web.Mvc.Charts
                 h.Add("pitch", Pitch.ToHashtable(highcharts));
             }
 
-            // Throws if the Pitch object was already emitted under "pitch".
+            // Replaces the Pitch object if it was already emitted under "pitch".
             if (this.PitchString != PitchString_DefaultValue)
             {
                 h["pitch"] = PitchString;
             }
 
-            // Throws if either of the previous pitch forms was emitted. Setting 0 counts as a
+            // Replaces either of the previous pitch forms if it was emitted. Setting 0 counts as a
             // change because the default is null.
             if (this.PitchNumber != PitchNumber_DefaultValue)
             {
@@ -227,7 +227,7 @@ namespace Highsoft.Web.Mvc.Charts
                 h.Add("time", Time);
             }
 
-            // Adds "time" a second time if Time was also changed, which throws.
+            // Replaces "time" if Time was also changed.
             if (this.TimeNumber != TimeNumber_DefaultValue)
             {
                 h["time"] = TimeNumber;

@@ -243,7 +243,7 @@ namespace Highsoft.Web.Mvc.Charts
             }
 
             // Both Instrument and InstrumentString write the key "instrument". If both differ from
-            // their defaults, Hashtable.Add throws on this duplicate key. Set only one of them.
+            // their defaults, InstrumentString replaces Instrument.
             if (this.InstrumentString != this.InstrumentString_DefaultValue)
             {            
                 this.h["instrument"] = this.InstrumentString;

@@ -99,8 +99,8 @@ namespace Highsoft.Web.Mvc.Charts
         {
             if (h.Count > 0)
                 return h;
-            // If Animation reports dirty and AnimationBool also differs from null, the second Add
-            // throws ArgumentException on the duplicate "animation" key. Set at most one of them.
+            // If Animation reports dirty and AnimationBool also differs from null, AnimationBool
+            // replaces Animation under the "animation" key.
             if (Animation.IsDirty(highcharts))
                 h.Add("animation", Animation.ToHashtable(highcharts));
             if (AnimationBool != AnimationBool_DefaultValue)

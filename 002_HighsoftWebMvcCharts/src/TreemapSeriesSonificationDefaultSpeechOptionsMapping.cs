@@ -74,14 +74,14 @@ namespace Highsoft.Web.Mvc.Charts
             if (Lowpass.IsDirty(highcharts)) { h.Add("lowpass", Lowpass.ToHashtable(highcharts)); }
             if (NoteDuration.IsDirty(highcharts)) { h.Add("noteDuration", NoteDuration.ToHashtable(highcharts)); }
             if (Pan.IsDirty(highcharts)) { h.Add("pan", Pan.ToHashtable(highcharts)); }
-            // Pitch, PitchString and PitchNumber all add the "pitch" key. Hashtable.Add throws on
-            // a duplicate key, so at most one of them may differ from its default.
+            // Pitch, PitchString and PitchNumber all write the "pitch" key; a later form replaces
+            // an earlier one.
             if (Pitch.IsDirty(highcharts)) { h.Add("pitch", Pitch.ToHashtable(highcharts)); }
             if (PitchString != PitchString_DefaultValue) { h["pitch"] = PitchString; }
             if (PitchNumber != PitchNumber_DefaultValue) { h["pitch"] = PitchNumber; }
             if (PlayDelay.IsDirty(highcharts)) { h.Add("playDelay", PlayDelay.ToHashtable(highcharts)); }
             if (Time != Time_DefaultValue) { h.Add("time", Time); }
-            // Time and TimeNumber share the "time" key, so setting both makes Add throw.
+            // Time and TimeNumber share the "time" key; TimeNumber replaces Time if both are set.
             if (TimeNumber != TimeNumber_DefaultValue) { h["time"] = TimeNumber; }
             if (Tremolo.IsDirty(highcharts)) { h.Add("tremolo", Tremolo.ToHashtable(highcharts)); }
             if (Volume.IsDirty(highcharts)) { h.Add("volume", Volume.ToHashtable(highcharts)); }

@@ -116,8 +116,8 @@ namespace Highsoft.Web.Mvc.Charts
                 h.Add("pan", Pan.ToHashtable(highcharts));
             }
 
-            // Pitch, PitchString and PitchNumber all write the key "pitch". At most one of them
-            // may differ from its default.
+            // Pitch, PitchString and PitchNumber all write the key "pitch"; a later form replaces
+            // an earlier one.
             if (Pitch.IsDirty(highcharts))
             {
                 h.Add("pitch", Pitch.ToHashtable(highcharts));
@@ -138,7 +138,7 @@ namespace Highsoft.Web.Mvc.Charts
                 h.Add("playDelay", PlayDelay.ToHashtable(highcharts));
             }
 
-            // Time and TimeNumber both write "time", so only one should be set.
+            // Time and TimeNumber both write "time"; TimeNumber replaces Time if both are set.
             if (Time != Time_DefaultValue)
             {
                 h.Add("time", Time);

@@ -180,7 +180,7 @@ namespace Highsoft.Web.Mvc.Charts
 				this.h.Add("animation", this.Animation.ToHashtable(highcharts));
 
 			// Both animation forms use the "animation" key; if Animation is dirty and
-			// AnimationBool is also set, this Add throws ArgumentException for the duplicate key.
+			// AnimationBool is also set, AnimationBool replaces it.
 			if(!this.AnimationBool.Equals(this.AnimationBool_DefaultValue))
 				this.h["animation"] = this.AnimationBool;
 
@@ -578,8 +578,7 @@ namespace Highsoft.Web.Mvc.Charts
 			if(this.Animation.IsDirty(highcharts))
 				this.h.Add("animation", this.Animation.ToHashtable(highcharts));
 
-			// Writes to the same "animation" key; when Animation is also dirty, Add throws
-			// ArgumentException.
+			// Writes to the same "animation" key; when Animation is also dirty, this replaces it.
 			if(!this.AnimationBool.Equals(this.AnimationBool_DefaultValue))
 				this.h["animation"] = this.AnimationBool;
 
@@ -729,8 +728,8 @@ namespace Highsoft.Web.Mvc.Charts
 				return h;
 			}
 
-			// Both branches target "animation"; a dirty Animation together with a changed
-			// AnimationBool makes the second Add throw ArgumentException.
+			// Both branches target "animation"; a changed AnimationBool replaces a dirty
+			// Animation.
 			if(this.Animation.IsDirty(highcharts))
 				this.h.Add("animation", this.Animation.ToHashtable(highcharts));
 

@@ -490,9 +490,8 @@ namespace Highsoft.Web.Mvc.Charts
             if (AllowPointSelect != AllowPointSelect_DefaultValue) {
                 h.Add("allowPointSelect", AllowPointSelect);
             }
-            // Animation and AnimationBool share the "animation" key. Hashtable.Add throws
-            // ArgumentException when the key already exists, so only one of the pair may differ
-            // from its default.
+            // Animation and AnimationBool share the "animation" key. If both differ from their
+            // defaults, AnimationBool replaces Animation.
             if (this.Animation.IsDirty(highcharts)) {
                 h.Add("animation", this.Animation.ToHashtable(highcharts));
             }
@@ -505,8 +504,8 @@ namespace Highsoft.Web.Mvc.Charts
             if (BorderColor != BorderColor_DefaultValue) {
                 h.Add("borderColor", BorderColor);
             }
-            // BorderRadius, BorderRadiusString and BorderRadiusNumber all write "borderRadius". At
-            // most one may be changed, or Add throws on the duplicate key.
+            // BorderRadius, BorderRadiusString and BorderRadiusNumber all write "borderRadius". A
+            // later one replaces an earlier one.
             if (BorderRadius != BorderRadius_DefaultValue) {
                 h.Add("borderRadius", BorderRadius);
             }
@@ -531,8 +530,8 @@ namespace Highsoft.Web.Mvc.Charts
             if (Color != Color_DefaultValue) {
                 h.Add("color", Color);
             }
-            // ColorAxis, ColorAxisNumber and ColorAxisBool share the "colorAxis" key. At most one
-            // of them may differ from its default.
+            // ColorAxis, ColorAxisNumber and ColorAxisBool share the "colorAxis" key. A later one
+            // replaces an earlier one.
             if (this.ColorAxis != ColorAxis_DefaultValue) {
                 h.Add("colorAxis", this.ColorAxis);
             }
@@ -700,7 +699,8 @@ namespace Highsoft.Web.Mvc.Charts
             if (Selected != Selected_DefaultValue) {
                 h.Add("selected", Selected);
             }
-            // Shadow and ShadowBool both write the "shadow" key. Only one of them may be changed.
+            // Shadow and ShadowBool both write the "shadow" key. ShadowBool replaces a changed
+            // Shadow.
             if (this.Shadow.IsDirty(highcharts)) {
                 h.Add("shadow", this.Shadow.ToHashtable(highcharts));
             }
@@ -722,7 +722,8 @@ namespace Highsoft.Web.Mvc.Charts
             if (this.Sonification.IsDirty(highcharts)) {
                 h.Add("sonification", this.Sonification.ToHashtable(highcharts));
             }
-            // Stack and StackNumber both write the "stack" key. Only one of them may be changed.
+            // Stack and StackNumber both write the "stack" key. StackNumber replaces a changed
+            // Stack.
             if (Stack != Stack_DefaultValue) {
                 h.Add("stack", Stack);
             }
@@ -753,8 +754,8 @@ namespace Highsoft.Web.Mvc.Charts
             if (Visible != Visible_DefaultValue) {
                 h.Add("visible", Visible);
             }
-            // XAxis with XAxisNumber, and YAxis with YAxisNumber, each share one key. Only one
-            // member of each pair may differ from its default.
+            // XAxis with XAxisNumber, and YAxis with YAxisNumber, each share one key. The number
+            // form replaces the other if both differ from their defaults.
             if (this.XAxis != XAxis_DefaultValue) {
                 h.Add("xAxis", this.XAxis);
             }

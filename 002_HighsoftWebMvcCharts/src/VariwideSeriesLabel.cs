@@ -5,7 +5,7 @@ namespace Highsoft.Web.Mvc.Charts
 {
 	/// <summary>
 	/// Options for the series label. List and table properties are compared by reference, not by
-	/// content.
+	/// content, but Style is also emitted when it has entries.
 	/// </summary>
 	public class VariwideSeriesLabel:BaseObject
 	{
@@ -97,8 +97,8 @@ namespace Highsoft.Web.Mvc.Charts
 		public VariwideSeriesLabel()
 		{
 			// Lists and tables are compared by reference. Any newly assigned instance, even an
-			// empty one, is emitted, while changing the default instance in place is never
-			// emitted.
+			// empty one, is emitted. Changing the default list in place is never emitted, but
+			// entries added to the default Style are.
 			this.BoxesToAvoid_DefaultValue = this.BoxesToAvoid = new List<Object> {};
 			this.ConnectorAllowed_DefaultValue = this.ConnectorAllowed = false;
 			this.ConnectorNeighbourDistance_DefaultValue = this.ConnectorNeighbourDistance = 24;
@@ -166,8 +166,7 @@ namespace Highsoft.Web.Mvc.Charts
 				h.Add("onArea", this.OnArea);
 			}
 
-			// Style must be replaced with a new table to be emitted. Entries added to the default
-			// table are lost.
+			// Entries added to the default Style table, or a new table, are emitted.
 			if((object)this.Style != (object)this.Style_DefaultValue || this.Style.Count > 0) {
 				h.Add("style", this.Style);
 			}

@@ -83,8 +83,8 @@ namespace Highsoft.Web.Mvc.Charts
                 h.Add("activeWhen", ActiveWhen.ToHashtable(highcharts));
             }
 
-            // Both the object and string forms use the key "instrument". Hashtable.Add throws on a
-            // key that is already present, so at most one of the two may differ from its default.
+            // Both the object and string forms use the key "instrument". If both differ from
+            // their defaults, the string form replaces the object form.
             if (this.Instrument != this.Instrument_DefaultValue)
             {
                 h.Add("instrument", Instrument);

@@ -113,9 +113,8 @@ namespace Highsoft.Web.Mvc.Charts
                 h.Add("pan", Pan.ToHashtable(highcharts));
             }
 
-            // The nested Pitch group, PitchString and PitchNumber all write the key "pitch".
-            // Hashtable.Add throws if the key is already present, so only one of the three may be
-            // set.
+            // The nested Pitch group, PitchString and PitchNumber all write the key "pitch". A
+            // later form replaces an earlier one.
             if (this.Pitch.IsDirty(highcharts))
             {
                 h.Add("pitch", Pitch.ToHashtable(highcharts));
@@ -135,8 +134,8 @@ namespace Highsoft.Web.Mvc.Charts
             {
                 h.Add("playDelay", PlayDelay.ToHashtable(highcharts));
             }
-            // Time and TimeNumber share the key "time". Only one of them may differ from its
-            // default, or Add throws.
+            // Time and TimeNumber share the key "time". If both differ from their defaults,
+            // TimeNumber replaces Time.
             if (this.Time != this.Time_DefaultValue)
             {
                 h.Add("time", Time);

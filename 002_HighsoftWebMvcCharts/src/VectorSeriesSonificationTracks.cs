@@ -84,8 +84,8 @@ namespace Highsoft.Web.Mvc.Charts
                 h.Add("instrument", Instrument);
             }
 
-            // Both Instrument and InstrumentString use the key "instrument"; setting both makes
-            // Hashtable.Add throw for the duplicate key.
+            // Both Instrument and InstrumentString use the key "instrument"; if both are set,
+            // InstrumentString replaces Instrument.
             if (InstrumentString != InstrumentString_DefaultValue) {
                 h["instrument"] = InstrumentString;
             }

@@ -32,16 +32,14 @@ namespace Highsoft.Web.Mvc.Charts
             // The default is the four-letter text "null", not a null reference. Assigning C# null
             // therefore differs from the default and adds a "pitch" entry holding null.
             PitchString = PitchString_DefaultValue = "null";
-            // At most one of Pitch, PitchString and PitchNumber may differ from its default. All
-            // three add the key "pitch", and Hashtable.Add throws ArgumentException when the key
-            // already exists.
+            // Pitch, PitchString and PitchNumber all write the key "pitch"; a later form replaces
+            // an earlier one.
             PitchNumber = PitchNumber_DefaultValue = null;
             PlayDelay = PlayDelay_DefaultValue = new VectorSeriesSonificationTracksMappingPlayDelay();
             // The quotes are part of the text. The JSON value becomes the string 'x', including
             // the single quotes.
             Time = Time_DefaultValue = "'x'";
-            // Time and TimeNumber share the key "time", so only one of them may be set away from
-            // its default on a given instance.
+            // Time and TimeNumber share the key "time"; TimeNumber replaces Time if both are set.
             TimeNumber = TimeNumber_DefaultValue = null;
             Tremolo = Tremolo_DefaultValue = new VectorSeriesSonificationTracksMappingTremolo();
             Volume = Volume_DefaultValue = new VectorSeriesSonificationTracksMappingVolume();

@@ -118,15 +118,13 @@ namespace Highsoft.Web.Mvc.Charts
                 h.Add("pitch", Pitch.ToHashtable(highcharts));
             }
 
-            // "pitch" may already hold the nested Pitch table; Hashtable.Add throws on a duplicate
-            // key, so only one pitch form may differ from its default.
+            // "pitch" may already hold the nested Pitch table; this replaces it.
             if (PitchString != PitchString_DefaultValue)
             {
                 h["pitch"] = PitchString;
             }
 
-            // Setting both PitchString and PitchNumber, or either one with a changed Pitch object,
-            // makes this Add throw.
+            // If PitchString or a changed Pitch object was also set, this replaces it.
             if (PitchNumber != PitchNumber_DefaultValue)
             {
                 h["pitch"] = PitchNumber;
@@ -142,7 +140,7 @@ namespace Highsoft.Web.Mvc.Charts
                 h.Add("time", Time);
             }
 
-            // Time and TimeNumber share the "time" key, so changing both throws here.
+            // Time and TimeNumber share the "time" key; if both are changed, this replaces Time.
             if (TimeNumber != TimeNumber_DefaultValue)
             {
                 h["time"] = TimeNumber;

@@ -97,8 +97,8 @@ namespace Highsoft.Web.Mvc.Charts
             {
                 h.Add("activeWhen", ActiveWhen.ToHashtable(highcharts));
             }
-            // Set only one of Instrument and InstrumentString. Both write "instrument", and
-            // Hashtable.Add throws ArgumentException on the second write.
+            // Instrument and InstrumentString both write "instrument"; if both are set,
+            // InstrumentString replaces Instrument.
             if (Instrument != Instrument_DefaultValue)
             {
                 h.Add("instrument", Instrument);

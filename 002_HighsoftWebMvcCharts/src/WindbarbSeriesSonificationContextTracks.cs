@@ -174,9 +174,8 @@ namespace Highsoft.Web.Mvc.Charts
                 h.Add("instrument", Instrument);
             }
 
-            // This writes the same "instrument" key as the property above. Hashtable.Add throws
-            // ArgumentException on a duplicate key, so only one of Instrument and InstrumentString
-            // may differ from its default.
+            // This writes the same "instrument" key as the property above, and replaces it if
+            // both differ from their defaults.
             if (InstrumentString != InstrumentString_DefaultValue)
             {
                 h["instrument"] = InstrumentString;

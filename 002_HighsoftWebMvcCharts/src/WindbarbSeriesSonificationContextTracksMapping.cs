@@ -30,13 +30,13 @@ namespace Highsoft.Web.Mvc.Charts
             this.NoteDuration = this.NoteDuration_DefaultValue = new WindbarbSeriesSonificationContextTracksMappingNoteDuration();
             this.Pan = this.Pan_DefaultValue = new WindbarbSeriesSonificationContextTracksMappingPan();
             this.Pitch = this.Pitch_DefaultValue = new WindbarbSeriesSonificationContextTracksMappingPitch();
-            // Pitch, PitchString and PitchNumber all write the key "pitch". Hashtable.Add throws
-            // on a second insert, so at most one of the three may be set away from its default.
+            // Pitch, PitchString and PitchNumber all write the key "pitch"; a later form replaces
+            // an earlier one.
             this.PitchString = this.PitchString_DefaultValue = "null";
             this.PitchNumber = this.PitchNumber_DefaultValue = null;
             this.PlayDelay = this.PlayDelay_DefaultValue = new WindbarbSeriesSonificationContextTracksMappingPlayDelay();
-            // Time and TimeNumber share the key "time", so at most one of them may differ from its
-            // default. The string default includes the quote characters.
+            // Time and TimeNumber share the key "time"; TimeNumber replaces Time if both are set.
+            // The string default includes the quote characters.
             this.Time = this.Time_DefaultValue = "'x'";
             this.TimeNumber = this.TimeNumber_DefaultValue = null;
             this.Tremolo = this.Tremolo_DefaultValue = new WindbarbSeriesSonificationContextTracksMappingTremolo();

@@ -21,8 +21,8 @@ namespace Highsoft.Web.Mvc.Charts
         private WindbarbSeriesSonificationDefaultInstrumentOptionsActiveWhen ActiveWhen_DefaultValue { get; set; }
 
         /// <summary>
-        /// Instrument and InstrumentString both write the "instrument" key, so only one of them
-        /// should be set.
+        /// Instrument and InstrumentString both write the "instrument" key; if both are set,
+        /// InstrumentString replaces Instrument.
         /// </summary>
         public Object Instrument { get; set; }
         private Object Instrument_DefaultValue { get; set; }
@@ -104,8 +104,8 @@ namespace Highsoft.Web.Mvc.Charts
             // Compares references: a boxed value differs from null and is added, and an
             // equal-looking object is never treated as the default.
             if (Instrument != Instrument_DefaultValue) { h.Add("instrument", Instrument); }
-            // Hashtable.Add throws on a duplicate key, so setting both Instrument and
-            // InstrumentString fails here.
+            // If both Instrument and InstrumentString are set, InstrumentString replaces
+            // Instrument here.
             if (InstrumentString != InstrumentString_DefaultValue) { h["instrument"] = InstrumentString; }
             if (Mapping.IsDirty(highcharts)) { h.Add("mapping", Mapping.ToHashtable(highcharts)); }
             if (MidiName != MidiName_DefaultValue) { h.Add("midiName", MidiName); }

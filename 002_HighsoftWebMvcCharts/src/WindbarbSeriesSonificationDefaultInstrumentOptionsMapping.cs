@@ -39,8 +39,8 @@ namespace Highsoft.Web.Mvc.Charts
         private WindbarbSeriesSonificationDefaultInstrumentOptionsMappingPan Pan_DefaultValue { get; set; }
 
         /// <summary>
-        /// Pitch, PitchString and PitchNumber all write the "pitch" key, so at most one of them may
-        /// be set.
+        /// Pitch, PitchString and PitchNumber all write the "pitch" key; a later form replaces an
+        /// earlier one.
         /// </summary>
         public WindbarbSeriesSonificationDefaultInstrumentOptionsMappingPitch Pitch { get; set; }
         private WindbarbSeriesSonificationDefaultInstrumentOptionsMappingPitch Pitch_DefaultValue { get; set; }
@@ -127,14 +127,13 @@ namespace Highsoft.Web.Mvc.Charts
             if (Lowpass.IsDirty(highcharts)) { h.Add("lowpass", Lowpass.ToHashtable(highcharts)); }
             if (NoteDuration.IsDirty(highcharts)) { h.Add("noteDuration", NoteDuration.ToHashtable(highcharts)); }
             if (Pan.IsDirty(highcharts)) { h.Add("pan", Pan.ToHashtable(highcharts)); }
-            // Only the first of the three "pitch" writers that is set may add; a second one throws
-            // on the duplicate key.
+            // Of the three "pitch" writers that are set, the last one wins.
             if (Pitch.IsDirty(highcharts)) { h.Add("pitch", Pitch.ToHashtable(highcharts)); }
             if (PitchString != PitchString_DefaultValue) { h["pitch"] = PitchString; }
             // Any number, 0 included, differs from the null default.
             if (PitchNumber != PitchNumber_DefaultValue) { h["pitch"] = PitchNumber; }
             if (PlayDelay.IsDirty(highcharts)) { h.Add("playDelay", PlayDelay.ToHashtable(highcharts)); }
-            // Hashtable.Add throws if both Time and TimeNumber are set.
+            // If both Time and TimeNumber are set, TimeNumber replaces Time.
             if (Time != Time_DefaultValue) { h.Add("time", Time); }
             if (TimeNumber != TimeNumber_DefaultValue) { h["time"] = TimeNumber; }
             if (Tremolo.IsDirty(highcharts)) { h.Add("tremolo", Tremolo.ToHashtable(highcharts)); }

@@ -54,8 +54,8 @@ namespace Highsoft.Web.Mvc.Charts
                 return h;
             }
 
-            // Animation and AnimationBool both write "animation"; if both are set, Hashtable.Add
-            // throws on the duplicate key, so set only one.
+            // Animation and AnimationBool both write "animation"; if both are set, AnimationBool
+            // replaces Animation.
             if (Animation.IsDirty(highcharts))
             {
                 h.Add("animation", Animation.ToHashtable(highcharts));

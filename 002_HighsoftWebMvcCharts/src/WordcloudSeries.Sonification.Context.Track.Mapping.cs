@@ -109,8 +109,8 @@ namespace Highsoft.Web.Mvc.Charts
         
         /// <summary>
         /// Several properties share a JSON key. Pitch, PitchString and PitchNumber all write
-        /// "pitch", and Time and TimeNumber both write "time". Only one of each group should differ
-        /// from its default, because Hashtable.Add throws on a duplicate key.
+        /// "pitch", and Time and TimeNumber both write "time". Within each group a later form
+        /// replaces an earlier one.
         /// </summary>
         internal override System.Collections.Hashtable ToHashtable(Highcharts highcharts)
         {

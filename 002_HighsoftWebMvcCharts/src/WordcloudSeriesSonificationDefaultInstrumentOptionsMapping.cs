@@ -125,7 +125,7 @@ namespace Highsoft.Web.Mvc.Charts
             if (Pan.IsDirty(highcharts))
                 this.h.Add("pan", Pan.ToHashtable(highcharts));
             // Pitch, PitchString and PitchNumber all write "pitch"; if more than one of them is
-            // set, Hashtable.Add throws ArgumentException.
+            // set, the later one replaces the earlier one.
             if (Pitch.IsDirty(highcharts))
                 this.h.Add("pitch", Pitch.ToHashtable(highcharts));
             // Default is the text "null"; only a different string, or a null reference, is
@@ -138,7 +138,7 @@ namespace Highsoft.Web.Mvc.Charts
             if (PlayDelay.IsDirty(highcharts))
                 this.h.Add("playDelay", PlayDelay.ToHashtable(highcharts));
             // Default is the text 'x' with the quotes included; Time and TimeNumber both write
-            // "time", so setting both throws.
+            // "time", and TimeNumber replaces Time if both are set.
             if (Time != Time_DefaultValue)
                 this.h.Add("time", Time);
             if (TimeNumber != TimeNumber_DefaultValue)

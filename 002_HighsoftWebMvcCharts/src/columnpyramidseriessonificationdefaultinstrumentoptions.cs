@@ -189,8 +189,8 @@ namespace Highsoft.Web.Mvc.Charts
                 this.h.Add("instrument", this.Instrument);
             }
 
-            // Both Instrument and InstrumentString write the key "instrument". Setting both makes
-            // Hashtable.Add throw on the duplicate key, so set only one of them.
+            // Both Instrument and InstrumentString write the key "instrument". If both are set,
+            // InstrumentString replaces Instrument.
             if (this.InstrumentString != this.InstrumentString_DefaultValue)
             {
                 this.h["instrument"] = this.InstrumentString;

@@ -271,7 +271,7 @@ namespace Highsoft.Web.Mvc.Charts
             }
 
             // Children are emitted in a fixed order. This matters only for the shared keys below,
-            // where the first writer wins.
+            // where the last writer wins.
             if (this.Frequency.IsDirty(highcharts))
             {
                 this.h.Add("frequency", this.Frequency.ToHashtable(highcharts));
@@ -302,8 +302,8 @@ namespace Highsoft.Web.Mvc.Charts
                 this.h.Add("pan", this.Pan.ToHashtable(highcharts));
             }
 
-            // Pitch, PitchString and PitchNumber all use the key "pitch". Making more than one
-            // non-default makes Hashtable.Add throw, so only one form may be used.
+            // Pitch, PitchString and PitchNumber all use the key "pitch". If more than one is
+            // non-default, the later one replaces the earlier one.
             if (this.Pitch.IsDirty(highcharts))
             {
                 this.h.Add("pitch", this.Pitch.ToHashtable(highcharts));
@@ -328,8 +328,8 @@ namespace Highsoft.Web.Mvc.Charts
                 this.h.Add("playDelay", this.PlayDelay.ToHashtable(highcharts));
             }
 
-            // Time and TimeNumber share the key "time". Setting both to non-defaults throws on the
-            // duplicate Add.
+            // Time and TimeNumber share the key "time". If both are non-default, TimeNumber
+            // replaces Time.
             if (this.Time != this.Time_DefaultValue)
             {
                 this.h.Add("time", this.Time);

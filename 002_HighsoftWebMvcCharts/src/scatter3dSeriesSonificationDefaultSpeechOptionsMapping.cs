@@ -149,7 +149,7 @@ namespace Highsoft.Web.Mvc.Charts
 
         /// <summary>
         /// Children are added in a fixed order, then custom fields. Alternative forms of one
-        /// parameter share a key, so at most one of them may be active per build.
+        /// parameter share a key, so a later form replaces an earlier one.
         /// </summary>
         internal override System.Collections.Hashtable ToHashtable(Highcharts highcharts)
         {
@@ -188,8 +188,8 @@ namespace Highsoft.Web.Mvc.Charts
                 h.Add("pan", Pan.ToHashtable(highcharts));
             }
 
-            // Pitch, PitchString and PitchNumber all add "pitch". Hashtable.Add throws
-            // ArgumentException if a second one also differs from its default, so set only one.
+            // Pitch, PitchString and PitchNumber all write "pitch". If a second one also differs
+            // from its default, it replaces the earlier one.
             if (Pitch.IsDirty(highcharts))
             {
                 h.Add("pitch", Pitch.ToHashtable(highcharts));
@@ -209,8 +209,8 @@ namespace Highsoft.Web.Mvc.Charts
                 h.Add("playDelay", PlayDelay.ToHashtable(highcharts));
             }
 
-            // Time and TimeNumber both add "time". Setting both away from their defaults makes the
-            // second Add throw.
+            // Time and TimeNumber both write "time". If both differ from their defaults,
+            // TimeNumber replaces Time.
             if (Time != Time_DefaultValue)
             {
                 h.Add("time", Time);
