@@ -31,6 +31,19 @@ namespace Highsoft.Web.Mvc.Charts.Tests
         }
 
         [Fact]
+        public void AnOptionSetInTwoFormsKeepsTheLaterOneAndStyleEntriesAreWritten()
+        {
+            var chart = new Highcharts();
+            chart.Subtitle.Style["color"] = "red";
+            chart.Series.Add(new VariwideSeries { Stack = "a", StackNumber = 2 });
+
+            string html = new HighchartsRenderer(chart).RenderHtml();
+
+            Assert.Contains("\"style\":{\"color\":\"red\"}", html);
+            Assert.Contains("\"stack\":2", html);
+        }
+
+        [Fact]
         public void EnumNamesAreWrittenWithFirstLetterLowered()
         {
             var chart = new Highcharts();
