@@ -28,7 +28,7 @@ namespace Highsoft.Web.Mvc.Charts
         /// This class has no typed options, so its output consists only of custom fields. With none
         /// set, the result is an empty dictionary and IsDirty is false.
         /// </summary>
-        internal override System.Collections.Hashtable ToHashtable(Highcharts dalremex)
+        internal override System.Collections.Hashtable ToHashtable(Highcharts highcharts)
         {
             
             // A filled cache is returned as is. Custom fields added after the first non-empty
@@ -57,7 +57,7 @@ namespace Highsoft.Web.Mvc.Charts
         /// Returns an empty string, not "{}", when nothing has been built. Callers can treat the
         /// empty string as meaning no output.
         /// </summary>
-        internal override string ToJSON(Highcharts dalremex)
+        internal override string ToJSON(Highcharts highcharts)
         {
             if (this.h.Count > 0) 
             {
@@ -69,9 +69,9 @@ namespace Highsoft.Web.Mvc.Charts
         /// <summary>
         /// Non-empty after the first build, and then stays true for the life of the instance.
         /// </summary>
-        internal override bool IsDirty(Highcharts dalremex)
+        internal override bool IsDirty(Highcharts highcharts)
         {
-            return (this.ToHashtable(dalremex).Count > 0);
+            return (this.ToHashtable(highcharts).Count > 0);
         }
     }
 
@@ -93,7 +93,7 @@ namespace Highsoft.Web.Mvc.Charts
         /// </summary>
         public System.Collections.Hashtable CustomFields { get; set; }
         
-        internal override System.Collections.Hashtable ToHashtable(Highcharts dalremex)
+        internal override System.Collections.Hashtable ToHashtable(Highcharts highcharts)
         {
             
             if (this.h.Count > 0) 
@@ -116,7 +116,7 @@ namespace Highsoft.Web.Mvc.Charts
             
         }
         
-        internal override string ToJSON(Highcharts dalremex)
+        internal override string ToJSON(Highcharts highcharts)
         {
             if (this.h.Count > 0) 
             {
@@ -125,9 +125,9 @@ namespace Highsoft.Web.Mvc.Charts
             return "";
         }
         
-        internal override bool IsDirty(Highcharts dalremex)
+        internal override bool IsDirty(Highcharts highcharts)
         {
-            return (this.ToHashtable(dalremex).Count > 0);
+            return (this.ToHashtable(highcharts).Count > 0);
         }
     }
 
@@ -234,7 +234,7 @@ namespace Highsoft.Web.Mvc.Charts
         /// Builds the pitch mapping once. Values equal to their defaults are left out so the
         /// browser script keeps its own defaults.
         /// </summary>
-        internal override System.Collections.Hashtable ToHashtable(Highcharts dalremex)
+        internal override System.Collections.Hashtable ToHashtable(Highcharts highcharts)
         {
             
             if (this.h.Count > 0) 
@@ -285,7 +285,7 @@ namespace Highsoft.Web.Mvc.Charts
             
         }
         
-        internal override string ToJSON(Highcharts dalremex)
+        internal override string ToJSON(Highcharts highcharts)
         {
             if (this.h.Count > 0) 
             {
@@ -294,9 +294,9 @@ namespace Highsoft.Web.Mvc.Charts
             return "";
         }
         
-        internal override bool IsDirty(Highcharts dalremex)
+        internal override bool IsDirty(Highcharts highcharts)
         {
-            return (this.ToHashtable(dalremex).Count > 0);
+            return (this.ToHashtable(highcharts).Count > 0);
         }
     }
 
@@ -318,7 +318,7 @@ namespace Highsoft.Web.Mvc.Charts
         /// </summary>
         public System.Collections.Hashtable CustomFields { get; set; }
         
-        internal override System.Collections.Hashtable ToHashtable(Highcharts dalremex)
+        internal override System.Collections.Hashtable ToHashtable(Highcharts highcharts)
         {
             
             if (this.h.Count > 0) 
@@ -341,7 +341,7 @@ namespace Highsoft.Web.Mvc.Charts
             
         }
         
-        internal override string ToJSON(Highcharts dalremex)
+        internal override string ToJSON(Highcharts highcharts)
         {
             if (this.h.Count > 0) 
             {
@@ -350,9 +350,9 @@ namespace Highsoft.Web.Mvc.Charts
             return "";
         }
         
-        internal override bool IsDirty(Highcharts dalremex)
+        internal override bool IsDirty(Highcharts highcharts)
         {
-            return (this.ToHashtable(dalremex).Count > 0);
+            return (this.ToHashtable(highcharts).Count > 0);
         }
     }
 
@@ -410,7 +410,7 @@ namespace Highsoft.Web.Mvc.Charts
         /// The depth and speed entries appear only when their own dictionaries are non-empty. An
         /// empty child never produces a "depth": {} entry.
         /// </summary>
-        internal override System.Collections.Hashtable ToHashtable(Highcharts dalremex)
+        internal override System.Collections.Hashtable ToHashtable(Highcharts highcharts)
         {
             
             if (this.h.Count > 0) 
@@ -420,14 +420,14 @@ namespace Highsoft.Web.Mvc.Charts
 
             // The child's cached dictionary is stored directly, so the child must not be reused
             // under another parent if separate output is expected.
-            if (this.Depth.IsDirty(dalremex)) 
+            if (this.Depth.IsDirty(highcharts)) 
             {
-            this.h.Add("depth", this.Depth.ToHashtable(dalremex));
+            this.h.Add("depth", this.Depth.ToHashtable(highcharts));
             } 
 
-            if (this.Speed.IsDirty(dalremex)) 
+            if (this.Speed.IsDirty(highcharts)) 
             {
-            this.h.Add("speed", this.Speed.ToHashtable(dalremex));
+            this.h.Add("speed", this.Speed.ToHashtable(highcharts));
             } 
 
         if (this.CustomFields.Count > 0) 
@@ -445,7 +445,7 @@ namespace Highsoft.Web.Mvc.Charts
             
         }
         
-        internal override string ToJSON(Highcharts dalremex)
+        internal override string ToJSON(Highcharts highcharts)
         {
             if (this.h.Count > 0) 
             {
@@ -454,9 +454,9 @@ namespace Highsoft.Web.Mvc.Charts
             return "";
         }
         
-        internal override bool IsDirty(Highcharts dalremex)
+        internal override bool IsDirty(Highcharts highcharts)
         {
-            return (this.ToHashtable(dalremex).Count > 0);
+            return (this.ToHashtable(highcharts).Count > 0);
         }
     }
 
@@ -478,7 +478,7 @@ namespace Highsoft.Web.Mvc.Charts
         /// </summary>
         public System.Collections.Hashtable CustomFields { get; set; }
         
-        internal override System.Collections.Hashtable ToHashtable(Highcharts dalremex)
+        internal override System.Collections.Hashtable ToHashtable(Highcharts highcharts)
         {
             
             if (this.h.Count > 0) 
@@ -501,7 +501,7 @@ namespace Highsoft.Web.Mvc.Charts
             
         }
         
-        internal override string ToJSON(Highcharts dalremex)
+        internal override string ToJSON(Highcharts highcharts)
         {
             if (this.h.Count > 0) 
             {
@@ -510,9 +510,9 @@ namespace Highsoft.Web.Mvc.Charts
             return "";
         }
         
-        internal override bool IsDirty(Highcharts dalremex)
+        internal override bool IsDirty(Highcharts highcharts)
         {
-            return (this.ToHashtable(dalremex).Count > 0);
+            return (this.ToHashtable(highcharts).Count > 0);
         }
     }
 
@@ -534,7 +534,7 @@ namespace Highsoft.Web.Mvc.Charts
         /// </summary>
         public System.Collections.Hashtable CustomFields { get; set; }
         
-        internal override System.Collections.Hashtable ToHashtable(Highcharts dalremex)
+        internal override System.Collections.Hashtable ToHashtable(Highcharts highcharts)
         {
             
             if (this.h.Count > 0) 
@@ -557,7 +557,7 @@ namespace Highsoft.Web.Mvc.Charts
             
         }
         
-        internal override string ToJSON(Highcharts dalremex)
+        internal override string ToJSON(Highcharts highcharts)
         {
             if (this.h.Count > 0) 
             {
@@ -566,9 +566,9 @@ namespace Highsoft.Web.Mvc.Charts
             return "";
         }
         
-        internal override bool IsDirty(Highcharts dalremex)
+        internal override bool IsDirty(Highcharts highcharts)
         {
-            return (this.ToHashtable(dalremex).Count > 0);
+            return (this.ToHashtable(highcharts).Count > 0);
         }
     }
 
@@ -590,7 +590,7 @@ namespace Highsoft.Web.Mvc.Charts
         /// </summary>
         public System.Collections.Hashtable CustomFields { get; set; }
         
-        internal override System.Collections.Hashtable ToHashtable(Highcharts dalremex)
+        internal override System.Collections.Hashtable ToHashtable(Highcharts highcharts)
         {
             
             if (this.h.Count > 0) 
@@ -613,7 +613,7 @@ namespace Highsoft.Web.Mvc.Charts
             
         }
         
-        internal override string ToJSON(Highcharts dalremex)
+        internal override string ToJSON(Highcharts highcharts)
         {
             if (this.h.Count > 0) 
             {
@@ -622,9 +622,9 @@ namespace Highsoft.Web.Mvc.Charts
             return "";
         }
         
-        internal override bool IsDirty(Highcharts dalremex)
+        internal override bool IsDirty(Highcharts highcharts)
         {
-            return (this.ToHashtable(dalremex).Count > 0);
+            return (this.ToHashtable(highcharts).Count > 0);
         }
     }
 
@@ -731,7 +731,7 @@ namespace Highsoft.Web.Mvc.Charts
         /// Builds the grouping dictionary once, in the order algorithm, enabled, groupTimespan,
         /// prop, then custom fields.
         /// </summary>
-        internal override System.Collections.Hashtable ToHashtable(Highcharts dalremex)
+        internal override System.Collections.Hashtable ToHashtable(Highcharts highcharts)
         {
             
             if (this.h.Count > 0) 
@@ -744,7 +744,7 @@ namespace Highsoft.Web.Mvc.Charts
             // camel case.
             if (this.Algorithm != this.Algorithm_DefaultValue) 
             {
-                this.h.Add("algorithm", dalremex.FirstCharacterToLower(this.Algorithm.ToString()));
+                this.h.Add("algorithm", highcharts.FirstCharacterToLower(this.Algorithm.ToString()));
             }
 
             // Setting Enabled to false or to null writes the key. Null reaches the script as a
@@ -781,7 +781,7 @@ namespace Highsoft.Web.Mvc.Charts
             
         }
         
-        internal override string ToJSON(Highcharts dalremex)
+        internal override string ToJSON(Highcharts highcharts)
         {
             if (this.h.Count > 0) 
             {
@@ -790,9 +790,9 @@ namespace Highsoft.Web.Mvc.Charts
             return "";
         }
         
-        internal override bool IsDirty(Highcharts dalremex)
+        internal override bool IsDirty(Highcharts highcharts)
         {
-            return (this.ToHashtable(dalremex).Count > 0);
+            return (this.ToHashtable(highcharts).Count > 0);
         }
     }
 
@@ -889,7 +889,7 @@ namespace Highsoft.Web.Mvc.Charts
         /// </summary>
         public System.Collections.Hashtable CustomFields { get; set; }
         
-        internal override System.Collections.Hashtable ToHashtable(Highcharts dalremex)
+        internal override System.Collections.Hashtable ToHashtable(Highcharts highcharts)
         {
             
             if (this.h.Count > 0) 
@@ -901,7 +901,7 @@ namespace Highsoft.Web.Mvc.Charts
             // "minmax" if it were not the default.
             if (this.Algorithm != this.Algorithm_DefaultValue) 
             {
-                this.h.Add("algorithm", dalremex.FirstCharacterToLower(this.Algorithm.ToString()));
+                this.h.Add("algorithm", highcharts.FirstCharacterToLower(this.Algorithm.ToString()));
             }
 
             if (this.Enabled != this.Enabled_DefaultValue) 
@@ -938,7 +938,7 @@ namespace Highsoft.Web.Mvc.Charts
             
         }
         
-        internal override string ToJSON(Highcharts dalremex)
+        internal override string ToJSON(Highcharts highcharts)
         {
             if (this.h.Count > 0) 
             {
@@ -947,9 +947,9 @@ namespace Highsoft.Web.Mvc.Charts
             return "";
         }
         
-        internal override bool IsDirty(Highcharts dalremex)
+        internal override bool IsDirty(Highcharts highcharts)
         {
-            return (this.ToHashtable(dalremex).Count > 0);
+            return (this.ToHashtable(highcharts).Count > 0);
         }
     }
 
@@ -1130,7 +1130,7 @@ namespace Highsoft.Web.Mvc.Charts
         /// property changes are ignored and the same instance is returned. When no option differs
         /// from its default, h stays empty, so the next call rebuilds it from the current values.
         /// </summary>
-        internal override System.Collections.Hashtable ToHashtable(Highcharts dalremex)
+        internal override System.Collections.Hashtable ToHashtable(Highcharts highcharts)
         {
             
             if (this.h.Count > 0) 
@@ -1141,9 +1141,9 @@ namespace Highsoft.Web.Mvc.Charts
             // A nested option object is written only when its own ToHashtable returns entries. Its
             // dictionary instance is stored directly under the key, not copied, so the parent and
             // child share the child's cache.
-            if (this.ActiveWhen.IsDirty(dalremex)) 
+            if (this.ActiveWhen.IsDirty(highcharts)) 
             {
-            this.h.Add("activeWhen", this.ActiveWhen.ToHashtable(dalremex));
+            this.h.Add("activeWhen", this.ActiveWhen.ToHashtable(highcharts));
             } 
 
             // Instrument is an object compared by reference against a null default, so any
@@ -1161,9 +1161,9 @@ namespace Highsoft.Web.Mvc.Charts
                 this.h["instrument"] = this.InstrumentString;
             }
 
-            if (this.Mapping.IsDirty(dalremex)) 
+            if (this.Mapping.IsDirty(highcharts)) 
             {
-            this.h.Add("mapping", this.Mapping.ToHashtable(dalremex));
+            this.h.Add("mapping", this.Mapping.ToHashtable(highcharts));
             } 
 
             // MidiName defaults to the empty string, so an empty value is omitted while a null
@@ -1173,9 +1173,9 @@ namespace Highsoft.Web.Mvc.Charts
                 this.h.Add("midiName", this.MidiName);
             }
 
-            if (this.PointGrouping.IsDirty(dalremex)) 
+            if (this.PointGrouping.IsDirty(highcharts)) 
             {
-            this.h.Add("pointGrouping", this.PointGrouping.ToHashtable(dalremex));
+            this.h.Add("pointGrouping", this.PointGrouping.ToHashtable(highcharts));
             } 
 
             // Nullable comparison: true equals the default and is omitted, while both false and
@@ -1195,7 +1195,7 @@ namespace Highsoft.Web.Mvc.Charts
             // default.
             if (this.Type != this.Type_DefaultValue) 
             {
-                this.h.Add("type", dalremex.FirstCharacterToLower(this.Type.ToString()));
+                this.h.Add("type", highcharts.FirstCharacterToLower(this.Type.ToString()));
             }
 
         // Custom fields come last and are only added for keys the typed options did not already
@@ -1220,7 +1220,7 @@ namespace Highsoft.Web.Mvc.Charts
         /// Serializes only the cached dictionary. Until ToHashtable or IsDirty has filled h, this
         /// returns an empty string even if options were changed.
         /// </summary>
-        internal override string ToJSON(Highcharts dalremex)
+        internal override string ToJSON(Highcharts highcharts)
         {
             if (this.h.Count > 0) 
             {
@@ -1233,9 +1233,9 @@ namespace Highsoft.Web.Mvc.Charts
         /// Calling this fills the cache as a side effect, so a dirty check freezes the values that
         /// later calls will return.
         /// </summary>
-        internal override bool IsDirty(Highcharts dalremex)
+        internal override bool IsDirty(Highcharts highcharts)
         {
-            return (this.ToHashtable(dalremex).Count > 0);
+            return (this.ToHashtable(highcharts).Count > 0);
         }
     }
 
@@ -1363,7 +1363,7 @@ namespace Highsoft.Web.Mvc.Charts
         /// Same build-once cache as the other option classes. The five typed keys are added in a
         /// fixed order before any custom fields.
         /// </summary>
-        internal override System.Collections.Hashtable ToHashtable(Highcharts dalremex)
+        internal override System.Collections.Hashtable ToHashtable(Highcharts highcharts)
         {
             
             if (this.h.Count > 0) 
@@ -1413,7 +1413,7 @@ namespace Highsoft.Web.Mvc.Charts
             
         }
         
-        internal override string ToJSON(Highcharts dalremex)
+        internal override string ToJSON(Highcharts highcharts)
         {
             if (this.h.Count > 0) 
             {
@@ -1426,9 +1426,9 @@ namespace Highsoft.Web.Mvc.Charts
         /// Reports whether at least one typed option or custom field would be emitted, which is how
         /// a parent decides to include this object.
         /// </summary>
-        internal override bool IsDirty(Highcharts dalremex)
+        internal override bool IsDirty(Highcharts highcharts)
         {
-            return (this.ToHashtable(dalremex).Count > 0);
+            return (this.ToHashtable(highcharts).Count > 0);
         }
     }
 }
