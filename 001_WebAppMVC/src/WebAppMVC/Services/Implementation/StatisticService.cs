@@ -497,7 +497,7 @@ namespace WebAppMVC.Services.Implementation
             //Get the median.
             int size = sortedPNumbers.Length;
             int mid = size / 2;
-            double median = (size % 2 != 0) ? (double)sortedPNumbers[mid] : ((double)sortedPNumbers[mid] + (double)sortedPNumbers[mid - 1]) / 2;
+            double median = (size % 2 != 0) ? sortedPNumbers[mid] : (sortedPNumbers[mid] + sortedPNumbers[mid - 1]) / 2;
             return median;
         }
 
@@ -1094,7 +1094,7 @@ namespace WebAppMVC.Services.Implementation
 
             // The p-value is the upper tail of the chi-squared distribution with k − 1 degrees of
             // freedom at the statistic.
-            double pvalue = 1 - MathNet.Numerics.Distributions.ChiSquared.CDF((double)table2.DegressOfFreedom, table2.ChiSquare);
+            double pvalue = 1 - MathNet.Numerics.Distributions.ChiSquared.CDF(table2.DegressOfFreedom, table2.ChiSquare);
             string result = "Null hypothesis is not rejected";
             if (pvalue < table2.significanceLevel)
             {
