@@ -80,18 +80,18 @@ namespace WebAppMVC.Services.Implementation
                 {
                     // Identity reports failure through IdentityResult without throwing, so a
                     // failed add is turned into an exception to reach the restore below.
-                    var r = await userManager.RemoveFromRolesAsync(user, existingRoles);
-                    var r1 = await userManager.AddToRolesAsync(user, model.Role);
-                    if (!r1.Succeeded)
-                        throw new InvalidOperationException(string.Join(" ", r1.Errors.Select(error => error.Description)));
+                    await userManager.RemoveFromRolesAsync(user, existingRoles);
+                    var added = await userManager.AddToRolesAsync(user, model.Role);
+                    if (!added.Succeeded)
+                        throw new InvalidOperationException(string.Join(" ", added.Errors.Select(error => error.Description)));
                 }
                 catch (Exception ex)
                 {
 
                     // The restore runs only for thrown exceptions, and it saves the field edits as
                     // well before returning the error text.
-                    var r1 = await userManager.AddToRolesAsync(user, existingRoles);
-                    var r3 = await userManager.UpdateAsync(user);
+                    await userManager.AddToRolesAsync(user, existingRoles);
+                    await userManager.UpdateAsync(user);
                     return ex.Message;
                 }
             }
