@@ -112,7 +112,7 @@ public class AccountTests
     [Fact]
     public async Task RefreshTokenAnswersANewPairOnlyForTheRightPairUntilRemoved()
     {
-        var tokens = await ApiLoginAsync(AppFixture.AdminEmail, AppFixture.AdminPassword);
+        var tokens = await app.ApiLoginAsync(AppFixture.AdminEmail, AppFixture.AdminPassword);
         var client = app.Client();
 
         var wrong = await client.PostAsync("/api/Authentication/RefreshToken", Json(new { Token = tokens["token"].ToString(), RefreshToken = "wrong" }));
@@ -138,10 +138,10 @@ public class AccountTests
     {
         string email = await RegisterConfirmedAsync();
         var client = app.Client();
-        client.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", (await ApiLoginAsync(email, Password))["token"].ToString());
+        client.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", (await app.ApiLoginAsync(email, Password))["token"].ToString());
         Assert.Equal(HttpStatusCode.Forbidden, (await client.GetAsync("/api/Account")).StatusCode);
 
-        client.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", (await ApiLoginAsync(AppFixture.AdminEmail, AppFixture.AdminPassword))["token"].ToString());
+        client.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", (await app.ApiLoginAsync(AppFixture.AdminEmail, AppFixture.AdminPassword))["token"].ToString());
         Assert.Equal(HttpStatusCode.OK, (await client.GetAsync("/api/Account")).StatusCode);
     }
 
@@ -152,13 +152,6 @@ public class AccountTests
         await Post(client, "/Security/User/Register", ("UserName", NameOf(email)), ("Email", email), ("Password", Password));
         Assert.Contains("Email Verified", await client.GetStringAsync(new Uri(LinkInMail(email)).PathAndQuery));
         return email;
-    }
-
-    private async Task<JToken> ApiLoginAsync(string email, string password)
-    {
-        var response = await app.Client().PostAsync("/api/Authentication/Login", Json(new { Email = email, Password = password }));
-        response.EnsureSuccessStatusCode();
-        return JObject.Parse(await response.Content.ReadAsStringAsync())["body"];
     }
 
     private netDumbster.smtp.SmtpMessage[] MailsTo(string email) =>

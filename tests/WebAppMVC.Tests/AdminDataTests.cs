@@ -3,7 +3,6 @@ using System.Net.Http.Headers;
 using System.Net.Http.Json;
 using System.Text;
 using Microsoft.Extensions.DependencyInjection;
-using Newtonsoft.Json.Linq;
 using WebAppMVC.Infrastructure.Database;
 using Xunit;
 
@@ -88,9 +87,8 @@ public class AdminDataTests
     [Fact]
     public async Task AnApiEditThatSendsOnlyANameKeepsTheOtherValues()
     {
-        var login = await app.Client().PostAsync("/api/Authentication/Login", JsonContent.Create(new { Email = AppFixture.AdminEmail, Password = AppFixture.AdminPassword }));
         var client = app.Client();
-        client.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", JObject.Parse(await login.Content.ReadAsStringAsync())["body"]["token"].ToString());
+        client.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", (await app.ApiLoginAsync())["token"].ToString());
         string name = Unique("S");
         (await client.PostAsync("/api/Structures", JsonContent.Create(new { Name = name, Runs = 30, errorValues = 16 }))).EnsureSuccessStatusCode();
         int id = Query(db => db.Structures.Single(s => s.Name == name).Id);

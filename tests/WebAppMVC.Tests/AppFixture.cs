@@ -1,9 +1,11 @@
 using System.Net;
 using System.Net.Sockets;
+using System.Text;
 using Microsoft.AspNetCore.Hosting;
 using Microsoft.AspNetCore.Mvc.Testing;
 using Microsoft.AspNetCore.TestHost;
 using netDumbster.smtp;
+using Newtonsoft.Json.Linq;
 using Xunit;
 
 namespace WebAppMVC.Tests;
@@ -61,6 +63,15 @@ public class AppFixture : IDisposable
         }));
         response.EnsureSuccessStatusCode();
         return client;
+    }
+
+    /// <summary>Logs in through api/Authentication/Login; returns the body that holds the token pair.</summary>
+    public async Task<JToken> ApiLoginAsync(string email = AdminEmail, string password = AdminPassword)
+    {
+        var response = await Client().PostAsync("/api/Authentication/Login",
+            new StringContent(Newtonsoft.Json.JsonConvert.SerializeObject(new { Email = email, Password = password }), Encoding.UTF8, "application/json"));
+        response.EnsureSuccessStatusCode();
+        return JObject.Parse(await response.Content.ReadAsStringAsync())["body"];
     }
 
     private static int FreePort()
