@@ -11,7 +11,7 @@ namespace Highsoft.Web.Mvc.Charts
         private System.Collections.Hashtable h = new System.Collections.Hashtable();
         public ArcdiagramSeriesSonificationDefaultInstrumentOptionsPointGrouping()
         {
-            Algorithm = ArcdiagramSeriesSonificationDefaultInstrumentOptionsPointGroupingAlgorithm.Minimax; Algorithm_DefaultValue = ArcdiagramSeriesSonificationDefaultInstrumentOptionsPointGroupingAlgorithm.Minimax;
+            Algorithm = ArcdiagramSeriesSonificationDefaultInstrumentOptionsPointGroupingAlgorithm.Minmax; Algorithm_DefaultValue = ArcdiagramSeriesSonificationDefaultInstrumentOptionsPointGroupingAlgorithm.Minmax;
             Enabled = Enabled_DefaultValue = true;
             // The default span is 15, so setting GroupTimespan to 15 emits nothing.
             GroupTimespan = GroupTimespan_DefaultValue = 15;

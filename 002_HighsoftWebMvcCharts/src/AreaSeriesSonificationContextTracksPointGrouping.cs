@@ -20,7 +20,7 @@ namespace Highsoft.Web.Mvc.Charts
         {
             // The default is kept in a private twin so that ToHashtable can tell a changed value
             // from an untouched one.
-            this.Algorithm = this.Algorithm_DefaultValue = AreaSeriesSonificationContextTracksPointGroupingAlgorithm.Minimax;
+            this.Algorithm = this.Algorithm_DefaultValue = AreaSeriesSonificationContextTracksPointGroupingAlgorithm.Minmax;
             this.Enabled = this.Enabled_DefaultValue = true;
             // GroupTimespan is a nullable double. Setting it to null still counts as a change from
             // 15 and is emitted as "groupTimespan": null.

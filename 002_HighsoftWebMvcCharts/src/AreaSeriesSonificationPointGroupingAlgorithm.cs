@@ -2,7 +2,7 @@ namespace Highsoft.Web.Mvc.Charts;
 
 public enum AreaSeriesSonificationPointGroupingAlgorithm
 {
-	Minimax,
+	Minmax,
 	First,
 	Last,
 	Middle,

@@ -6,7 +6,7 @@ namespace Highsoft.Web.Mvc.Charts
 	/// </summary>
 	public enum AreasplineSeriesSonificationDefaultSpeechOptionsPointGroupingAlgorithm
 	{
-		Minimax,
+		Minmax,
 		First,
 		Last,
 		Middle,

@@ -11,7 +11,7 @@ namespace Highsoft.Web.Mvc.Charts
         private Hashtable h = new Hashtable();
         public AreasplineSeriesSonificationTracksPointGrouping()
         {
-            Algorithm = Algorithm_DefaultValue = AreasplineSeriesSonificationTracksPointGroupingAlgorithm.Minimax;
+            Algorithm = Algorithm_DefaultValue = AreasplineSeriesSonificationTracksPointGroupingAlgorithm.Minmax;
             {
                 // Nullable defaults compare by value. Setting Enabled to true emits nothing, while
                 // false or null emits "enabled".

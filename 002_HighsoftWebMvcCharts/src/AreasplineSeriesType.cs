@@ -3,7 +3,7 @@ namespace Highsoft.Web.Mvc.Charts
 	/// <summary>
 	/// Series type names an area spline series may carry; Null leaves the type unset. Members are
 	/// matched by name, so renaming one changes which chart kind is asked for. Names such as
-	/// Linearregressionagle and MapData are kept exactly as written, because changing their
+	/// MapData are kept exactly as written, because changing their
 	/// spelling changes the emitted value.
 	/// </summary>
 	public enum AreasplineSeriesType
@@ -67,7 +67,7 @@ namespace Highsoft.Web.Mvc.Charts
 		Klinger,
 		Legendindex,
 		Linearregression,
-		Linearregressionagle,
+		Linearregressionangle,
 		Linearregressionintercept,
 		Linearregressionslope,
 		Lollipop,

@@ -12,7 +12,7 @@ namespace Highsoft.Web.Mvc.Charts
         private Hashtable h = new Hashtable();
         public AreasplinerangeSeriesSonificationContextTracksPointGrouping()
         {
-            Algorithm = Algorithm_DefaultValue = AreasplinerangeSeriesSonificationContextTracksPointGroupingAlgorithm.Minimax;
+            Algorithm = Algorithm_DefaultValue = AreasplinerangeSeriesSonificationContextTracksPointGroupingAlgorithm.Minmax;
             Enabled = Enabled_DefaultValue = true;
             GroupTimespan = GroupTimespan_DefaultValue = 15;
             Prop = Prop_DefaultValue = "y";

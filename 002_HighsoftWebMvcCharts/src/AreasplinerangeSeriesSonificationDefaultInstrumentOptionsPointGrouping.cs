@@ -21,7 +21,7 @@ namespace Highsoft.Web.Mvc.Charts
         {
             // These defaults must match the client's own. A value equal to its default is never
             // sent.
-            Algorithm = Algorithm_DefaultValue = AreasplinerangeSeriesSonificationDefaultInstrumentOptionsPointGroupingAlgorithm.Minimax;
+            Algorithm = Algorithm_DefaultValue = AreasplinerangeSeriesSonificationDefaultInstrumentOptionsPointGroupingAlgorithm.Minmax;
             Enabled = Enabled_DefaultValue = true;
             // The default is 15, in milliseconds. Setting exactly 15 emits nothing, while 15.5 is
             // sent as 15.5.

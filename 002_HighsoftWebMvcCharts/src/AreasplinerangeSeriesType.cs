@@ -2,8 +2,7 @@ namespace Highsoft.Web.Mvc.Charts
 {
 	/// <summary>
 	/// Series type names for an area spline range series; Null leaves the type unset. Members are
-	/// written by name, so their spelling, including odd ones such as Linearregressionagle, must
-	/// stay as listed.
+	/// written by name, so their spelling must stay as listed.
 	/// </summary>
 	public enum AreasplinerangeSeriesType
 	{
@@ -66,7 +65,7 @@ namespace Highsoft.Web.Mvc.Charts
 		Klinger,
 		Legendindex,
 		Linearregression,
-		Linearregressionagle,
+		Linearregressionangle,
 		Linearregressionintercept,
 		Linearregressionslope,
 		Lollipop,

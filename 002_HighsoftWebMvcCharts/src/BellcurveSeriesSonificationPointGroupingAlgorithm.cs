@@ -5,7 +5,7 @@ namespace Highsoft.Web.Mvc.Charts
 	/// </summary>
 	public enum BellcurveSeriesSonificationPointGroupingAlgorithm
 	{
-		Minimax,
+		Minmax,
 		First,
 		Last,
 		Middle,

@@ -52,7 +52,7 @@ namespace Highsoft.Web.Mvc.Charts
         {
             // These defaults are never written out. For example, after new() with only
             // GroupTimespan set to 30, the output is {"groupTimespan":30}.
-            this.Algorithm = this.Algorithm_DefaultValue = BoxplotSeriesSonificationDefaultSpeechOptionsPointGroupingAlgorithm.Minimax;
+            this.Algorithm = this.Algorithm_DefaultValue = BoxplotSeriesSonificationDefaultSpeechOptionsPointGroupingAlgorithm.Minmax;
             this.Enabled = this.Enabled_DefaultValue = true;
             this.GroupTimespan = this.GroupTimespan_DefaultValue = 15d;
             this.Prop = this.Prop_DefaultValue = "y";

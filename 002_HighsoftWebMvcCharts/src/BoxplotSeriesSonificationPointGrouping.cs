@@ -52,7 +52,7 @@ namespace Highsoft.Web.Mvc.Charts
         {
             // These defaults are never written out. For example, setting only Prop to "x" gives
             // {"prop":"x"}.
-            this.Algorithm = this.Algorithm_DefaultValue = BoxplotSeriesSonificationPointGroupingAlgorithm.Minimax;
+            this.Algorithm = this.Algorithm_DefaultValue = BoxplotSeriesSonificationPointGroupingAlgorithm.Minmax;
             this.Enabled = this.Enabled_DefaultValue = true;
             this.GroupTimespan = this.GroupTimespan_DefaultValue = 15d;
             this.Prop = this.Prop_DefaultValue = "y";

@@ -65,7 +65,7 @@ namespace Highsoft.Web.Mvc.Charts
 		Klinger,
 		Legendindex,
 		Linearregression,
-		Linearregressionagle,
+		Linearregressionangle,
 		Linearregressionintercept,
 		Linearregressionslope,
 		Lollipop,

@@ -49,7 +49,7 @@ namespace Highsoft.Web.Mvc.Charts
         /// </summary>
         public BubbleSeriesSonificationContextTracksPointGrouping()
         {
-            Algorithm = Algorithm_DefaultValue = BubbleSeriesSonificationContextTracksPointGroupingAlgorithm.Minimax;
+            Algorithm = Algorithm_DefaultValue = BubbleSeriesSonificationContextTracksPointGroupingAlgorithm.Minmax;
             Enabled = Enabled_DefaultValue = true;
             GroupTimespan = GroupTimespan_DefaultValue = 15;
             Prop = Prop_DefaultValue = "y";

@@ -2,7 +2,7 @@ namespace Highsoft.Web.Mvc.Charts;
 
 public enum BubbleSeriesSonificationDefaultSpeechOptionsPointGroupingAlgorithm
 {
-	Minimax,
+	Minmax,
 	First,
 	Last,
 	Middle,

@@ -13,7 +13,7 @@ namespace Highsoft.Web.Mvc.Charts
 
         public BulletSeriesSonificationContextTracksPointGrouping()
         {
-            this.Algorithm = this.Algorithm_DefaultValue = Highsoft.Web.Mvc.Charts.BulletSeriesSonificationContextTracksPointGroupingAlgorithm.Minimax;
+            this.Algorithm = this.Algorithm_DefaultValue = Highsoft.Web.Mvc.Charts.BulletSeriesSonificationContextTracksPointGroupingAlgorithm.Minmax;
             this.Enabled = this.Enabled_DefaultValue = true;
             // The default group timespan is 15. Setting 15 again writes nothing, while 15.5 or
             // null is written.

@@ -9,7 +9,7 @@ namespace Highsoft.Web.Mvc.Charts
 
         public PlotOptionsVectorSonificationContextTracksPointGrouping()
         {
-            this.Algorithm = this.Algorithm_DefaultValue = PlotOptionsVectorSonificationContextTracksPointGroupingAlgorithm.Minimax;
+            this.Algorithm = this.Algorithm_DefaultValue = PlotOptionsVectorSonificationContextTracksPointGroupingAlgorithm.Minmax;
             // The defaults are parsed from strings; "true" gives true and "15" gives 15.0, and
             // these are the values the comparisons below test against.
             this.Enabled = this.Enabled_DefaultValue = System.Convert.ToBoolean("true");
@@ -26,7 +26,7 @@ namespace Highsoft.Web.Mvc.Charts
         ///         Accepted Values: PlotOptionsVectorSonificationContextTracksPointGrouping.MinMax, PlotOptionsVectorSonificationContextTracksPointGrouping.First, PlotOptionsVectorSonificationContextTracksPointGrouping.Last, PlotOptionsVectorSonificationContextTracksPointGrouping.Low, PlotOptionsVectorSonificationContextTracksPointGrouping.High, PlotOptionsVectorSonificationContextTracksPointGrouping.Average, PlotOptionsVectorSonificationContextTracksPointGrouping.Sum
         ///     </para>
         ///     <para>
-        ///         Default value: PlotOptionsVectorSonificationContextTracksPointGroupingAlgorithm.MinMax
+        ///         Default value: PlotOptionsVectorSonificationContextTracksPointGroupingAlgorithm.Minmax
         ///     </para>
         /// </summary>
         public PlotOptionsVectorSonificationContextTracksPointGroupingAlgorithm Algorithm { get; set; }

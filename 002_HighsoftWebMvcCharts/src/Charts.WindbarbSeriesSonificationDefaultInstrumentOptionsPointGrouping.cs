@@ -13,7 +13,7 @@ namespace Highsoft.Web.Mvc.Charts
 
         public WindbarbSeriesSonificationDefaultInstrumentOptionsPointGrouping()
         {
-            this.Algorithm = this.Algorithm_DefaultValue = WindbarbSeriesSonificationDefaultInstrumentOptionsPointGroupingAlgorithm.Minimax;
+            this.Algorithm = this.Algorithm_DefaultValue = WindbarbSeriesSonificationDefaultInstrumentOptionsPointGroupingAlgorithm.Minmax;
             this.Enabled = this.Enabled_DefaultValue = true;
             // The default is 15; setting GroupTimespan to 15 again writes nothing, while null is
             // written because it is not equal to 15.

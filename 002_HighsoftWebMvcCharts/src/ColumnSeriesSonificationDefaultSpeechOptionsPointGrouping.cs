@@ -18,7 +18,7 @@ namespace Highsoft.Web.Mvc.Charts
         /// </summary>
         public ColumnSeriesSonificationDefaultSpeechOptionsPointGrouping()
         {
-            Algorithm = Algorithm_DefaultValue = ColumnSeriesSonificationDefaultSpeechOptionsPointGroupingAlgorithm.Minimax;
+            Algorithm = Algorithm_DefaultValue = ColumnSeriesSonificationDefaultSpeechOptionsPointGroupingAlgorithm.Minmax;
             Enabled = Enabled_DefaultValue = true;
             GroupTimespan = GroupTimespan_DefaultValue = 15.0;
             Prop = Prop_DefaultValue = "y";

@@ -2,7 +2,7 @@ namespace Highsoft.Web.Mvc.Charts;
 
 public enum ColumnSeriesSonificationDefaultSpeechOptionsPointGroupingAlgorithm
 {
-	Minimax,
+	Minmax,
 	First,
 	Last,
 	Middle,

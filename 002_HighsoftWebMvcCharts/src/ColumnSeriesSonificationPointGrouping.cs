@@ -18,7 +18,7 @@ namespace Highsoft.Web.Mvc.Charts
         /// </summary>
         public ColumnSeriesSonificationPointGrouping()
         {
-            Algorithm = Algorithm_DefaultValue = ColumnSeriesSonificationPointGroupingAlgorithm.Minimax;
+            Algorithm = Algorithm_DefaultValue = ColumnSeriesSonificationPointGroupingAlgorithm.Minmax;
             Enabled = Enabled_DefaultValue = true;
             GroupTimespan = GroupTimespan_DefaultValue = 15.0;
             Prop = Prop_DefaultValue = "y";

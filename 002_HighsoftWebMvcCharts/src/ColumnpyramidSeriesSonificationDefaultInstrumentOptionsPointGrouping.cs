@@ -15,7 +15,7 @@ namespace Highsoft.Web.Mvc.Charts
         {
             // The defaults below mirror the values the chart assumes, so leaving them untouched
             // emits no keys.
-            this.Algorithm = this.Algorithm_DefaultValue = ColumnpyramidSeriesSonificationDefaultInstrumentOptionsPointGroupingAlgorithm.Minimax;
+            this.Algorithm = this.Algorithm_DefaultValue = ColumnpyramidSeriesSonificationDefaultInstrumentOptionsPointGroupingAlgorithm.Minmax;
             this.Enabled = this.Enabled_DefaultValue = true;
             this.GroupTimespan = this.GroupTimespan_DefaultValue = 15;
             this.Prop = this.Prop_DefaultValue = "y";

@@ -19,7 +19,7 @@ namespace Highsoft.Web.Mvc.Charts
 		/// </summary>
 		public ColumnrangeSeriesSonificationContextTracksPointGrouping ()
         {
-            Algorithm = Algorithm_DefaultValue = ColumnrangeSeriesSonificationContextTracksPointGroupingAlgorithm.Minimax;
+            Algorithm = Algorithm_DefaultValue = ColumnrangeSeriesSonificationContextTracksPointGroupingAlgorithm.Minmax;
             Enabled = Enabled_DefaultValue = true;
             GroupTimespan = GroupTimespan_DefaultValue = 15;
             Prop = Prop_DefaultValue = "y";

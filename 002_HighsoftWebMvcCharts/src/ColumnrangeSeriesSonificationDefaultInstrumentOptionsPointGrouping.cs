@@ -13,7 +13,7 @@ namespace Highsoft.Web.Mvc.Charts
 
         public ColumnrangeSeriesSonificationDefaultInstrumentOptionsPointGrouping()
         {
-            Algorithm = Algorithm_DefaultValue = ColumnrangeSeriesSonificationDefaultInstrumentOptionsPointGroupingAlgorithm.Minimax;
+            Algorithm = Algorithm_DefaultValue = ColumnrangeSeriesSonificationDefaultInstrumentOptionsPointGroupingAlgorithm.Minmax;
             Enabled = Enabled_DefaultValue = true;
             // Default timespan is 15; setting exactly 15 again leaves groupTimespan out of the
             // output.

@@ -66,7 +66,7 @@ namespace Highsoft.Web.Mvc.Charts
 		///</summary>
 		public ColumnrangeSeriesSonificationTracksPointGrouping()
 		{
-			this.Algorithm = Algorithm_DefaultValue = ColumnrangeSeriesSonificationTracksPointGroupingAlgorithm.Minimax; 
+			this.Algorithm = Algorithm_DefaultValue = ColumnrangeSeriesSonificationTracksPointGroupingAlgorithm.Minmax; 
 			// Enabled and GroupTimespan are compared with Nullable.Equals, so setting either one
 			// to null differs from its default and writes a null value.
 			this.Enabled = Enabled_DefaultValue = true; 

@@ -13,7 +13,7 @@ namespace Highsoft.Web.Mvc.Charts
 		private Hashtable h = new Hashtable();
 		public DependencywheelSeriesSonificationDefaultInstrumentOptionsPointGrouping()
 		{
-			this.Algorithm = Algorithm_DefaultValue = DependencywheelSeriesSonificationDefaultInstrumentOptionsPointGroupingAlgorithm.Minimax;
+			this.Algorithm = Algorithm_DefaultValue = DependencywheelSeriesSonificationDefaultInstrumentOptionsPointGroupingAlgorithm.Minmax;
 			this.Enabled = Enabled_DefaultValue = true;
 			this.GroupTimespan = GroupTimespan_DefaultValue = 15;
 			this.Prop = Prop_DefaultValue = "y";

@@ -1,9 +1,9 @@
 namespace Highsoft.Web.Mvc.Charts {
   /// <summary>
-  /// Minimax is first, so an unset field holds Minimax (value 0).
+  /// Minmax is first, so an unset field holds Minmax (value 0).
   /// </summary>
   public enum DependencywheelSeriesSonificationDefaultInstrumentOptionsPointGroupingAlgorithm {
-    Minimax,
+    Minmax,
     First,
     Last,
     Middle,

@@ -67,7 +67,7 @@ namespace Highsoft.Web.Mvc.Charts {
     Klinger,
     Legendindex,
     Linearregression,
-    Linearregressionagle,
+    Linearregressionangle,
     Linearregressionintercept,
     Linearregressionslope,
     Lollipop,

@@ -23,7 +23,7 @@ namespace Highsoft.Web.Mvc.Charts
         /// </summary>
         public ErrorbarSeriesSonificationContextTracksPointGrouping()
         {
-            Algorithm = Algorithm_DefaultValue = ErrorbarSeriesSonificationContextTracksPointGroupingAlgorithm.Minimax;
+            Algorithm = Algorithm_DefaultValue = ErrorbarSeriesSonificationContextTracksPointGroupingAlgorithm.Minmax;
             // These are nullable. Setting Enabled or GroupTimespan to null differs from the
             // default, so the key is emitted with a null value.
             Enabled = Enabled_DefaultValue = true;

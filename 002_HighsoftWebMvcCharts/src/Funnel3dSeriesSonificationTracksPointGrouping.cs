@@ -30,7 +30,7 @@ namespace Highsoft.Web.Mvc.Charts
         {
             // Each default here must match the charting library's own default, because a property
             // equal to its default is left out of the JSON and the library's value then applies.
-            this.Algorithm = this.Algorithm_DefaultValue = Funnel3dSeriesSonificationTracksPointGroupingAlgorithm.Minimax;
+            this.Algorithm = this.Algorithm_DefaultValue = Funnel3dSeriesSonificationTracksPointGroupingAlgorithm.Minmax;
             this.Enabled = this.Enabled_DefaultValue = true;
             // The default time span is 15 ms, matching the library's point grouping default.
             this.GroupTimespan = this.GroupTimespan_DefaultValue = 15;

@@ -2,7 +2,7 @@ namespace Highsoft.Web.Mvc.Charts;
 
 public enum Funnel3dSeriesSonificationTracksPointGroupingAlgorithm
 {
-	Minimax,
+	Minmax,
 	First,
 	Last,
 	Middle,

@@ -14,7 +14,7 @@ namespace Highsoft.Web.Mvc.Charts
         
         public FunnelSeriesSonificationContextTracksPointGrouping()
         {
-            Algorithm_DefaultValue = Algorithm = FunnelSeriesSonificationContextTracksPointGroupingAlgorithm.Minimax;
+            Algorithm_DefaultValue = Algorithm = FunnelSeriesSonificationContextTracksPointGroupingAlgorithm.Minmax;
             Enabled_DefaultValue = Enabled = true;
             GroupTimespan_DefaultValue = GroupTimespan = 15;
             Prop_DefaultValue = Prop = "y";
@@ -23,7 +23,7 @@ namespace Highsoft.Web.Mvc.Charts
         }
         
         // Gets or sets the algorithm to use for grouping points before sonifying them.
-        // Default value: FunnelSeriesSonificationContextTracksPointGroupingAlgorithm.MinMax
+        // Default value: FunnelSeriesSonificationContextTracksPointGroupingAlgorithm.Minmax
         public FunnelSeriesSonificationContextTracksPointGroupingAlgorithm Algorithm { get; set; }
         private FunnelSeriesSonificationContextTracksPointGroupingAlgorithm Algorithm_DefaultValue { get; set; }
         

@@ -20,7 +20,7 @@ namespace Highsoft.Web.Mvc.Charts
         public FunnelSeriesSonificationDefaultInstrumentOptionsPointGrouping()
         {
 
-            Algorithm = Algorithm_DefaultValue = FunnelSeriesSonificationDefaultInstrumentOptionsPointGroupingAlgorithm.Minimax;
+            Algorithm = Algorithm_DefaultValue = FunnelSeriesSonificationDefaultInstrumentOptionsPointGroupingAlgorithm.Minmax;
             // Enabled is nullable, so setting it to null counts as a change from true and emits
             // "enabled": null.
             Enabled = Enabled_DefaultValue = true;

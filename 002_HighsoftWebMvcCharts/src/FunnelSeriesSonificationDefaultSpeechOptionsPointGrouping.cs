@@ -12,7 +12,7 @@ namespace Highsoft.Web.Mvc.Charts
     {
         public FunnelSeriesSonificationDefaultSpeechOptionsPointGrouping()
         {
-            Algorithm = Algorithm_DefaultValue = FunnelSeriesSonificationDefaultSpeechOptionsPointGroupingAlgorithm.Minimax;
+            Algorithm = Algorithm_DefaultValue = FunnelSeriesSonificationDefaultSpeechOptionsPointGroupingAlgorithm.Minmax;
             Enabled = Enabled_DefaultValue = true;
             GroupTimespan = GroupTimespan_DefaultValue = 15;
             Prop = Prop_DefaultValue = "y";

@@ -12,7 +12,7 @@ namespace Highsoft.Web.Mvc.Charts
     {
         public FunnelSeriesSonificationPointGrouping()
         {
-            Algorithm = Algorithm_DefaultValue = FunnelSeriesSonificationPointGroupingAlgorithm.Minimax;
+            Algorithm = Algorithm_DefaultValue = FunnelSeriesSonificationPointGroupingAlgorithm.Minmax;
             Enabled = Enabled_DefaultValue = true;
             GroupTimespan = GroupTimespan_DefaultValue = 15;
             Prop = Prop_DefaultValue = "y";

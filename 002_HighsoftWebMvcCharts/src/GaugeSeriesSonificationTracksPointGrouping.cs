@@ -15,7 +15,7 @@ namespace Highsoft.Web.Mvc.Charts
         Hashtable h = new Hashtable();
 
         public GaugeSeriesSonificationTracksPointGrouping () {
-			Algorithm = Algorithm_DefaultValue = GaugeSeriesSonificationTracksPointGroupingAlgorithm.Minimax;
+			Algorithm = Algorithm_DefaultValue = GaugeSeriesSonificationTracksPointGroupingAlgorithm.Minmax;
 			Enabled = Enabled_DefaultValue = (bool?)true;
 			GroupTimespan = GroupTimespan_DefaultValue = (double?)15;
 			Prop = Prop_DefaultValue = "y";

@@ -17,7 +17,7 @@ namespace Highsoft.Web.Mvc.Charts
 			#nullable enable
 			// Each property and its private default are set together. ToHashtable writes a
 			// property only when it no longer equals that default.
-			Algorithm = Algorithm_DefaultValue = HeatmapSeriesSonificationContextTracksPointGroupingAlgorithm.Minimax;
+			Algorithm = Algorithm_DefaultValue = HeatmapSeriesSonificationContextTracksPointGroupingAlgorithm.Minmax;
 			Enabled = Enabled_DefaultValue = true;
 			// The default group timespan is 15. Setting it to 15 again writes nothing, because it
 			// equals the default.

@@ -18,7 +18,7 @@ namespace Highsoft.Web.Mvc.Charts
 		public HeatmapSeriesSonificationDefaultInstrumentOptionsPointGrouping()
         {
 			
-			this.Algorithm =  this.Algorithm_DefaultValue = HeatmapSeriesSonificationDefaultInstrumentOptionsPointGroupingAlgorithm.Minimax;
+			this.Algorithm =  this.Algorithm_DefaultValue = HeatmapSeriesSonificationDefaultInstrumentOptionsPointGroupingAlgorithm.Minmax;
 			
 			this.Enabled =  this.Enabled_DefaultValue = true;
 			

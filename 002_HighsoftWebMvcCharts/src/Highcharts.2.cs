@@ -14,12 +14,12 @@ namespace Highsoft.Web.Mvc.Charts
     }
 
     /// <summary>
-    /// The members count up from 0 in declaration order, Minimax = 0 to Firstlast = 4. A cast from
+    /// The members count up from 0 in declaration order, Minmax = 0 to Firstlast = 4. A cast from
     /// an int outside 0..4 still compiles and gives a value that no member names.
     /// </summary>
     public enum PlotOptionsBoxplotSonificationDefaultInstrumentOptionsPointGroupingAlgorithm
     {
-        Minimax,
+        Minmax,
         First,
         Last,
         Middle,
@@ -41,7 +41,7 @@ namespace Highsoft.Web.Mvc.Charts
     /// </summary>
     public enum PlotOptionsBoxplotSonificationDefaultSpeechOptionsPointGroupingAlgorithm
     {
-        Minimax,
+        Minmax,
         First,
         Last,
         Middle,
@@ -58,12 +58,12 @@ namespace Highsoft.Web.Mvc.Charts
     }
 
     /// <summary>
-    /// default(T) is Minimax because it is declared first. Callers cannot tell an unset field from
-    /// an explicit Minimax.
+    /// default(T) is Minmax because it is declared first. Callers cannot tell an unset field from
+    /// an explicit Minmax.
     /// </summary>
     public enum PlotOptionsBoxplotSonificationPointGroupingAlgorithm
     {
-        Minimax,
+        Minmax,
         First,
         Last,
         Middle,
@@ -72,11 +72,11 @@ namespace Highsoft.Web.Mvc.Charts
 
     /// <summary>
     /// There is no Null member here, unlike the Stacking and DashStyle enums, so an unset value
-    /// falls on Minimax.
+    /// falls on Minmax.
     /// </summary>
     public enum PlotOptionsBoxplotSonificationTracksPointGroupingAlgorithm
     {
-        Minimax,
+        Minmax,
         First,
         Last,
         Middle,
@@ -255,7 +255,7 @@ namespace Highsoft.Web.Mvc.Charts
 
     public enum PlotOptionsBubbleSonificationContextTracksPointGroupingAlgorithm
     {
-        Minimax,
+        Minmax,
         First,
         Last,
         Middle,
@@ -276,7 +276,7 @@ namespace Highsoft.Web.Mvc.Charts
 
     public enum PlotOptionsBubbleSonificationDefaultInstrumentOptionsPointGroupingAlgorithm
     {
-        Minimax,
+        Minmax,
         First,
         Last,
         Middle,
@@ -291,7 +291,7 @@ namespace Highsoft.Web.Mvc.Charts
 
     public enum PlotOptionsBubbleSonificationDefaultSpeechOptionsPointGroupingAlgorithm
     {
-        Minimax,
+        Minmax,
         First,
         Last,
         Middle,
@@ -306,7 +306,7 @@ namespace Highsoft.Web.Mvc.Charts
 
     public enum PlotOptionsBubbleSonificationPointGroupingAlgorithm
     {
-        Minimax,
+        Minmax,
         First,
         Last,
         Middle,
@@ -315,7 +315,7 @@ namespace Highsoft.Web.Mvc.Charts
 
     public enum PlotOptionsBubbleSonificationTracksPointGroupingAlgorithm
     {
-        Minimax,
+        Minmax,
         First,
         Last,
         Middle,
@@ -445,7 +445,7 @@ namespace Highsoft.Web.Mvc.Charts
 
     public enum PlotOptionsBulletSonificationContextTracksPointGroupingAlgorithm
     {
-        Minimax,
+        Minmax,
         First,
         Last,
         Middle,
@@ -466,7 +466,7 @@ namespace Highsoft.Web.Mvc.Charts
 
     public enum PlotOptionsBulletSonificationDefaultInstrumentOptionsPointGroupingAlgorithm
     {
-        Minimax,
+        Minmax,
         First,
         Last,
         Middle,
@@ -481,7 +481,7 @@ namespace Highsoft.Web.Mvc.Charts
 
     public enum PlotOptionsBulletSonificationDefaultSpeechOptionsPointGroupingAlgorithm
     {
-        Minimax,
+        Minmax,
         First,
         Last,
         Middle,
@@ -496,7 +496,7 @@ namespace Highsoft.Web.Mvc.Charts
 
     public enum PlotOptionsBulletSonificationPointGroupingAlgorithm
     {
-        Minimax,
+        Minmax,
         First,
         Last,
         Middle,
@@ -505,7 +505,7 @@ namespace Highsoft.Web.Mvc.Charts
 
     public enum PlotOptionsBulletSonificationTracksPointGroupingAlgorithm
     {
-        Minimax,
+        Minmax,
         First,
         Last,
         Middle,
@@ -637,7 +637,7 @@ namespace Highsoft.Web.Mvc.Charts
 
     public enum PlotOptionsColumnSonificationContextTracksPointGroupingAlgorithm
     {
-        Minimax,
+        Minmax,
         First,
         Last,
         Middle,
@@ -658,7 +658,7 @@ namespace Highsoft.Web.Mvc.Charts
 
     public enum PlotOptionsColumnSonificationDefaultInstrumentOptionsPointGroupingAlgorithm
     {
-        Minimax,
+        Minmax,
         First,
         Last,
         Middle,
@@ -673,7 +673,7 @@ namespace Highsoft.Web.Mvc.Charts
 
     public enum PlotOptionsColumnSonificationDefaultSpeechOptionsPointGroupingAlgorithm
     {
-        Minimax,
+        Minmax,
         First,
         Last,
         Middle,
@@ -688,7 +688,7 @@ namespace Highsoft.Web.Mvc.Charts
 
     public enum PlotOptionsColumnSonificationPointGroupingAlgorithm
     {
-        Minimax,
+        Minmax,
         First,
         Last,
         Middle,
@@ -697,7 +697,7 @@ namespace Highsoft.Web.Mvc.Charts
 
     public enum PlotOptionsColumnSonificationTracksPointGroupingAlgorithm
     {
-        Minimax,
+        Minmax,
         First,
         Last,
         Middle,
@@ -811,7 +811,7 @@ namespace Highsoft.Web.Mvc.Charts
 
     public enum PlotOptionsColumnpyramidSonificationContextTracksPointGroupingAlgorithm
     {
-        Minimax,
+        Minmax,
         First,
         Last,
         Middle,
@@ -832,7 +832,7 @@ namespace Highsoft.Web.Mvc.Charts
 
     public enum PlotOptionsColumnpyramidSonificationDefaultInstrumentOptionsPointGroupingAlgorithm
     {
-        Minimax,
+        Minmax,
         First,
         Last,
         Middle,
@@ -847,7 +847,7 @@ namespace Highsoft.Web.Mvc.Charts
 
     public enum PlotOptionsColumnpyramidSonificationDefaultSpeechOptionsPointGroupingAlgorithm
     {
-        Minimax,
+        Minmax,
         First,
         Last,
         Middle,
@@ -862,7 +862,7 @@ namespace Highsoft.Web.Mvc.Charts
 
     public enum PlotOptionsColumnpyramidSonificationPointGroupingAlgorithm
     {
-        Minimax,
+        Minmax,
         First,
         Last,
         Middle,
@@ -871,7 +871,7 @@ namespace Highsoft.Web.Mvc.Charts
 
     public enum PlotOptionsColumnpyramidSonificationTracksPointGroupingAlgorithm
     {
-        Minimax,
+        Minmax,
         First,
         Last,
         Middle,
@@ -977,7 +977,7 @@ namespace Highsoft.Web.Mvc.Charts
 
     public enum PlotOptionsColumnrangeSonificationContextTracksPointGroupingAlgorithm
     {
-        Minimax,
+        Minmax,
         First,
         Last,
         Middle,
@@ -998,7 +998,7 @@ namespace Highsoft.Web.Mvc.Charts
 
     public enum PlotOptionsColumnrangeSonificationDefaultInstrumentOptionsPointGroupingAlgorithm
     {
-        Minimax,
+        Minmax,
         First,
         Last,
         Middle,
@@ -1013,7 +1013,7 @@ namespace Highsoft.Web.Mvc.Charts
 
     public enum PlotOptionsColumnrangeSonificationDefaultSpeechOptionsPointGroupingAlgorithm
     {
-        Minimax,
+        Minmax,
         First,
         Last,
         Middle,
@@ -1028,7 +1028,7 @@ namespace Highsoft.Web.Mvc.Charts
 
     public enum PlotOptionsColumnrangeSonificationPointGroupingAlgorithm
     {
-        Minimax,
+        Minmax,
         First,
         Last,
         Middle,
@@ -1037,7 +1037,7 @@ namespace Highsoft.Web.Mvc.Charts
 
     public enum PlotOptionsColumnrangeSonificationTracksPointGroupingAlgorithm
     {
-        Minimax,
+        Minmax,
         First,
         Last,
         Middle,
@@ -1146,7 +1146,7 @@ namespace Highsoft.Web.Mvc.Charts
 
     public enum PlotOptionsCylinderSonificationContextTracksPointGroupingAlgorithm
     {
-        Minimax,
+        Minmax,
         First,
         Last,
         Middle,
@@ -1167,7 +1167,7 @@ namespace Highsoft.Web.Mvc.Charts
 
     public enum PlotOptionsCylinderSonificationDefaultInstrumentOptionsPointGroupingAlgorithm
     {
-        Minimax,
+        Minmax,
         First,
         Last,
         Middle,
@@ -1182,7 +1182,7 @@ namespace Highsoft.Web.Mvc.Charts
 
     public enum PlotOptionsCylinderSonificationDefaultSpeechOptionsPointGroupingAlgorithm
     {
-        Minimax,
+        Minmax,
         First,
         Last,
         Middle,
@@ -1197,7 +1197,7 @@ namespace Highsoft.Web.Mvc.Charts
 
     public enum PlotOptionsCylinderSonificationPointGroupingAlgorithm
     {
-        Minimax,
+        Minmax,
         First,
         Last,
         Middle,
@@ -1206,7 +1206,7 @@ namespace Highsoft.Web.Mvc.Charts
 
     public enum PlotOptionsCylinderSonificationTracksPointGroupingAlgorithm
     {
-        Minimax,
+        Minmax,
         First,
         Last,
         Middle,
@@ -1316,7 +1316,7 @@ namespace Highsoft.Web.Mvc.Charts
 
     public enum PlotOptionsDependencywheelSonificationContextTracksPointGroupingAlgorithm
     {
-        Minimax,
+        Minmax,
         First,
         Last,
         Middle,
@@ -1337,7 +1337,7 @@ namespace Highsoft.Web.Mvc.Charts
 
     public enum PlotOptionsDependencywheelSonificationDefaultInstrumentOptionsPointGroupingAlgorithm
     {
-        Minimax,
+        Minmax,
         First,
         Last,
         Middle,
@@ -1352,7 +1352,7 @@ namespace Highsoft.Web.Mvc.Charts
 
     public enum PlotOptionsDependencywheelSonificationDefaultSpeechOptionsPointGroupingAlgorithm
     {
-        Minimax,
+        Minmax,
         First,
         Last,
         Middle,
@@ -1367,7 +1367,7 @@ namespace Highsoft.Web.Mvc.Charts
 
     public enum PlotOptionsDependencywheelSonificationPointGroupingAlgorithm
     {
-        Minimax,
+        Minmax,
         First,
         Last,
         Middle,
@@ -1376,7 +1376,7 @@ namespace Highsoft.Web.Mvc.Charts
 
     public enum PlotOptionsDependencywheelSonificationTracksPointGroupingAlgorithm
     {
-        Minimax,
+        Minmax,
         First,
         Last,
         Middle,
@@ -1474,7 +1474,7 @@ namespace Highsoft.Web.Mvc.Charts
 
     public enum PlotOptionsDumbbellSonificationContextTracksPointGroupingAlgorithm
     {
-        Minimax,
+        Minmax,
         First,
         Last,
         Middle,
@@ -1495,7 +1495,7 @@ namespace Highsoft.Web.Mvc.Charts
 
     public enum PlotOptionsDumbbellSonificationDefaultInstrumentOptionsPointGroupingAlgorithm
     {
-        Minimax,
+        Minmax,
         First,
         Last,
         Middle,
@@ -1510,7 +1510,7 @@ namespace Highsoft.Web.Mvc.Charts
 
     public enum PlotOptionsDumbbellSonificationDefaultSpeechOptionsPointGroupingAlgorithm
     {
-        Minimax,
+        Minmax,
         First,
         Last,
         Middle,
@@ -1525,7 +1525,7 @@ namespace Highsoft.Web.Mvc.Charts
 
     public enum PlotOptionsDumbbellSonificationPointGroupingAlgorithm
     {
-        Minimax,
+        Minmax,
         First,
         Last,
         Middle,
@@ -1534,7 +1534,7 @@ namespace Highsoft.Web.Mvc.Charts
 
     public enum PlotOptionsDumbbellSonificationTracksPointGroupingAlgorithm
     {
-        Minimax,
+        Minmax,
         First,
         Last,
         Middle,

@@ -20,7 +20,7 @@ namespace Highsoft.Web.Mvc.Charts
     /// </summary>
     public enum HistogramSeriesSonificationDefaultInstrumentOptionsPointGroupingAlgorithm
     {
-        Minimax,
+        Minmax,
         First,
         Last,
         Middle,
@@ -37,7 +37,7 @@ namespace Highsoft.Web.Mvc.Charts
     }
     public enum HistogramSeriesSonificationDefaultSpeechOptionsPointGroupingAlgorithm
     {
-        Minimax,
+        Minmax,
         First,
         Last,
         Middle,
@@ -49,12 +49,12 @@ namespace Highsoft.Web.Mvc.Charts
         Speech,
     }
     /// <summary>
-    /// Minimax is the zero member, so an unassigned field of this type cannot be told apart from an
-    /// explicit Minimax.
+    /// Minmax is the zero member, so an unassigned field of this type cannot be told apart from an
+    /// explicit Minmax.
     /// </summary>
     public enum HistogramSeriesSonificationPointGroupingAlgorithm
     {
-        Minimax,
+        Minmax,
         First,
         Last,
         Middle,
@@ -62,7 +62,7 @@ namespace Highsoft.Web.Mvc.Charts
     }
     public enum HistogramSeriesSonificationTracksPointGroupingAlgorithm
     {
-        Minimax,
+        Minmax,
         First,
         Last,
         Middle,
@@ -138,7 +138,7 @@ namespace Highsoft.Web.Mvc.Charts
         Klinger,
         Legendindex,
         Linearregression,
-        Linearregressionagle,
+        Linearregressionangle,
         Linearregressionintercept,
         Linearregressionslope,
         Lollipop,
@@ -285,7 +285,7 @@ namespace Highsoft.Web.Mvc.Charts
     }
     public enum ItemSeriesSonificationContextTracksPointGroupingAlgorithm
     {
-        Minimax,
+        Minmax,
         First,
         Last,
         Middle,
@@ -307,7 +307,7 @@ namespace Highsoft.Web.Mvc.Charts
     }
     public enum ItemSeriesSonificationDefaultInstrumentOptionsPointGroupingAlgorithm
     {
-        Minimax,
+        Minmax,
         First,
         Last,
         Middle,
@@ -320,7 +320,7 @@ namespace Highsoft.Web.Mvc.Charts
     }
     public enum ItemSeriesSonificationDefaultSpeechOptionsPointGroupingAlgorithm
     {
-        Minimax,
+        Minmax,
         First,
         Last,
         Middle,
@@ -333,7 +333,7 @@ namespace Highsoft.Web.Mvc.Charts
     }
     public enum ItemSeriesSonificationPointGroupingAlgorithm
     {
-        Minimax,
+        Minmax,
         First,
         Last,
         Middle,
@@ -341,7 +341,7 @@ namespace Highsoft.Web.Mvc.Charts
     }
     public enum ItemSeriesSonificationTracksPointGroupingAlgorithm
     {
-        Minimax,
+        Minmax,
         First,
         Last,
         Middle,
@@ -417,7 +417,7 @@ namespace Highsoft.Web.Mvc.Charts
         Klinger,
         Legendindex,
         Linearregression,
-        Linearregressionagle,
+        Linearregressionangle,
         Linearregressionintercept,
         Linearregressionslope,
         Lollipop,
@@ -592,7 +592,7 @@ namespace Highsoft.Web.Mvc.Charts
     }
     public enum LineSeriesSonificationContextTracksPointGroupingAlgorithm
     {
-        Minimax,
+        Minmax,
         First,
         Last,
         Middle,
@@ -610,7 +610,7 @@ namespace Highsoft.Web.Mvc.Charts
     }
     public enum LineSeriesSonificationDefaultInstrumentOptionsPointGroupingAlgorithm
     {
-        Minimax,
+        Minmax,
         First,
         Last,
         Middle,
@@ -623,7 +623,7 @@ namespace Highsoft.Web.Mvc.Charts
     }
     public enum LineSeriesSonificationDefaultSpeechOptionsPointGroupingAlgorithm
     {
-        Minimax,
+        Minmax,
         First,
         Last,
         Middle,
@@ -636,7 +636,7 @@ namespace Highsoft.Web.Mvc.Charts
     }
     public enum LineSeriesSonificationPointGroupingAlgorithm
     {
-        Minimax,
+        Minmax,
         First,
         Last,
         Middle,
@@ -644,7 +644,7 @@ namespace Highsoft.Web.Mvc.Charts
     }
     public enum LineSeriesSonificationTracksPointGroupingAlgorithm
     {
-        Minimax,
+        Minmax,
         First,
         Last,
         Middle,
@@ -741,7 +741,7 @@ namespace Highsoft.Web.Mvc.Charts
         Klinger,
         Legendindex,
         Linearregression,
-        Linearregressionagle,
+        Linearregressionangle,
         Linearregressionintercept,
         Linearregressionslope,
         Lollipop,
@@ -887,7 +887,7 @@ namespace Highsoft.Web.Mvc.Charts
     }
     public enum LollipopSeriesSonificationContextTracksPointGroupingAlgorithm
     {
-        Minimax,
+        Minmax,
         First,
         Last,
         Middle,
@@ -905,7 +905,7 @@ namespace Highsoft.Web.Mvc.Charts
     }
     public enum LollipopSeriesSonificationDefaultInstrumentOptionsPointGroupingAlgorithm
     {
-        Minimax,
+        Minmax,
         First,
         Last,
         Middle,
@@ -918,7 +918,7 @@ namespace Highsoft.Web.Mvc.Charts
     }
     public enum LollipopSeriesSonificationDefaultSpeechOptionsPointGroupingAlgorithm
     {
-        Minimax,
+        Minmax,
         First,
         Last,
         Middle,
@@ -931,7 +931,7 @@ namespace Highsoft.Web.Mvc.Charts
     }
     public enum LollipopSeriesSonificationPointGroupingAlgorithm
     {
-        Minimax,
+        Minmax,
         First,
         Last,
         Middle,
@@ -939,7 +939,7 @@ namespace Highsoft.Web.Mvc.Charts
     }
     public enum LollipopSeriesSonificationTracksPointGroupingAlgorithm
     {
-        Minimax,
+        Minmax,
         First,
         Last,
         Middle,
@@ -1022,7 +1022,7 @@ namespace Highsoft.Web.Mvc.Charts
         Klinger,
         Legendindex,
         Linearregression,
-        Linearregressionagle,
+        Linearregressionangle,
         Linearregressionintercept,
         Linearregressionslope,
         Lollipop,
@@ -1322,7 +1322,7 @@ namespace Highsoft.Web.Mvc.Charts
     }
     public enum NetworkgraphSeriesSonificationContextTracksPointGroupingAlgorithm
     {
-        Minimax,
+        Minmax,
         First,
         Last,
         Middle,
@@ -1340,7 +1340,7 @@ namespace Highsoft.Web.Mvc.Charts
     }
     public enum NetworkgraphSeriesSonificationDefaultInstrumentOptionsPointGroupingAlgorithm
     {
-        Minimax,
+        Minmax,
         First,
         Last,
         Middle,
@@ -1353,7 +1353,7 @@ namespace Highsoft.Web.Mvc.Charts
     }
     public enum NetworkgraphSeriesSonificationDefaultSpeechOptionsPointGroupingAlgorithm
     {
-        Minimax,
+        Minmax,
         First,
         Last,
         Middle,
@@ -1366,7 +1366,7 @@ namespace Highsoft.Web.Mvc.Charts
     }
     public enum NetworkgraphSeriesSonificationPointGroupingAlgorithm
     {
-        Minimax,
+        Minmax,
         First,
         Last,
         Middle,
@@ -1374,7 +1374,7 @@ namespace Highsoft.Web.Mvc.Charts
     }
     public enum NetworkgraphSeriesSonificationTracksPointGroupingAlgorithm
     {
-        Minimax,
+        Minmax,
         First,
         Last,
         Middle,

@@ -70,7 +70,7 @@ namespace Highsoft.Web.Mvc.Charts
         Klinger,
         Legendindex,
         Linearregression,
-        Linearregressionagle,
+        Linearregressionangle,
         Linearregressionintercept,
         Linearregressionslope,
         Lollipop,
@@ -256,12 +256,12 @@ namespace Highsoft.Web.Mvc.Charts
 
 
     /// <summary>
-    /// The zero value is Minimax. The same five names recur in the same order in each
+    /// The zero value is Minmax. The same five names recur in the same order in each
     /// PointGroupingAlgorithm enum, so Firstlast is 4 in every one of them.
     /// </summary>
     public enum Scatter3dSeriesSonificationContextTracksPointGroupingAlgorithm
     {
-        Minimax,
+        Minmax,
         First,
         Last,
         Middle,
@@ -292,7 +292,7 @@ namespace Highsoft.Web.Mvc.Charts
 
     public enum Scatter3dSeriesSonificationDefaultInstrumentOptionsPointGroupingAlgorithm
     {
-        Minimax,
+        Minmax,
         First,
         Last,
         Middle,
@@ -309,7 +309,7 @@ namespace Highsoft.Web.Mvc.Charts
 
     public enum Scatter3dSeriesSonificationDefaultSpeechOptionsPointGroupingAlgorithm
     {
-        Minimax,
+        Minmax,
         First,
         Last,
         Middle,
@@ -330,7 +330,7 @@ namespace Highsoft.Web.Mvc.Charts
 
     public enum Scatter3dSeriesSonificationPointGroupingAlgorithm
     {
-        Minimax,
+        Minmax,
         First,
         Last,
         Middle,
@@ -340,7 +340,7 @@ namespace Highsoft.Web.Mvc.Charts
 
     public enum Scatter3dSeriesSonificationTracksPointGroupingAlgorithm
     {
-        Minimax,
+        Minmax,
         First,
         Last,
         Middle,
@@ -447,7 +447,7 @@ namespace Highsoft.Web.Mvc.Charts
         Klinger,
         Legendindex,
         Linearregression,
-        Linearregressionagle,
+        Linearregressionangle,
         Linearregressionintercept,
         Linearregressionslope,
         Lollipop,
@@ -664,7 +664,7 @@ namespace Highsoft.Web.Mvc.Charts
 
     public enum ScatterSeriesSonificationContextTracksPointGroupingAlgorithm
     {
-        Minimax,
+        Minmax,
         First,
         Last,
         Middle,
@@ -688,7 +688,7 @@ namespace Highsoft.Web.Mvc.Charts
 
     public enum ScatterSeriesSonificationDefaultInstrumentOptionsPointGroupingAlgorithm
     {
-        Minimax,
+        Minmax,
         First,
         Last,
         Middle,
@@ -705,7 +705,7 @@ namespace Highsoft.Web.Mvc.Charts
 
     public enum ScatterSeriesSonificationDefaultSpeechOptionsPointGroupingAlgorithm
     {
-        Minimax,
+        Minmax,
         First,
         Last,
         Middle,
@@ -722,7 +722,7 @@ namespace Highsoft.Web.Mvc.Charts
 
     public enum ScatterSeriesSonificationPointGroupingAlgorithm
     {
-        Minimax,
+        Minmax,
         First,
         Last,
         Middle,
@@ -732,7 +732,7 @@ namespace Highsoft.Web.Mvc.Charts
 
     public enum ScatterSeriesSonificationTracksPointGroupingAlgorithm
     {
-        Minimax,
+        Minmax,
         First,
         Last,
         Middle,
@@ -831,7 +831,7 @@ namespace Highsoft.Web.Mvc.Charts
         Klinger,
         Legendindex,
         Linearregression,
-        Linearregressionagle,
+        Linearregressionangle,
         Linearregressionintercept,
         Linearregressionslope,
         Lollipop,
@@ -981,7 +981,7 @@ namespace Highsoft.Web.Mvc.Charts
 
     public enum SolidgaugeSeriesSonificationContextTracksPointGroupingAlgorithm
     {
-        Minimax,
+        Minmax,
         First,
         Last,
         Middle,
@@ -1005,7 +1005,7 @@ namespace Highsoft.Web.Mvc.Charts
 
     public enum SolidgaugeSeriesSonificationDefaultInstrumentOptionsPointGroupingAlgorithm
     {
-        Minimax,
+        Minmax,
         First,
         Last,
         Middle,
@@ -1022,7 +1022,7 @@ namespace Highsoft.Web.Mvc.Charts
 
     public enum SolidgaugeSeriesSonificationDefaultSpeechOptionsPointGroupingAlgorithm
     {
-        Minimax,
+        Minmax,
         First,
         Last,
         Middle,
@@ -1039,7 +1039,7 @@ namespace Highsoft.Web.Mvc.Charts
 
     public enum SolidgaugeSeriesSonificationPointGroupingAlgorithm
     {
-        Minimax,
+        Minmax,
         First,
         Last,
         Middle,
@@ -1049,7 +1049,7 @@ namespace Highsoft.Web.Mvc.Charts
 
     public enum SolidgaugeSeriesSonificationTracksPointGroupingAlgorithm
     {
-        Minimax,
+        Minmax,
         First,
         Last,
         Middle,
@@ -1129,7 +1129,7 @@ namespace Highsoft.Web.Mvc.Charts
         Klinger,
         Legendindex,
         Linearregression,
-        Linearregressionagle,
+        Linearregressionangle,
         Linearregressionintercept,
         Linearregressionslope,
         Lollipop,
@@ -1192,7 +1192,7 @@ namespace Highsoft.Web.Mvc.Charts
 
     public enum SonificationDefaultInstrumentOptionsPointGroupingAlgorithm
     {
-        Minimax,
+        Minmax,
         First,
         Last,
         Middle,
@@ -1223,7 +1223,7 @@ namespace Highsoft.Web.Mvc.Charts
 
     public enum SonificationGlobalContextTracksPointGroupingAlgorithm
     {
-        Minimax,
+        Minmax,
         First,
         Last,
         Middle,
@@ -1250,7 +1250,7 @@ namespace Highsoft.Web.Mvc.Charts
 
     public enum SonificationGlobalTracksPointGroupingAlgorithm
     {
-        Minimax,
+        Minmax,
         First,
         Last,
         Middle,
@@ -1277,11 +1277,11 @@ namespace Highsoft.Web.Mvc.Charts
 
 
     /// <summary>
-    /// The zero value is Minimax, and Firstlast is 4, matching every other grouping enum.
+    /// The zero value is Minmax, and Firstlast is 4, matching every other grouping enum.
     /// </summary>
     public enum SonificationPointGroupingAlgorithm
     {
-        Minimax,
+        Minmax,
         First,
         Last,
         Middle,
@@ -1390,7 +1390,7 @@ namespace Highsoft.Web.Mvc.Charts
 
     public enum SplineSeriesSonificationContextTracksPointGroupingAlgorithm
     {
-        Minimax,
+        Minmax,
         First,
         Last,
         Middle,
@@ -1414,7 +1414,7 @@ namespace Highsoft.Web.Mvc.Charts
 
     public enum SplineSeriesSonificationDefaultInstrumentOptionsPointGroupingAlgorithm
     {
-        Minimax,
+        Minmax,
         First,
         Last,
         Middle,
@@ -1431,7 +1431,7 @@ namespace Highsoft.Web.Mvc.Charts
 
     public enum SplineSeriesSonificationDefaultSpeechOptionsPointGroupingAlgorithm
     {
-        Minimax,
+        Minmax,
         First,
         Last,
         Middle,
@@ -1448,7 +1448,7 @@ namespace Highsoft.Web.Mvc.Charts
 
     public enum SplineSeriesSonificationPointGroupingAlgorithm
     {
-        Minimax,
+        Minmax,
         First,
         Last,
         Middle,
@@ -1458,7 +1458,7 @@ namespace Highsoft.Web.Mvc.Charts
 
     public enum SplineSeriesSonificationTracksPointGroupingAlgorithm
     {
-        Minimax,
+        Minmax,
         First,
         Last,
         Middle,
@@ -1551,7 +1551,7 @@ namespace Highsoft.Web.Mvc.Charts
         Klinger,
         Legendindex,
         Linearregression,
-        Linearregressionagle,
+        Linearregressionangle,
         Linearregressionintercept,
         Linearregressionslope,
         Lollipop,

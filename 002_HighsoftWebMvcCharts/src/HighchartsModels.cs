@@ -83,7 +83,7 @@ namespace Highsoft.Web.Mvc.Charts {
 			// Each property and its hidden default start with the same value, so a fresh object
 			// emits nothing. Setting a property back to this value removes it from the output
 			// again, unless the cache is already filled.
-			Algorithm = Algorithm_DefaultValue = PlotOptionsBellcurveSonificationContextTracksPointGroupingAlgorithm.Minimax;
+			Algorithm = Algorithm_DefaultValue = PlotOptionsBellcurveSonificationContextTracksPointGroupingAlgorithm.Minmax;
 Enabled = Enabled_DefaultValue = true;
 // The group timespan is in milliseconds. Any value other than 15 is emitted, including null.
 GroupTimespan = GroupTimespan_DefaultValue = 15;

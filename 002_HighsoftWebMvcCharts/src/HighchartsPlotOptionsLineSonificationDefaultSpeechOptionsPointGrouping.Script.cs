@@ -19,7 +19,7 @@ namespace Highsoft.Web.Mvc.Charts {
         public PlotOptionsLineSonificationDefaultSpeechOptionsPointGrouping() {
             // Each default is stored alongside its property, and only values that differ are
             // written.
-            this.Algorithm = this.Algorithm_DefaultValue = PlotOptionsLineSonificationDefaultSpeechOptionsPointGroupingAlgorithm.Minimax;
+            this.Algorithm = this.Algorithm_DefaultValue = PlotOptionsLineSonificationDefaultSpeechOptionsPointGroupingAlgorithm.Minmax;
             this.Enabled = this.Enabled_DefaultValue = true;
             this.GroupTimespan = this.GroupTimespan_DefaultValue = 15;
             this.Prop = this.Prop_DefaultValue = "y";

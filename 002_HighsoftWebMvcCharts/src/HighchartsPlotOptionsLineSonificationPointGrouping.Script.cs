@@ -21,7 +21,7 @@ namespace Highsoft.Web.Mvc.Charts {
         public PlotOptionsLineSonificationPointGrouping() {
             // Each property is paired with its default copy, and ToHashtable writes only
             // differences.
-            this.Algorithm = this.Algorithm_DefaultValue = PlotOptionsLineSonificationPointGroupingAlgorithm.Minimax;
+            this.Algorithm = this.Algorithm_DefaultValue = PlotOptionsLineSonificationPointGroupingAlgorithm.Minmax;
             this.Enabled = this.Enabled_DefaultValue = true;
             this.GroupTimespan = this.GroupTimespan_DefaultValue = 15;
             this.Prop = this.Prop_DefaultValue = "y";

@@ -15,7 +15,7 @@ namespace Highsoft.Web.Mvc.Charts
         {
             // Defaults: Minmax, enabled, 15 ms timespan, "y". Setting a property back to one of
             // these drops it from the output.
-            this.Algorithm = this.Algorithm_DefaultValue = HistogramSeriesSonificationDefaultSpeechOptionsPointGroupingAlgorithm.Minimax;
+            this.Algorithm = this.Algorithm_DefaultValue = HistogramSeriesSonificationDefaultSpeechOptionsPointGroupingAlgorithm.Minmax;
             this.Enabled = this.Enabled_DefaultValue = true;
             this.GroupTimespan = this.GroupTimespan_DefaultValue = 15;
             this.Prop = this.Prop_DefaultValue = "y";

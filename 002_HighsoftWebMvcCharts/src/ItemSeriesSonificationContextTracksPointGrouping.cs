@@ -11,7 +11,7 @@ namespace Highsoft.Web.Mvc.Charts
     public class ItemSeriesSonificationContextTracksPointGrouping : BaseObject {
         Hashtable h = new Hashtable();
         public ItemSeriesSonificationContextTracksPointGrouping() {
-            Algorithm = Algorithm_DefaultValue = ItemSeriesSonificationContextTracksPointGroupingAlgorithm.Minimax;
+            Algorithm = Algorithm_DefaultValue = ItemSeriesSonificationContextTracksPointGroupingAlgorithm.Minmax;
             // Going through a typed local turns the literal into a nullable value before
             // assignment, so the default and the value compare equal.
             Boolean enabled_local = true;

@@ -22,7 +22,7 @@ namespace Highsoft.Web.Mvc.Charts
 			{
 				// All defaults here are values compared by value, so assigning a default back,
 				// such as GroupTimespan = 15, emits nothing.
-				this.Algorithm = this.Algorithm_DefaultValue = ItemSeriesSonificationTracksPointGroupingAlgorithm.Minimax;
+				this.Algorithm = this.Algorithm_DefaultValue = ItemSeriesSonificationTracksPointGroupingAlgorithm.Minmax;
 				this.Enabled = this.Enabled_DefaultValue = true;
 				this.GroupTimespan = this.GroupTimespan_DefaultValue = 15;
 				this.Prop = this.Prop_DefaultValue = "y";

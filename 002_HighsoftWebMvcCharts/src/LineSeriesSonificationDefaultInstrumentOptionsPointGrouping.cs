@@ -13,7 +13,7 @@ namespace Highsoft.Web.Mvc.Charts {
         private Hashtable h = new Hashtable();
 
         public LineSeriesSonificationDefaultInstrumentOptionsPointGrouping() {
-            this.Algorithm = this.Algorithm_DefaultValue = LineSeriesSonificationDefaultInstrumentOptionsPointGroupingAlgorithm.Minimax;
+            this.Algorithm = this.Algorithm_DefaultValue = LineSeriesSonificationDefaultInstrumentOptionsPointGroupingAlgorithm.Minmax;
             this.Enabled = this.Enabled_DefaultValue = true;
             // The default timespan is 15. Setting it to null counts as a change, so null is
             // written out.

@@ -7,8 +7,8 @@ namespace Highsoft.Web.Mvc.Charts {
         private System.Collections.Hashtable h = new System.Collections.Hashtable();
 
         public LineSeriesSonificationTracksPointGrouping() {
-            LineSeriesSonificationTracksPointGroupingAlgorithm Algorithm_local = LineSeriesSonificationTracksPointGroupingAlgorithm.Minimax;
-            Algorithm_DefaultValue = LineSeriesSonificationTracksPointGroupingAlgorithm.Minimax;
+            LineSeriesSonificationTracksPointGroupingAlgorithm Algorithm_local = LineSeriesSonificationTracksPointGroupingAlgorithm.Minmax;
+            Algorithm_DefaultValue = LineSeriesSonificationTracksPointGroupingAlgorithm.Minmax;
             Algorithm = Algorithm_local;
             bool? Enabled_local = true;
             Enabled_DefaultValue = true;

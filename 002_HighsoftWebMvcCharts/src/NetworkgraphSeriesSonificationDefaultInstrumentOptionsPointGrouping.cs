@@ -26,7 +26,7 @@ namespace Highsoft.Web.Mvc.Charts
 		{
 			// Defaults are copied into both the property and its private twin. A property is
 			// emitted only when it differs from that twin.
-			this.Algorithm = this.Algorithm_DefaultValue = NetworkgraphSeriesSonificationDefaultInstrumentOptionsPointGroupingAlgorithm.Minimax;
+			this.Algorithm = this.Algorithm_DefaultValue = NetworkgraphSeriesSonificationDefaultInstrumentOptionsPointGroupingAlgorithm.Minmax;
 			this.Enabled = this.Enabled_DefaultValue = true;
 			this.GroupTimespan = this.GroupTimespan_DefaultValue = 15;
 			this.Prop = this.Prop_DefaultValue = "y";

@@ -61,7 +61,7 @@ public enum NetworkgraphSeriesType
 	Klinger,
 	Legendindex,
 	Linearregression,
-	Linearregressionagle,
+	Linearregressionangle,
 	Linearregressionintercept,
 	Linearregressionslope,
 	Lollipop,

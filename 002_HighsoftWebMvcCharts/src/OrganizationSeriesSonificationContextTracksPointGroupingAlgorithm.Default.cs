@@ -2,7 +2,7 @@ namespace Highsoft.Web.Mvc.Charts;
 
 public enum OrganizationSeriesSonificationContextTracksPointGroupingAlgorithm
 {
-	Minimax,
+	Minmax,
 	First,
 	Last,
 	Middle,

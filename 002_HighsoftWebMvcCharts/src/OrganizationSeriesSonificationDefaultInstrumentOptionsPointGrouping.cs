@@ -20,9 +20,9 @@ namespace Highsoft.Web.Mvc.Charts
         {
             // The defaults are Minmax, enabled and a time span of 15. Each property is set to the
             // same value as its stored default, so a new object writes nothing.
-            OrganizationSeriesSonificationDefaultInstrumentOptionsPointGroupingAlgorithm algorithm = OrganizationSeriesSonificationDefaultInstrumentOptionsPointGroupingAlgorithm.Minimax;
+            OrganizationSeriesSonificationDefaultInstrumentOptionsPointGroupingAlgorithm algorithm = OrganizationSeriesSonificationDefaultInstrumentOptionsPointGroupingAlgorithm.Minmax;
             Algorithm = algorithm;
-            Algorithm_DefaultValue = OrganizationSeriesSonificationDefaultInstrumentOptionsPointGroupingAlgorithm.Minimax;
+            Algorithm_DefaultValue = OrganizationSeriesSonificationDefaultInstrumentOptionsPointGroupingAlgorithm.Minmax;
             bool? enabled = true;
             Enabled = enabled;
             Enabled_DefaultValue = true;

@@ -61,7 +61,7 @@ public enum OrganizationSeriesType
 	Klinger,
 	Legendindex,
 	Linearregression,
-	Linearregressionagle,
+	Linearregressionangle,
 	Linearregressionintercept,
 	Linearregressionslope,
 	Lollipop,

@@ -61,7 +61,7 @@ public enum PackedbubbleSeriesType
 	Klinger,
 	Legendindex,
 	Linearregression,
-	Linearregressionagle,
+	Linearregressionangle,
 	Linearregressionintercept,
 	Linearregressionslope,
 	Lollipop,

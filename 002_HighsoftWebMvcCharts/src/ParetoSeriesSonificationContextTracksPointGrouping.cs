@@ -19,7 +19,7 @@ namespace Highsoft.Web.Mvc.Charts
         {
             // Each property and its private default start equal, so a fresh instance emits nothing
             // until a setter changes a value.
-            Algorithm = Algorithm_DefaultValue = ParetoSeriesSonificationContextTracksPointGroupingAlgorithm.Minimax;
+            Algorithm = Algorithm_DefaultValue = ParetoSeriesSonificationContextTracksPointGroupingAlgorithm.Minmax;
             Enabled = Enabled_DefaultValue = true;
             GroupTimespan = GroupTimespan_DefaultValue = 15;
             Prop = Prop_DefaultValue = "y";

@@ -61,7 +61,7 @@ public enum ParetoSeriesType
 	Klinger,
 	Legendindex,
 	Linearregression,
-	Linearregressionagle,
+	Linearregressionangle,
 	Linearregressionintercept,
 	Linearregressionslope,
 	Lollipop,

@@ -15,7 +15,7 @@ namespace Highsoft.Web.Mvc.Charts
         {
             // Only values that differ from these defaults are written. For example, GroupTimespan
             // 15 emits nothing, while 20 emits "groupTimespan": 20.
-            this.Algorithm = Algorithm_DefaultValue = PictorialSeriesSonificationContextTracksPointGroupingAlgorithm.Minimax;
+            this.Algorithm = Algorithm_DefaultValue = PictorialSeriesSonificationContextTracksPointGroupingAlgorithm.Minmax;
             this.Enabled = Enabled_DefaultValue = true;
             this.GroupTimespan = GroupTimespan_DefaultValue = 15;
             this.Prop = Prop_DefaultValue = "y";

@@ -15,7 +15,7 @@ namespace Highsoft.Web.Mvc.Charts
         {
             // These defaults are the comparison baseline. For example, GroupTimespan 15 is
             // omitted, while 20 is emitted as "groupTimespan": 20.
-            this.Algorithm = this.Algorithm_DefaultValue = PictorialSeriesSonificationDefaultSpeechOptionsPointGroupingAlgorithm.Minimax;
+            this.Algorithm = this.Algorithm_DefaultValue = PictorialSeriesSonificationDefaultSpeechOptionsPointGroupingAlgorithm.Minmax;
             this.Enabled = this.Enabled_DefaultValue = new bool?(true);
             this.GroupTimespan = this.GroupTimespan_DefaultValue = (double) 15;
             this.Prop = this.Prop_DefaultValue = "y";

@@ -15,7 +15,7 @@ namespace Highsoft.Web.Mvc.Charts
         {
             // These defaults are the comparison baseline. For example, Prop "y" is omitted, while
             // "x" is emitted as "prop": "x".
-            this.Algorithm = this.Algorithm_DefaultValue = PictorialSeriesSonificationPointGroupingAlgorithm.Minimax;
+            this.Algorithm = this.Algorithm_DefaultValue = PictorialSeriesSonificationPointGroupingAlgorithm.Minmax;
             this.Enabled = this.Enabled_DefaultValue = new bool?(true);
             this.GroupTimespan = this.GroupTimespan_DefaultValue = (double) 15;
             this.Prop = this.Prop_DefaultValue = "y";

@@ -61,7 +61,7 @@ public enum PictorialSeriesType
 	Klinger,
 	Legendindex,
 	Linearregression,
-	Linearregressionagle,
+	Linearregressionangle,
 	Linearregressionintercept,
 	Linearregressionslope,
 	Lollipop,

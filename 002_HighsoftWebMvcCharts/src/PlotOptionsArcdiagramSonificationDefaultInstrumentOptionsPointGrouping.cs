@@ -17,7 +17,7 @@ namespace Highsoft.Web.Mvc.Charts
         {
             // These defaults decide what counts as changed. Altering one here changes which keys
             // appear in the output.
-            this.Algorithm = this.Algorithm_DefaultValue = PlotOptionsArcdiagramSonificationDefaultInstrumentOptionsPointGroupingAlgorithm.Minimax;
+            this.Algorithm = this.Algorithm_DefaultValue = PlotOptionsArcdiagramSonificationDefaultInstrumentOptionsPointGroupingAlgorithm.Minmax;
             this.Enabled = this.Enabled_DefaultValue = true;
             // Default group span of 15 milliseconds. Setting 15 again emits nothing, while 20
             // writes "groupTimespan": 20.

@@ -13,7 +13,7 @@ namespace Highsoft.Web.Mvc.Charts
 		private Hashtable h = new Hashtable();
         public PlotOptionsAreasplineSonificationDefaultInstrumentOptionsPointGrouping()
         {
-            this.Algorithm_DefaultValue = this.Algorithm = Highsoft.Web.Mvc.Charts.PlotOptionsAreasplineSonificationDefaultInstrumentOptionsPointGroupingAlgorithm.Minimax;
+            this.Algorithm_DefaultValue = this.Algorithm = Highsoft.Web.Mvc.Charts.PlotOptionsAreasplineSonificationDefaultInstrumentOptionsPointGroupingAlgorithm.Minmax;
             // Enabled is nullable. Setting it to null differs from the default true, so "enabled":
             // null is emitted.
             this.Enabled_DefaultValue = this.Enabled = true;

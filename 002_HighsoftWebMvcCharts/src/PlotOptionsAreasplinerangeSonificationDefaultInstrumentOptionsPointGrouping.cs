@@ -14,7 +14,7 @@ namespace Highsoft.Web.Mvc.Charts
         {
             // The enum is written with its first letter lowered, so MinMax becomes "minMax". It is
             // sent only when a different value is chosen.
-            Algorithm = Algorithm_DefaultValue = PlotOptionsAreasplinerangeSonificationDefaultInstrumentOptionsPointGroupingAlgorithm.Minimax;
+            Algorithm = Algorithm_DefaultValue = PlotOptionsAreasplinerangeSonificationDefaultInstrumentOptionsPointGroupingAlgorithm.Minmax;
             Enabled = Enabled_DefaultValue = true;
             GroupTimespan = GroupTimespan_DefaultValue = 15;
             Prop = Prop_DefaultValue = "y";

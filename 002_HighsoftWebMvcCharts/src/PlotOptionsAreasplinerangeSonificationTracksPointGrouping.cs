@@ -18,7 +18,7 @@ namespace Highsoft.Web.Mvc.Charts
 
 		public PlotOptionsAreasplinerangeSonificationTracksPointGrouping()
 		{
-			this.Algorithm = this.Algorithm_DefaultValue = PlotOptionsAreasplinerangeSonificationTracksPointGroupingAlgorithm.Minimax;
+			this.Algorithm = this.Algorithm_DefaultValue = PlotOptionsAreasplinerangeSonificationTracksPointGroupingAlgorithm.Minmax;
 			this.Enabled = this.Enabled_DefaultValue = true;
 			// The default is 15 ms, so setting GroupTimespan to 15 sends nothing and setting it to
 			// 20 sends "groupTimespan": 20.

@@ -47,7 +47,7 @@ namespace Highsoft.Web.Mvc.Charts
         {
             // The defaults are Minmax, enabled, a 15 ms span and "y". Setting any of these exact
             // values again emits nothing.
-            Algorithm = Algorithm_DefaultValue = PlotOptionsBoxplotSonificationContextTracksPointGroupingAlgorithm.Minimax;
+            Algorithm = Algorithm_DefaultValue = PlotOptionsBoxplotSonificationContextTracksPointGroupingAlgorithm.Minmax;
             Enabled = Enabled_DefaultValue = true;
             GroupTimespan = GroupTimespan_DefaultValue = 15;
             Prop = Prop_DefaultValue = "y";

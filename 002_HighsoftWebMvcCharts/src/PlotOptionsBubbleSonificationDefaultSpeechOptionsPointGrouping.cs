@@ -21,7 +21,7 @@ namespace Highsoft.Web.Mvc.Charts
         {
             // Defaults: minmax algorithm, enabled, a 15 ms group span and the "y" property. Only
             // differences from these are sent.
-            Algorithm = Algorithm_DefaultValue = PlotOptionsBubbleSonificationDefaultSpeechOptionsPointGroupingAlgorithm.Minimax;
+            Algorithm = Algorithm_DefaultValue = PlotOptionsBubbleSonificationDefaultSpeechOptionsPointGroupingAlgorithm.Minmax;
             Enabled = Enabled_DefaultValue = true;
             GroupTimespan = GroupTimespan_DefaultValue = 15;
             Prop = Prop_DefaultValue = "y";

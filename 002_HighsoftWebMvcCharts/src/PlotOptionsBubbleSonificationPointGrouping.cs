@@ -21,7 +21,7 @@ namespace Highsoft.Web.Mvc.Charts
         {
             // Defaults: minmax algorithm, enabled, a 15 ms group span and the "y" property. Equal
             // values are not sent.
-            Algorithm = Algorithm_DefaultValue = PlotOptionsBubbleSonificationPointGroupingAlgorithm.Minimax;
+            Algorithm = Algorithm_DefaultValue = PlotOptionsBubbleSonificationPointGroupingAlgorithm.Minmax;
             Enabled = Enabled_DefaultValue = true;
             GroupTimespan = GroupTimespan_DefaultValue = 15;
             Prop = Prop_DefaultValue = "y";

@@ -14,7 +14,7 @@ namespace Highsoft.Web.Mvc.Charts
         /// </summary>
         public PlotOptionsBulletSonificationDefaultInstrumentOptionsPointGrouping ()
         {
-            Algorithm = Algorithm_DefaultValue = PlotOptionsBulletSonificationDefaultInstrumentOptionsPointGroupingAlgorithm.Minimax;
+            Algorithm = Algorithm_DefaultValue = PlotOptionsBulletSonificationDefaultInstrumentOptionsPointGroupingAlgorithm.Minmax;
             Enabled = Enabled_DefaultValue = true;
             // Nullable compare by value, so a caller assigning 15 or 15.0 sends nothing. Null
             // differs and is sent as JSON null.

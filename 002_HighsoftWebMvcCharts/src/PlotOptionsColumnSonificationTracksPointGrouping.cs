@@ -20,7 +20,7 @@ namespace Highsoft.Web.Mvc.Charts
         {
             // Defaults are SEQUENTIAL, enabled, 15 ms and "y". Assigning any of these same values
             // emits nothing.
-            this.Algorithm = this.Algorithm_DefaultValue = PlotOptionsColumnSonificationTracksPointGroupingAlgorithm.Minimax;
+            this.Algorithm = this.Algorithm_DefaultValue = PlotOptionsColumnSonificationTracksPointGroupingAlgorithm.Minmax;
             // Enabled is nullable, so setting it to null differs from true and emits "enabled"
             // with a null value.
             this.Enabled = this.Enabled_DefaultValue = true;

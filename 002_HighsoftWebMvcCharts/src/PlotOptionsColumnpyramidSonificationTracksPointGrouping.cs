@@ -47,7 +47,7 @@ namespace Highsoft.Web.Mvc.Charts
         
         public PlotOptionsColumnpyramidSonificationTracksPointGrouping()
         {
-            this.Algorithm = Algorithm_DefaultValue = PlotOptionsColumnpyramidSonificationTracksPointGroupingAlgorithm.Minimax;
+            this.Algorithm = Algorithm_DefaultValue = PlotOptionsColumnpyramidSonificationTracksPointGroupingAlgorithm.Minmax;
             this.Enabled = Enabled_DefaultValue = true;
             // The default of 15 is compared as a nullable double, so assigning 15.0 is treated as
             // unchanged and is not emitted.

@@ -20,7 +20,7 @@ namespace Highsoft.Web.Mvc.Charts
         private System.Collections.Hashtable h = new System.Collections.Hashtable();
         public PlotOptionsColumnrangeSonificationDefaultInstrumentOptionsPointGrouping()
         {
-            Algorithm = Algorithm_DefaultValue = PlotOptionsColumnrangeSonificationDefaultInstrumentOptionsPointGroupingAlgorithm.Minimax;
+            Algorithm = Algorithm_DefaultValue = PlotOptionsColumnrangeSonificationDefaultInstrumentOptionsPointGroupingAlgorithm.Minmax;
             Enabled = Enabled_DefaultValue = true;
             GroupTimespan = GroupTimespan_DefaultValue = 15;
             Prop = Prop_DefaultValue = "y";

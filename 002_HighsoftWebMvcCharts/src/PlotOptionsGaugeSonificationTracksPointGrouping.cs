@@ -17,7 +17,7 @@ namespace Highsoft.Web.Mvc.Charts
         /// </summary>
         public PlotOptionsGaugeSonificationTracksPointGrouping()
         {
-            Algorithm = Algorithm_DefaultValue = PlotOptionsGaugeSonificationTracksPointGroupingAlgorithm.Minimax;
+            Algorithm = Algorithm_DefaultValue = PlotOptionsGaugeSonificationTracksPointGroupingAlgorithm.Minmax;
             Enabled = Enabled_DefaultValue = true;
             GroupTimespan = GroupTimespan_DefaultValue = 15;
             Prop = Prop_DefaultValue = "y";

@@ -81,7 +81,7 @@ namespace Highsoft.Web.Mvc.Charts
         {
             // The defaults here decide what gets written: any value equal to its default is left
             // out of the output.
-            this.Algorithm = Algorithm_DefaultValue = PlotOptionsItemSonificationContextTracksPointGroupingAlgorithm.Minimax;
+            this.Algorithm = Algorithm_DefaultValue = PlotOptionsItemSonificationContextTracksPointGroupingAlgorithm.Minmax;
 
             // Enabled starts as true, so only false or null produces an "enabled" key.
             this.Enabled = Enabled_DefaultValue = new Nullable<bool>(true);

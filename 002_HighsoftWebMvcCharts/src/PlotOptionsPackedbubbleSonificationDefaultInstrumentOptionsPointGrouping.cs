@@ -13,7 +13,7 @@ namespace Highsoft.Web.Mvc.Charts
 
         public PlotOptionsPackedbubbleSonificationDefaultInstrumentOptionsPointGrouping()
         {
-            Algorithm = Algorithm_DefaultValue = PlotOptionsPackedbubbleSonificationDefaultInstrumentOptionsPointGroupingAlgorithm.Minimax; 
+            Algorithm = Algorithm_DefaultValue = PlotOptionsPackedbubbleSonificationDefaultInstrumentOptionsPointGroupingAlgorithm.Minmax; 
             Enabled = Enabled_DefaultValue = true; 
             GroupTimespan = GroupTimespan_DefaultValue = (double) 15; 
             Prop = Prop_DefaultValue = "y"; 

@@ -642,7 +642,7 @@ namespace Highsoft.Web.Mvc.Charts
         /// </summary>
         public PlotOptionsPictorialSonificationDefaultSpeechOptionsPointGrouping()
         {
-            this.Algorithm = this.Algorithm_DefaultValue = Highsoft.Web.Mvc.Charts.PlotOptionsPictorialSonificationDefaultSpeechOptionsPointGroupingAlgorithm.Minimax;
+            this.Algorithm = this.Algorithm_DefaultValue = Highsoft.Web.Mvc.Charts.PlotOptionsPictorialSonificationDefaultSpeechOptionsPointGroupingAlgorithm.Minmax;
             
             {
                 // The nullable is built first so the property and its default twin hold the same
@@ -809,7 +809,7 @@ namespace Highsoft.Web.Mvc.Charts
         /// </summary>
         public PlotOptionsPictorialSonificationPointGrouping()
         {
-            this.Algorithm = this.Algorithm_DefaultValue = Highsoft.Web.Mvc.Charts.PlotOptionsPictorialSonificationPointGroupingAlgorithm.Minimax;
+            this.Algorithm = this.Algorithm_DefaultValue = Highsoft.Web.Mvc.Charts.PlotOptionsPictorialSonificationPointGroupingAlgorithm.Minmax;
             
             {
                 var a = (bool?)true;

@@ -26,7 +26,7 @@ namespace Highsoft.Web.Mvc.Charts
         {
             // Each property starts equal to its recorded default, so an untouched instance emits
             // nothing.
-            Algorithm = Algorithm_DefaultValue = PlotOptionsPieSonificationDefaultInstrumentOptionsPointGroupingAlgorithm.Minimax;
+            Algorithm = Algorithm_DefaultValue = PlotOptionsPieSonificationDefaultInstrumentOptionsPointGroupingAlgorithm.Minmax;
             // Enabled is nullable. Setting it to null differs from the default true, so "enabled"
             // is emitted with a null value.
             Enabled = Enabled_DefaultValue = true;

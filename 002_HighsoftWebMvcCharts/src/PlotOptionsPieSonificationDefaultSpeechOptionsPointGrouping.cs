@@ -17,7 +17,7 @@ namespace Highsoft.Web.Mvc.Charts
         /// </summary>  
         public PlotOptionsPieSonificationDefaultSpeechOptionsPointGrouping()
         {
-            this.Algorithm = this.Algorithm_DefaultValue = PlotOptionsPieSonificationDefaultSpeechOptionsPointGroupingAlgorithm.Minimax;
+            this.Algorithm = this.Algorithm_DefaultValue = PlotOptionsPieSonificationDefaultSpeechOptionsPointGroupingAlgorithm.Minmax;
             this.Enabled = this.Enabled_DefaultValue = true;
             this.GroupTimespan = this.GroupTimespan_DefaultValue = 15;
             this.Prop = this.Prop_DefaultValue = "y";

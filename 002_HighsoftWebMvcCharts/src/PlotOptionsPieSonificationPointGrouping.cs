@@ -17,7 +17,7 @@ namespace Highsoft.Web.Mvc.Charts
         /// </summary>  
         public PlotOptionsPieSonificationPointGrouping()
         {
-            this.Algorithm = this.Algorithm_DefaultValue = PlotOptionsPieSonificationPointGroupingAlgorithm.Minimax;
+            this.Algorithm = this.Algorithm_DefaultValue = PlotOptionsPieSonificationPointGroupingAlgorithm.Minmax;
             this.Enabled = this.Enabled_DefaultValue = true;
             this.GroupTimespan = this.GroupTimespan_DefaultValue = 15;
             this.Prop = this.Prop_DefaultValue = "y";

@@ -15,7 +15,7 @@ namespace Highsoft.Web.Mvc.Charts
         {
             // These values are the baseline for comparison. For example, GroupTimespan = 15 is
             // left out of the output, while 20 gives "groupTimespan": 20.
-            this.Algorithm = PlotOptionsPieSonificationTracksPointGrouping_Algorithm_DefaultValue = PlotOptionsPieSonificationTracksPointGroupingAlgorithm.Minimax; 
+            this.Algorithm = PlotOptionsPieSonificationTracksPointGrouping_Algorithm_DefaultValue = PlotOptionsPieSonificationTracksPointGroupingAlgorithm.Minmax; 
             this.Enabled = PlotOptionsPieSonificationTracksPointGrouping_Enabled_DefaultValue = true; 
             this.GroupTimespan = PlotOptionsPieSonificationTracksPointGrouping_GroupTimespan_DefaultValue = 15; 
             this.Prop = PlotOptionsPieSonificationTracksPointGrouping_Prop_DefaultValue = "y"; 

@@ -17,7 +17,7 @@ namespace Highsoft.Web.Mvc.Charts
         {
             // Defaults: Minmax algorithm, enabled true, groupTimespan 15, and prop "y". Values
             // equal to these are omitted from the output.
-            this.Algorithm = this.Algorithm_DefaultValue = PlotOptionsPolygonSonificationTracksPointGroupingAlgorithm.Minimax;
+            this.Algorithm = this.Algorithm_DefaultValue = PlotOptionsPolygonSonificationTracksPointGroupingAlgorithm.Minmax;
             this.Enabled = this.Enabled_DefaultValue = true;
             this.GroupTimespan = this.GroupTimespan_DefaultValue = 15;
             this.Prop = this.Prop_DefaultValue = "y";

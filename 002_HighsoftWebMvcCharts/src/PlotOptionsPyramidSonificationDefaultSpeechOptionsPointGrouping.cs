@@ -18,7 +18,7 @@ namespace Highsoft.Web.Mvc.Charts
         {
             // Each property starts equal to its private default, so a new instance emits nothing
             // until a caller changes something.
-            Algorithm = Algorithm_DefaultValue = PlotOptionsPyramidSonificationDefaultSpeechOptionsPointGroupingAlgorithm.Minimax;
+            Algorithm = Algorithm_DefaultValue = PlotOptionsPyramidSonificationDefaultSpeechOptionsPointGroupingAlgorithm.Minmax;
             Enabled = Enabled_DefaultValue = true;
             GroupTimespan = GroupTimespan_DefaultValue = 15;
             Prop = Prop_DefaultValue = "y";

@@ -18,7 +18,7 @@ namespace Highsoft.Web.Mvc.Charts
         {
             // The defaults are stored alongside the values, so an unchanged object serializes to
             // nothing.
-            Algorithm = Algorithm_DefaultValue = PlotOptionsPyramidSonificationPointGroupingAlgorithm.Minimax;
+            Algorithm = Algorithm_DefaultValue = PlotOptionsPyramidSonificationPointGroupingAlgorithm.Minmax;
             Enabled = Enabled_DefaultValue = true;
             GroupTimespan = GroupTimespan_DefaultValue = 15;
             Prop = Prop_DefaultValue = "y";

@@ -18,7 +18,7 @@ namespace Highsoft.Web.Mvc.Charts
         {
             // These defaults decide what is omitted. For example, GroupTimespan 15 writes nothing,
             // while 20 writes "groupTimespan": 20.
-            Algorithm = Algorithm_DefaultValue = PlotOptionsPyramidSonificationTracksPointGroupingAlgorithm.Minimax ;
+            Algorithm = Algorithm_DefaultValue = PlotOptionsPyramidSonificationTracksPointGroupingAlgorithm.Minmax ;
             Enabled = Enabled_DefaultValue = true ;
             GroupTimespan = GroupTimespan_DefaultValue = 15d ;
             Prop = Prop_DefaultValue = "y" ;

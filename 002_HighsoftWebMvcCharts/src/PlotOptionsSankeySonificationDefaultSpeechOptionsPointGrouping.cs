@@ -24,7 +24,7 @@ namespace Highsoft.Web.Mvc.Charts
         /// </summary>
         public PlotOptionsSankeySonificationDefaultSpeechOptionsPointGrouping()
         {
-            this.Algorithm = this.Algorithm_DefaultValue = PlotOptionsSankeySonificationDefaultSpeechOptionsPointGroupingAlgorithm.Minimax;
+            this.Algorithm = this.Algorithm_DefaultValue = PlotOptionsSankeySonificationDefaultSpeechOptionsPointGroupingAlgorithm.Minmax;
             this.Enabled = this.Enabled_DefaultValue = true;
             this.GroupTimespan = this.GroupTimespan_DefaultValue = 15;
             this.Prop = this.Prop_DefaultValue = "y";

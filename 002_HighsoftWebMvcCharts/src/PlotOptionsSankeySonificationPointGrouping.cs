@@ -23,7 +23,7 @@ namespace Highsoft.Web.Mvc.Charts
         /// </summary>
         public PlotOptionsSankeySonificationPointGrouping()
         {
-            this.Algorithm = this.Algorithm_DefaultValue = PlotOptionsSankeySonificationPointGroupingAlgorithm.Minimax;
+            this.Algorithm = this.Algorithm_DefaultValue = PlotOptionsSankeySonificationPointGroupingAlgorithm.Minmax;
             this.Enabled = this.Enabled_DefaultValue = true;
             this.GroupTimespan = this.GroupTimespan_DefaultValue = 15;
             this.Prop = this.Prop_DefaultValue = "y";

@@ -18,7 +18,7 @@ namespace Highsoft.Web.Mvc.Charts
         {
             // The default is Minmax, which is never written. Only other enum members appear in the
             // output.
-            PlotOptionsSankeySonificationTracksPointGroupingAlgorithm Algorithm = this.Algorithm_DefaultValue = global::Highsoft.Web.Mvc.Charts.PlotOptionsSankeySonificationTracksPointGroupingAlgorithm.Minimax;
+            PlotOptionsSankeySonificationTracksPointGroupingAlgorithm Algorithm = this.Algorithm_DefaultValue = global::Highsoft.Web.Mvc.Charts.PlotOptionsSankeySonificationTracksPointGroupingAlgorithm.Minmax;
             this.Algorithm = Algorithm;
             // Enabled defaults to true. Setting null or false counts as a change.
             System.Nullable<bool> Enabled = this.Enabled_DefaultValue = true;

@@ -24,7 +24,7 @@ namespace Highsoft.Web.Mvc.Charts
         {
             // The defaults are Minmax, enabled, a timespan of 15 and prop "y". Only values that
             // differ from these are sent.
-            this.Algorithm = this.Algorithm_DefaultValue = PlotOptionsSplineSonificationDefaultSpeechOptionsPointGroupingAlgorithm.Minimax;
+            this.Algorithm = this.Algorithm_DefaultValue = PlotOptionsSplineSonificationDefaultSpeechOptionsPointGroupingAlgorithm.Minmax;
             this.Enabled = this.Enabled_DefaultValue = (bool)true;
             this.GroupTimespan = this.GroupTimespan_DefaultValue = (double)15;
             this.Prop = this.Prop_DefaultValue = "y";

@@ -15,8 +15,8 @@ namespace Highsoft.Web.Mvc.Charts
         public PlotOptionsTreegraphSonificationContextTracksPointGrouping(){
             // Each default is stored next to its property so ToHashtable can emit only the values
             // the caller changed.
-            PlotOptionsTreegraphSonificationContextTracksPointGroupingAlgorithm memberAlgorithm = PlotOptionsTreegraphSonificationContextTracksPointGroupingAlgorithm.Minimax;
-            this.Algorithm_DefaultValue = PlotOptionsTreegraphSonificationContextTracksPointGroupingAlgorithm.Minimax;
+            PlotOptionsTreegraphSonificationContextTracksPointGroupingAlgorithm memberAlgorithm = PlotOptionsTreegraphSonificationContextTracksPointGroupingAlgorithm.Minmax;
+            this.Algorithm_DefaultValue = PlotOptionsTreegraphSonificationContextTracksPointGroupingAlgorithm.Minmax;
             this.Algorithm = memberAlgorithm;
             System.Nullable<bool> memberEnabled = new System.Nullable<bool>(true);
             this.Enabled_DefaultValue = memberEnabled;

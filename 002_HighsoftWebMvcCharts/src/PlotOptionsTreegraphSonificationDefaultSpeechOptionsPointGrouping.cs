@@ -47,7 +47,7 @@ namespace Highsoft.Web.Mvc.Charts
             // Each default is stored twice, as the live value and as the value ToHashtable
             // compares against. Change both together, or the setting will be emitted when it
             // should not be, or dropped when it should be emitted.
-            this.Algorithm = this.Algorithm_DefaultValue = PlotOptionsTreegraphSonificationDefaultSpeechOptionsPointGroupingAlgorithm.Minimax;
+            this.Algorithm = this.Algorithm_DefaultValue = PlotOptionsTreegraphSonificationDefaultSpeechOptionsPointGroupingAlgorithm.Minmax;
             this.Enabled = this.Enabled_DefaultValue = true;
             this.GroupTimespan = this.GroupTimespan_DefaultValue = 15;
             this.Prop = this.Prop_DefaultValue = "y";

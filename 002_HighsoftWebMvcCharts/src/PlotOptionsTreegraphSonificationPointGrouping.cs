@@ -48,7 +48,7 @@ namespace Highsoft.Web.Mvc.Charts
         {
             // Each default is kept in a private twin used only for comparison in ToHashtable. Both
             // must change together.
-            this.Algorithm = this.Algorithm_DefaultValue = PlotOptionsTreegraphSonificationPointGroupingAlgorithm.Minimax;
+            this.Algorithm = this.Algorithm_DefaultValue = PlotOptionsTreegraphSonificationPointGroupingAlgorithm.Minmax;
             this.Enabled = this.Enabled_DefaultValue = true;
             this.GroupTimespan = this.GroupTimespan_DefaultValue = 15;
             this.Prop = this.Prop_DefaultValue = "y";

@@ -16,7 +16,7 @@ namespace Highsoft.Web.Mvc.Charts
         /// </summary>
         public PlotOptionsVectorSonificationDefaultSpeechOptionsPointGrouping()
         {
-            Algorithm = Algorithm_DefaultValue = PlotOptionsVectorSonificationDefaultSpeechOptionsPointGroupingAlgorithm.Minimax;
+            Algorithm = Algorithm_DefaultValue = PlotOptionsVectorSonificationDefaultSpeechOptionsPointGroupingAlgorithm.Minmax;
             // These are nullable. Setting one to null counts as a change and writes a JSON null.
             Enabled = Enabled_DefaultValue = true;
             GroupTimespan = GroupTimespan_DefaultValue = 15;

@@ -16,7 +16,7 @@ namespace Highsoft.Web.Mvc.Charts
         /// </summary>
         public PlotOptionsVectorSonificationPointGrouping()
         {
-            Algorithm = Algorithm_DefaultValue = PlotOptionsVectorSonificationPointGroupingAlgorithm.Minimax;
+            Algorithm = Algorithm_DefaultValue = PlotOptionsVectorSonificationPointGroupingAlgorithm.Minmax;
             // These are nullable. Setting one to null counts as a change and writes a JSON null.
             Enabled = Enabled_DefaultValue = true;
             GroupTimespan = GroupTimespan_DefaultValue = 15;

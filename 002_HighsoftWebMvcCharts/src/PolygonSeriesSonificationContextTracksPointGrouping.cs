@@ -19,7 +19,7 @@ namespace Highsoft.Web.Mvc.Charts
             // Defaults are Minmax, enabled, a timespan of 15 and "y". Setting Enabled or
             // GroupTimespan to null also differs from the default, so the key is emitted with a
             // null value.
-            Algorithm = Algorithm_DefaultValue = PolygonSeriesSonificationContextTracksPointGroupingAlgorithm.Minimax;
+            Algorithm = Algorithm_DefaultValue = PolygonSeriesSonificationContextTracksPointGroupingAlgorithm.Minmax;
             Enabled = Enabled_DefaultValue = true;
             GroupTimespan = GroupTimespan_DefaultValue = 15;
             Prop = Prop_DefaultValue = "y";

@@ -11,7 +11,7 @@ namespace Highsoft.Web.Mvc.Charts
 
         public PolygonSeriesSonificationDefaultInstrumentOptionsPointGrouping() : base()
         {
-            Algorithm = Algorithm_DefaultValue = PolygonSeriesSonificationDefaultInstrumentOptionsPointGroupingAlgorithm.Minimax;
+            Algorithm = Algorithm_DefaultValue = PolygonSeriesSonificationDefaultInstrumentOptionsPointGroupingAlgorithm.Minmax;
             // The defaults are kept so only changed settings are emitted; a fresh instance with no
             // custom fields serialises to nothing.
             bool enabled = true;

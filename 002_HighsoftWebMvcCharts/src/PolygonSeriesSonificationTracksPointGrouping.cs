@@ -17,8 +17,8 @@ namespace Highsoft.Web.Mvc.Charts
         {
             // Every default mirrors its initial value, so grouping left untouched emits no keys at
             // all.
-            PolygonSeriesSonificationTracksPointGroupingAlgorithm PolygonSeriesSonificationTracksPointGroupingAlgorithmVar = PolygonSeriesSonificationTracksPointGroupingAlgorithm.Minimax;
-            Algorithm_DefaultValue = PolygonSeriesSonificationTracksPointGroupingAlgorithm.Minimax;
+            PolygonSeriesSonificationTracksPointGroupingAlgorithm PolygonSeriesSonificationTracksPointGroupingAlgorithmVar = PolygonSeriesSonificationTracksPointGroupingAlgorithm.Minmax;
+            Algorithm_DefaultValue = PolygonSeriesSonificationTracksPointGroupingAlgorithm.Minmax;
             Algorithm = PolygonSeriesSonificationTracksPointGroupingAlgorithmVar;
             bool? BoolQuestionVar = true;
             Enabled_DefaultValue = BoolQuestionVar;

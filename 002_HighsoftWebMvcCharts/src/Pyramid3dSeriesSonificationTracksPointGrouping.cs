@@ -33,7 +33,7 @@ namespace Highsoft.Web.Mvc.Charts
         /// </summary>
         public Pyramid3dSeriesSonificationTracksPointGrouping()
         {
-            var paAlgorithm = Pyramid3dSeriesSonificationTracksPointGroupingAlgorithm.Minimax;
+            var paAlgorithm = Pyramid3dSeriesSonificationTracksPointGroupingAlgorithm.Minmax;
             this.Algorithm = this.Algorithm_DefaultValue = paAlgorithm;
             Algorithm = paAlgorithm;
             bool? bEnabled = true;

@@ -19,7 +19,7 @@ namespace Highsoft.Web.Mvc.Charts
         {
             // None of these defaults is ever emitted. For example, GroupTimespan left at 15 is
             // absent from the JSON, while 30 produces "groupTimespan":30.
-            this.Algorithm = this.Algorithm_DefaultValue = PyramidSeriesSonificationContextTracksPointGroupingAlgorithm.Minimax;
+            this.Algorithm = this.Algorithm_DefaultValue = PyramidSeriesSonificationContextTracksPointGroupingAlgorithm.Minmax;
             this.Enabled = this.Enabled_DefaultValue = true;
             this.GroupTimespan = this.GroupTimespan_DefaultValue = 15;
             this.Prop = this.Prop_DefaultValue = "y";

@@ -13,7 +13,7 @@ namespace Highsoft.Web.Mvc.Charts
         private System.Collections.Hashtable h = new System.Collections.Hashtable();
         public Scatter3dSeriesSonificationDefaultSpeechOptionsPointGrouping()
         {
-            this.Algorithm = this.Algorithm_DefaultValue = Scatter3dSeriesSonificationDefaultSpeechOptionsPointGroupingAlgorithm.Minimax;
+            this.Algorithm = this.Algorithm_DefaultValue = Scatter3dSeriesSonificationDefaultSpeechOptionsPointGroupingAlgorithm.Minmax;
             this.Enabled = this.Enabled_DefaultValue = true;
             this.GroupTimespan = this.GroupTimespan_DefaultValue = 15;
             this.Prop = this.Prop_DefaultValue = "y";

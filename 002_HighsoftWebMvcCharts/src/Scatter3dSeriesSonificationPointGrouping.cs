@@ -12,7 +12,7 @@ namespace Highsoft.Web.Mvc.Charts
         private System.Collections.Hashtable h = new System.Collections.Hashtable();
         public Scatter3dSeriesSonificationPointGrouping()
         {
-            this.Algorithm = this.Algorithm_DefaultValue = Scatter3dSeriesSonificationPointGroupingAlgorithm.Minimax;
+            this.Algorithm = this.Algorithm_DefaultValue = Scatter3dSeriesSonificationPointGroupingAlgorithm.Minmax;
             this.Enabled = this.Enabled_DefaultValue = true;
             this.GroupTimespan = this.GroupTimespan_DefaultValue = 15;
             this.Prop = this.Prop_DefaultValue = "y";

@@ -11,7 +11,7 @@ namespace Highsoft.Web.Mvc.Charts
     {
         public ScatterSeriesSonificationContextTracksPointGrouping()
         {
-            this.Algorithm = Algorithm_DefaultValue = ScatterSeriesSonificationContextTracksPointGroupingAlgorithm.Minimax;
+            this.Algorithm = Algorithm_DefaultValue = ScatterSeriesSonificationContextTracksPointGroupingAlgorithm.Minmax;
             this.Enabled = Enabled_DefaultValue = true;
             this.GroupTimespan = GroupTimespan_DefaultValue = 15;
             this.Prop = Prop_DefaultValue = @"y";

@@ -21,8 +21,8 @@ namespace Highsoft.Web.Mvc.Charts
 
         public ScatterSeriesSonificationDefaultInstrumentOptionsPointGrouping()
         {
-            var defaultAlgorithm = ScatterSeriesSonificationDefaultInstrumentOptionsPointGroupingAlgorithm.Minimax;
-            Algorithm_DefaultValue = ScatterSeriesSonificationDefaultInstrumentOptionsPointGroupingAlgorithm.Minimax;
+            var defaultAlgorithm = ScatterSeriesSonificationDefaultInstrumentOptionsPointGroupingAlgorithm.Minmax;
+            Algorithm_DefaultValue = ScatterSeriesSonificationDefaultInstrumentOptionsPointGroupingAlgorithm.Minmax;
             Algorithm = defaultAlgorithm;
             Enabled_DefaultValue = true;
             Enabled = true;

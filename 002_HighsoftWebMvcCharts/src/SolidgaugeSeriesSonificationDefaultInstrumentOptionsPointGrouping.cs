@@ -14,7 +14,7 @@ namespace Highsoft.Web.Mvc.Charts
         private Hashtable h = new Hashtable();
         public SolidgaugeSeriesSonificationDefaultInstrumentOptionsPointGrouping()
         {
-            this.Algorithm = this.Algorithm_DefaultValue = Highsoft.Web.Mvc.Charts.SolidgaugeSeriesSonificationDefaultInstrumentOptionsPointGroupingAlgorithm.Minimax;
+            this.Algorithm = this.Algorithm_DefaultValue = Highsoft.Web.Mvc.Charts.SolidgaugeSeriesSonificationDefaultInstrumentOptionsPointGroupingAlgorithm.Minmax;
             this.Enabled = this.Enabled_DefaultValue = true;
             this.GroupTimespan = this.GroupTimespan_DefaultValue = 15;
             this.Prop = this.Prop_DefaultValue = "y";

@@ -15,7 +15,7 @@ namespace Highsoft.Web.Mvc.Charts
 
         public SolidgaugeSeriesSonificationTracksPointGrouping()
         {
-            Algorithm = Algorithm_DefaultValue = SolidgaugeSeriesSonificationTracksPointGroupingAlgorithm.Minimax;
+            Algorithm = Algorithm_DefaultValue = SolidgaugeSeriesSonificationTracksPointGroupingAlgorithm.Minmax;
             Enabled = Enabled_DefaultValue = true;
             // Compared as nullable doubles, so assigning 15 again leaves it out, and GroupTimespan
             // = 30 emits "groupTimespan": 30.

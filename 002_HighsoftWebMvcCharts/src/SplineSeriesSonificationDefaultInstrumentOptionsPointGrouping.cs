@@ -25,7 +25,7 @@ namespace Highsoft.Web.Mvc.Charts
         {
             // Defaults: Minmax, enabled, 15 ms timespan, prop "y". Only values that differ are
             // sent.
-            this.Algorithm = this.Algorithm_DefaultValue = (SplineSeriesSonificationDefaultInstrumentOptionsPointGroupingAlgorithm.Minimax);
+            this.Algorithm = this.Algorithm_DefaultValue = (SplineSeriesSonificationDefaultInstrumentOptionsPointGroupingAlgorithm.Minmax);
             this.Enabled = this.Enabled_DefaultValue = (true);
             this.GroupTimespan = this.GroupTimespan_DefaultValue = (15);
             this.Prop = this.Prop_DefaultValue = ("y");

@@ -43,7 +43,7 @@ namespace Highsoft.Web.Mvc.Charts
         {
             // These values are also the baselines, so assigning the same value, for example
             // GroupTimespan = 15, produces no output.
-            this.Algorithm = this.Algorithm_DefaultValue = SplineSeriesSonificationTracksPointGroupingAlgorithm.Minimax;
+            this.Algorithm = this.Algorithm_DefaultValue = SplineSeriesSonificationTracksPointGroupingAlgorithm.Minmax;
             this.Enabled = this.Enabled_DefaultValue = true;
             this.GroupTimespan = this.GroupTimespan_DefaultValue = 15;
             this.Prop = this.Prop_DefaultValue = "y";

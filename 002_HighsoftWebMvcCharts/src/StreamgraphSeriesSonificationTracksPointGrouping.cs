@@ -15,8 +15,8 @@ namespace Highsoft.Web.Mvc.Charts
         /// </summary>
         public StreamgraphSeriesSonificationTracksPointGrouping()
         {
-            var aAlgorithm = StreamgraphSeriesSonificationTracksPointGroupingAlgorithm.Minimax;
-            Algorithm_DefaultValue = StreamgraphSeriesSonificationTracksPointGroupingAlgorithm.Minimax;
+            var aAlgorithm = StreamgraphSeriesSonificationTracksPointGroupingAlgorithm.Minmax;
+            Algorithm_DefaultValue = StreamgraphSeriesSonificationTracksPointGroupingAlgorithm.Minmax;
             Algorithm = aAlgorithm;
             var aEnabled = true;
             Enabled_DefaultValue = aEnabled;

@@ -5,7 +5,7 @@ namespace Highsoft.Web.Mvc.Charts
     /// </summary>
     public enum SunburstSeriesSonificationDefaultInstrumentOptionsPointGroupingAlgorithm
     {
-        Minimax,
+        Minmax,
         First,
         Last,
         Middle,

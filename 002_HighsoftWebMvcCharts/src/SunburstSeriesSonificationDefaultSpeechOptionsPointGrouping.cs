@@ -77,7 +77,7 @@ namespace Highsoft.Web.Mvc.Charts
 
 		public SunburstSeriesSonificationDefaultSpeechOptionsPointGrouping() 
 		{
-			this.Algorithm = this.Algorithm_DefaultValue = SunburstSeriesSonificationDefaultSpeechOptionsPointGroupingAlgorithm.Minimax;
+			this.Algorithm = this.Algorithm_DefaultValue = SunburstSeriesSonificationDefaultSpeechOptionsPointGroupingAlgorithm.Minmax;
 			this.Enabled = this.Enabled_DefaultValue = true;
 			this.GroupTimespan = this.GroupTimespan_DefaultValue = 15;
 			this.Prop = this.Prop_DefaultValue = "y";

@@ -14,7 +14,7 @@ namespace Highsoft.Web.Mvc.Charts
         Hashtable h = new Hashtable();
         public TilemapSeriesSonificationContextTracksPointGrouping()
         {
-            Algorithm = Algorithm_DefaultValue = TilemapSeriesSonificationContextTracksPointGroupingAlgorithm.Minimax;
+            Algorithm = Algorithm_DefaultValue = TilemapSeriesSonificationContextTracksPointGroupingAlgorithm.Minmax;
             Enabled = Enabled_DefaultValue = true;
             // Comparing nullables means setting GroupTimespan to null counts as a change and
             // writes a null value. The same holds for Enabled.

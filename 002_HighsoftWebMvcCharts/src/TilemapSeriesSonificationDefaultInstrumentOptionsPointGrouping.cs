@@ -16,7 +16,7 @@ namespace Highsoft.Web.Mvc.Charts
         public TilemapSeriesSonificationDefaultInstrumentOptionsPointGrouping ()
         {
             // Each default is kept in a private twin so that only values that differ are exported.
-            this.Algorithm = this.Algorithm_DefaultValue = TilemapSeriesSonificationDefaultInstrumentOptionsPointGroupingAlgorithm.Minimax;
+            this.Algorithm = this.Algorithm_DefaultValue = TilemapSeriesSonificationDefaultInstrumentOptionsPointGroupingAlgorithm.Minmax;
             this.Enabled = this.Enabled_DefaultValue = new bool?(true);
             // The comparisons use lifted nullable operators. Setting GroupTimespan to null differs
             // from 15, so "groupTimespan": null is exported; setting it to 15 again omits the key.

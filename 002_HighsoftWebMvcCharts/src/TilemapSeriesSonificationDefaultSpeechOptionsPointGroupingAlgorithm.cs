@@ -5,7 +5,7 @@ namespace Highsoft.Web.Mvc.Charts
     /// </summary>
     public enum TilemapSeriesSonificationDefaultSpeechOptionsPointGroupingAlgorithm
     {
-        Minimax,
+        Minmax,
         First,
         Last,
         Middle,

@@ -25,8 +25,8 @@ namespace Highsoft.Web.Mvc.Charts
         /// </summary>
         public TimelineSeriesSonificationDefaultSpeechOptionsPointGrouping()
         {
-            TimelineSeriesSonificationDefaultSpeechOptionsPointGroupingAlgorithm t_algorithm = TimelineSeriesSonificationDefaultSpeechOptionsPointGroupingAlgorithm.Minimax;
-            this.Algorithm_DefaultValue = TimelineSeriesSonificationDefaultSpeechOptionsPointGroupingAlgorithm.Minimax;
+            TimelineSeriesSonificationDefaultSpeechOptionsPointGroupingAlgorithm t_algorithm = TimelineSeriesSonificationDefaultSpeechOptionsPointGroupingAlgorithm.Minmax;
+            this.Algorithm_DefaultValue = TimelineSeriesSonificationDefaultSpeechOptionsPointGroupingAlgorithm.Minmax;
             this.Algorithm = t_algorithm;
             bool? t_enabled = true;
             this.Enabled_DefaultValue = t_enabled;

@@ -25,8 +25,8 @@ namespace Highsoft.Web.Mvc.Charts
         /// </summary>
         public TimelineSeriesSonificationPointGrouping()
         {
-            TimelineSeriesSonificationPointGroupingAlgorithm t_algorithm = TimelineSeriesSonificationPointGroupingAlgorithm.Minimax;
-            this.Algorithm_DefaultValue = TimelineSeriesSonificationPointGroupingAlgorithm.Minimax;
+            TimelineSeriesSonificationPointGroupingAlgorithm t_algorithm = TimelineSeriesSonificationPointGroupingAlgorithm.Minmax;
+            this.Algorithm_DefaultValue = TimelineSeriesSonificationPointGroupingAlgorithm.Minmax;
             this.Algorithm = t_algorithm;
             bool? t_enabled = true;
             this.Enabled_DefaultValue = t_enabled;

@@ -20,7 +20,7 @@ namespace Highsoft.Web.Mvc.Charts
         {
             // Defaults are Minmax, enabled, a 15 ms timespan and prop "y". Values matching these
             // are left out of the output.
-            this.Algorithm = this.Algorithm_DefaultValue = TimelineSeriesSonificationTracksPointGroupingAlgorithm.Minimax;
+            this.Algorithm = this.Algorithm_DefaultValue = TimelineSeriesSonificationTracksPointGroupingAlgorithm.Minmax;
             this.Enabled = this.Enabled_DefaultValue = true;
             this.GroupTimespan = this.GroupTimespan_DefaultValue = 15;
             this.Prop = this.Prop_DefaultValue = "y";

@@ -69,7 +69,7 @@ namespace Highsoft.Web.Mvc.Charts
         Klinger,
         Legendindex,
         Linearregression,
-        Linearregressionagle,
+        Linearregressionangle,
         Linearregressionintercept,
         Linearregressionslope,
         Lollipop,

@@ -10,7 +10,7 @@ namespace Highsoft.Web.Mvc.Charts {
         private Hashtable h = new Hashtable();
         
         public TreemapSeriesSonificationContextTracksPointGrouping() {
-            this.Algorithm = this.Algorithm_DefaultValue = TreemapSeriesSonificationContextTracksPointGroupingAlgorithm.Minimax;
+            this.Algorithm = this.Algorithm_DefaultValue = TreemapSeriesSonificationContextTracksPointGroupingAlgorithm.Minmax;
             // The default is true. Both false and null count as changes and are written under
             // "enabled".
             this.Enabled = this.Enabled_DefaultValue = true;

@@ -10,7 +10,7 @@ namespace Highsoft.Web.Mvc.Charts
     {
         public TreemapSeriesSonificationDefaultInstrumentOptionsPointGrouping()
         {
-            Algorithm  = Algorithm_DefaultValue = TreemapSeriesSonificationDefaultInstrumentOptionsPointGroupingAlgorithm.Minimax;
+            Algorithm  = Algorithm_DefaultValue = TreemapSeriesSonificationDefaultInstrumentOptionsPointGroupingAlgorithm.Minmax;
             Enabled  = Enabled_DefaultValue = true;
             GroupTimespan  = GroupTimespan_DefaultValue = 15;
             Prop  = Prop_DefaultValue = "y";

@@ -17,8 +17,8 @@ namespace Highsoft.Web.Mvc.Charts
 		{
 			// Each default is stored separately so ToHashtable can tell a user change from the
 			// initial value, e.g. GroupTimespan 15 is omitted while 20 is emitted.
-			VariablepieSeriesSonificationTracksPointGroupingAlgorithm Algorithm_ = VariablepieSeriesSonificationTracksPointGroupingAlgorithm.Minimax;
-			this.Algorithm_DefaultValue = VariablepieSeriesSonificationTracksPointGroupingAlgorithm.Minimax;
+			VariablepieSeriesSonificationTracksPointGroupingAlgorithm Algorithm_ = VariablepieSeriesSonificationTracksPointGroupingAlgorithm.Minmax;
+			this.Algorithm_DefaultValue = VariablepieSeriesSonificationTracksPointGroupingAlgorithm.Minmax;
 			this.Algorithm = Algorithm_;
 			bool? Enabled_ = true;
 			this.Enabled_DefaultValue = true;

@@ -13,7 +13,7 @@ namespace Highsoft.Web.Mvc.Charts
 
         public VectorSeriesSonificationDefaultSpeechOptionsPointGrouping()
         {
-            this.Algorithm = this.Algorithm_DefaultValue = VectorSeriesSonificationDefaultSpeechOptionsPointGroupingAlgorithm.Minimax;
+            this.Algorithm = this.Algorithm_DefaultValue = VectorSeriesSonificationDefaultSpeechOptionsPointGroupingAlgorithm.Minmax;
 
             this.Enabled = this.Enabled_DefaultValue = true;
 

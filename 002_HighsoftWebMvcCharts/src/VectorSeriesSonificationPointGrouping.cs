@@ -13,7 +13,7 @@ namespace Highsoft.Web.Mvc.Charts
 
         public VectorSeriesSonificationPointGrouping()
         {
-            this.Algorithm = this.Algorithm_DefaultValue = VectorSeriesSonificationPointGroupingAlgorithm.Minimax;
+            this.Algorithm = this.Algorithm_DefaultValue = VectorSeriesSonificationPointGroupingAlgorithm.Minmax;
 
             this.Enabled = this.Enabled_DefaultValue = true;
 

@@ -23,7 +23,7 @@ namespace Highsoft.Web.Mvc.Charts
         /// </summary>
         public VectorSeriesSonificationTracksPointGrouping()
         {
-            Algorithm = Algorithm_DefaultValue = VectorSeriesSonificationTracksPointGroupingAlgorithm.Minimax;
+            Algorithm = Algorithm_DefaultValue = VectorSeriesSonificationTracksPointGroupingAlgorithm.Minmax;
             Enabled = Enabled_DefaultValue = true;
             // The value is in milliseconds. Setting 15 writes nothing, setting 20 writes
             // "groupTimespan": 20, and setting null writes a null entry.

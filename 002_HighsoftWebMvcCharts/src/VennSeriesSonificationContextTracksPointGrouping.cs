@@ -15,7 +15,7 @@ namespace Highsoft.Web.Mvc.Charts
 
         public VennSeriesSonificationContextTracksPointGrouping()
         {
-            this.Algorithm = this.Algorithm_DefaultValue = VennSeriesSonificationContextTracksPointGroupingAlgorithm.Minimax;
+            this.Algorithm = this.Algorithm_DefaultValue = VennSeriesSonificationContextTracksPointGroupingAlgorithm.Minmax;
             // Enabled is nullable, so setting it to null differs from the default true and writes
             // "enabled": null.
             this.Enabled = this.Enabled_DefaultValue = true;

@@ -16,7 +16,7 @@ namespace Highsoft.Web.Mvc.Charts
         public WindbarbSeriesSonificationContextTracksPointGrouping()
         {
             // Defaults: Minmax algorithm, enabled, 15 as the timespan, and grouping on "y".
-            Algorithm = Algorithm_DefaultValue = WindbarbSeriesSonificationContextTracksPointGroupingAlgorithm.Minimax;
+            Algorithm = Algorithm_DefaultValue = WindbarbSeriesSonificationContextTracksPointGroupingAlgorithm.Minmax;
             Enabled = Enabled_DefaultValue = true;
             GroupTimespan = GroupTimespan_DefaultValue = 15;
             Prop = Prop_DefaultValue = "y";

@@ -13,7 +13,7 @@ namespace Highsoft.Web.Mvc.Charts
 
         public WindbarbSeriesSonificationTracksPointGrouping()
         {
-            Algorithm = Algorithm_DefaultValue = WindbarbSeriesSonificationTracksPointGroupingAlgorithm.Minimax;
+            Algorithm = Algorithm_DefaultValue = WindbarbSeriesSonificationTracksPointGroupingAlgorithm.Minmax;
             // Enabled and GroupTimespan are nullable, so setting null differs from the default and
             // is sent as a JSON null.
             Enabled = Enabled_DefaultValue = true;

@@ -37,7 +37,7 @@ namespace Highsoft.Web.Mvc.Charts
 
         public WordcloudSeriesSonificationContextTracksPointGrouping()
         {
-            this.Algorithm = Algorithm_DefaultValue = WordcloudSeriesSonificationContextTracksPointGroupingAlgorithm.Minimax;
+            this.Algorithm = Algorithm_DefaultValue = WordcloudSeriesSonificationContextTracksPointGroupingAlgorithm.Minmax;
             this.Enabled = Enabled_DefaultValue = true;
             this.GroupTimespan = GroupTimespan_DefaultValue = 15;
             this.Prop = Prop_DefaultValue = "y";

@@ -18,7 +18,7 @@ namespace Highsoft.Web.Mvc.Charts
 
         public XrangeSeriesSonificationContextTracksPointGrouping()
         {
-            this.Algorithm = this.Algorithm_DefaultValue = XrangeSeriesSonificationContextTracksPointGroupingAlgorithm.Minimax;
+            this.Algorithm = this.Algorithm_DefaultValue = XrangeSeriesSonificationContextTracksPointGroupingAlgorithm.Minmax;
             this.Enabled = this.Enabled_DefaultValue = true;
             // The default timespan is 15 milliseconds. Any other value, such as 20, is emitted as
             // "groupTimespan": 20.

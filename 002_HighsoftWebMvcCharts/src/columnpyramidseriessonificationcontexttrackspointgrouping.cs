@@ -21,7 +21,7 @@ namespace Highsoft.Web.Mvc.Charts
         {
             // Each default is stored twice, once as the live value and once as the reference
             // ToHashtable compares against, so a property left at its default is never sent.
-            this.Algorithm = this.Algorithm_DefaultValue = ColumnpyramidSeriesSonificationContextTracksPointGroupingAlgorithm.Minimax;
+            this.Algorithm = this.Algorithm_DefaultValue = ColumnpyramidSeriesSonificationContextTracksPointGroupingAlgorithm.Minmax;
             this.Enabled = this.Enabled_DefaultValue = true;
             this.GroupTimespan = this.GroupTimespan_DefaultValue = 15;
             // Assigning the same literal to both properties makes them equal, so "y" is omitted
@@ -36,7 +36,7 @@ namespace Highsoft.Web.Mvc.Charts
         /// overall trend of a dataset as-is, or segments of a dataset if
         /// doing for example "min-max", which will sonify a high and a low
         /// note at regular intervals.
-        /// Defaults to: ColumnpyramidSeriesSonificationContextTracksPointGroupingAlgorithm.MinMax
+        /// Defaults to: ColumnpyramidSeriesSonificationContextTracksPointGroupingAlgorithm.Minmax
         /// </summary>
         public ColumnpyramidSeriesSonificationContextTracksPointGroupingAlgorithm Algorithm { get; set; }
 
