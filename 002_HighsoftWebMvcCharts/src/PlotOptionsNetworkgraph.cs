@@ -439,18 +439,13 @@ namespace Highsoft.Web.Mvc.Charts
 			}
 
 
-			// The format string is both stored in the table and registered with the chart object
-			// under the same key. Removing either step changes what the browser receives.
 			if (PointDescriptionFormat != PointDescriptionFormat_DefaultValue)
 			{
 				h.Add("pointDescriptionFormat", PointDescriptionFormat);
-
-				highcharts.AddFunction("pointDescriptionFormat", PointDescriptionFormat);
-
 			}
 
 
-			// This is registered the same way as pointDescriptionFormat. The registration happens
+			// The formatter is also registered through AddFunction. The registration happens
 			// during table building, so it only occurs on the build that fills the cache.
 			if (PointDescriptionFormatter != PointDescriptionFormatter_DefaultValue)
 			{

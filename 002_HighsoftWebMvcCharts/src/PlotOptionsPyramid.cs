@@ -451,13 +451,9 @@ namespace Highsoft.Web.Mvc.Charts
 			{
 				this.attributes.Add("point", this.Point.ToHashtable(highcharts));
 			}
-			// Besides being stored as an option, the string is registered with highcharts through
-			// AddFunction under the same name. The value is therefore expected to be script
-			// source, not plain text.
 			if (this.PointDescriptionFormat != PointDescriptionFormat_DefaultValue)
 			{
 				this.attributes.Add("pointDescriptionFormat", this.PointDescriptionFormat);
-				highcharts.AddFunction("pointDescriptionFormat", this.PointDescriptionFormat);
 			}
 			if (this.PointDescriptionFormatter != PointDescriptionFormatter_DefaultValue)
 			{

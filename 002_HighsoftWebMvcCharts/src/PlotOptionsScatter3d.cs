@@ -499,17 +499,12 @@ namespace Highsoft.Web.Mvc.Charts
                 h.Add("point", Point.ToHashtable(highcharts));
             }
             
-            // Besides being stored as text in the table, the value is registered with highcharts
-            // through AddFunction under the same key. Removing either call changes how the value
-            // is handled.
             if (PointDescriptionFormat != PointDescriptionFormat_DefaultValue) 
             {
                 h.Add("pointDescriptionFormat", PointDescriptionFormat);
-                highcharts.AddFunction("pointDescriptionFormat", PointDescriptionFormat);
             }
 
-            // This follows the same double registration as pointDescriptionFormat: the value goes
-            // into the table and is also registered through AddFunction.
+            // The value goes into the table and is also registered through AddFunction.
             if (PointDescriptionFormatter != PointDescriptionFormatter_DefaultValue) 
             {
                 h.Add("pointDescriptionFormatter", PointDescriptionFormatter);

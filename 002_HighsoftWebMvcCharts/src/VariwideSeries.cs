@@ -654,14 +654,11 @@ namespace Highsoft.Web.Mvc.Charts
             if (Point.IsDirty(highcharts)) {
                 h.Add("point", Point.ToHashtable(highcharts));
             }
-            // Besides being written to the table, the format text is registered with the
-            // Highcharts object under the same key name through AddFunction.
             if (PointDescriptionFormat != PointDescriptionFormat_DefaultValue) {
                 h.Add("pointDescriptionFormat", PointDescriptionFormat);
-                highcharts.AddFunction("pointDescriptionFormat", PointDescriptionFormat);
             }
-            // As with the format, the formatter text is also registered with the Highcharts object
-            // through AddFunction under its key name.
+            // The formatter text is also registered with the Highcharts object through
+            // AddFunction under its key name.
             if (PointDescriptionFormatter != PointDescriptionFormatter_DefaultValue) {
                 h.Add("pointDescriptionFormatter", PointDescriptionFormatter);
                 highcharts.AddFunction("pointDescriptionFormatter", PointDescriptionFormatter);

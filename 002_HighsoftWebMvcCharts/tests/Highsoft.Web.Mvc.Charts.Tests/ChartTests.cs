@@ -17,6 +17,7 @@ namespace Highsoft.Web.Mvc.Charts.Tests
             {
                 Data = new List<VariwideSeriesData> { new VariwideSeriesData { CustomFields = { ["y"] = 5 } } },
                 Events = { Click = "function () { return 1; }" },
+                PointDescriptionFormat = "{point.y}",
             });
 
             string html = new HighchartsRenderer(chart).RenderHtml();
@@ -26,6 +27,7 @@ namespace Highsoft.Web.Mvc.Charts.Tests
             Assert.Contains("\"subtitle\":{\"text\":\"Sub\"}", html);
             Assert.Contains("\"data\":[{\"y\":5}]", html);
             Assert.Contains("\"click\":function () { return 1; }", html);
+            Assert.Contains("\"pointDescriptionFormat\":\"{point.y}\"", html);
             Assert.DoesNotContain("\"function", html);
             Assert.DoesNotContain("exporting", html);
         }
@@ -50,6 +52,17 @@ namespace Highsoft.Web.Mvc.Charts.Tests
             chart.Subtitle.Align = SubtitleAlign.Left;
 
             Assert.Contains("\"subtitle\":{\"align\":\"left\"}", new HighchartsRenderer(chart).RenderHtml());
+        }
+
+        [Fact]
+        public void MinmaxGroupingIsWrittenUnderItsOptionName()
+        {
+            var grouping = new AreasplinerangeSeriesSonificationDefaultSpeechOptionsPointGrouping
+            {
+                Algorithm = AreasplinerangeSeriesSonificationDefaultSpeechOptionsPointGroupingAlgorithm.Minmax,
+            };
+
+            Assert.Equal("minmax", grouping.ToHashtable(new Highcharts())["algorithm"]);
         }
 
         [Fact]
